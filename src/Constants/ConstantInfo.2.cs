@@ -9,7 +9,7 @@ namespace PoolGatheringPaymentClient.Constants
     /// Fixed column counts, currency lists and file paths. All paths are built from the Folders
     /// roots when the type is first initialized.
     /// </summary>
-    class ConstantInfo
+    partial class ConstantInfo
     {
         #region - 字段 -
         #region 变量定义
