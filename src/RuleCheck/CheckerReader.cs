@@ -4,7 +4,7 @@ using System.IO;
 using System.Collections.Generic;
 using System.Reflection;
 
-using Obdevan.Gab.Common.Forms;
+using PoolGatheringPaymentClient.Services;
 
 namespace PoolGatheringPaymentClient.RuleCheck
 {

@@ -119,7 +119,7 @@ namespace PoolGatheringPaymentClient.SumWindows.BankDraft
 
             THandleBankDraftForm form = new THandleBankDraftForm(false);
             // The edit form exchanges values in the same column order as the row's ItemArray.
-            form.Datas = row.ItemArray.ToStringArray();
+            form.Datas = ConstantInfo.ToStringArray(row.ItemArray);
             if (form.ShowDialog() == DialogResult.OK)
                 row.ItemArray = form.Datas;
         }

@@ -62,10 +62,10 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.InheritControl
                 // Shown for 5000 ms, the same as AutoPopDelay.
                 toolTip.Show(strTips, this, 5000);
             }
-            // Handlers are attached once, on the first Enter with a non-Default type, so repeated
-            // focus never stacks duplicate subscriptions. Setting Default afterwards does not
+            // Handlers are attached once, on the first Enter with a type other than any, so repeated
+            // focus never stacks duplicate subscriptions. Setting any afterwards does not
             // detach them.
-            if (ValueType.Default != valueType && isFirstEnter)
+            if (ValueType.any != valueType && isFirstEnter)
             {
                 this.KeyPress += new KeyPressEventHandler(txbSleep_KeyPress);
                 // Added after the constructor's Leave handler, so the tooltip is hidden before the
