@@ -1857,7 +1857,7 @@ namespace PoolGatheringPaymentClient.SumWindows
                 // 密码输入错误，结束程序
                 return false;
             }
-            else if (result.State == PressResultState.SignInitError)
+            else if (result.State == PressResultState.NotInitialized)
             {
                 // isFirst allows a single retry after the signing component is registered again. A
                 // second init failure falls through to the message and the log.
@@ -1872,7 +1872,7 @@ namespace PoolGatheringPaymentClient.SumWindows
                     return PressFile(file, false);
                 }
             }
-            else if (result.State == PressResultState.ZipInitError)
+            else if (result.State == PressResultState.NotRegistered)
             {
                 // As above, the zip component gets one registration and retry.
                 if (isFirst)

@@ -318,15 +318,15 @@ namespace PoolGatheringPaymentClient.SumWindows.CallToCurrentDeposit
 
             var press = new PressBuilder().BuildPresser(sendType);
             var result = press.Press(file, String.Empty);
-            if (result.State == PressResultState.OK)
+            if (result.State == PressResultState.Success)
             {
                 return true;
             }
-            else if (result.State == PressResultState.UserCancel)
+            else if (result.State == PressResultState.Canceled)
             {
                 return false;
             }
-            else if (result.State == PressResultState.NoSgnKey)
+            else if (result.State == PressResultState.NotInitialized)
             {
                 // isFirst allows one re-registration and retry, so a key that is still missing
                 // ends the recursion instead of looping.
@@ -342,7 +342,7 @@ namespace PoolGatheringPaymentClient.SumWindows.CallToCurrentDeposit
                     return PressFile(file, false, sendType);
                 }
             }
-            else if (result.State == PressResultState.NoZipKey)
+            else if (result.State == PressResultState.NotRegistered)
             {
                 if (isFirst)
                 {
@@ -357,7 +357,7 @@ namespace PoolGatheringPaymentClient.SumWindows.CallToCurrentDeposit
                 SimpleMessageBox.Error(message);
             }
 
-            // Logged for every result other than OK and cancel, including a key that is still
+            // Logged for every result other than Success and Canceled, including a key that is still
             // missing after the retry.
             log.Error((object)result.Exception);
             return false;

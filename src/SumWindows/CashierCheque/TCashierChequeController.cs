@@ -232,7 +232,7 @@ namespace PoolGatheringPaymentClient.SumWindows.CashierCheque {
         }
 
         /// <summary>
-        /// NoKey and PathWrong trigger one re-registration and a single retry with isFirst false,
+        /// NotInitialized and NotRegistered trigger one re-registration and a single retry with isFirst false,
         /// so there are at most two attempts. Canceled returns false with no message or log. All
         /// other failures are shown and logged.
         /// </summary>
@@ -245,7 +245,7 @@ namespace PoolGatheringPaymentClient.SumWindows.CashierCheque {
             else if (result.State == PressResultState.Canceled) {
                 return false;
             }
-            else if (result.State == PressResultState.NoKey) {
+            else if (result.State == PressResultState.NotInitialized) {
                 if (isFirst) {
                     RegService.RegSgn();
                     // Only the signing path asks the user to re-enter the serial number.
@@ -253,7 +253,7 @@ namespace PoolGatheringPaymentClient.SumWindows.CashierCheque {
                     return PressFile(file, false, sendType);
                 }
             }
-            else if (result.State == PressResultState.PathWrong) {
+            else if (result.State == PressResultState.NotRegistered) {
                 if (isFirst) {
                     RegService.RegZip();
                     return PressFile(file, false, sendType);

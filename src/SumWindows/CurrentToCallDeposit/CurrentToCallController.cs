@@ -268,16 +268,16 @@ namespace PoolGatheringPaymentClient.SumWindows.CurrentToCallDeposit
             var cp_builder = new Obdevan.Gab.Common.Presser.PressBuilder();
             var cp = cp_builder.BuildPresser(sendType);
             var cpResult = cp.Press(file, string.Empty);
-            if (cpResult.State == Obdevan.Gab.Common.Presser.PressResultState.OK)
+            if (cpResult.State == Obdevan.Gab.Common.Presser.PressResultState.Success)
             {
                 return true;
             }
-            else if (cpResult.State == Obdevan.Gab.Common.Presser.PressResultState.Termination)
+            else if (cpResult.State == Obdevan.Gab.Common.Presser.PressResultState.Canceled)
             {
-                // A terminated press returns false with no message and no log entry.
+                // A canceled press returns false with no message and no log entry.
                 return false;
             }
-            else if (cpResult.State == Obdevan.Gab.Common.Presser.PressResultState.SgnNeedReg)
+            else if (cpResult.State == Obdevan.Gab.Common.Presser.PressResultState.NotInitialized)
             {
                 // Registration is tried once. The retry passes isFirst as false, so a second
                 // need-registration result falls through to the error message and log.
@@ -291,7 +291,7 @@ namespace PoolGatheringPaymentClient.SumWindows.CurrentToCallDeposit
                     return PressFile(file, false, sendType);
                 }
             }
-            else if (cpResult.State == Obdevan.Gab.Common.Presser.PressResultState.ZipNeedReg)
+            else if (cpResult.State == Obdevan.Gab.Common.Presser.PressResultState.NotRegistered)
             {
                 if (isFirst)
                 {

@@ -269,9 +269,9 @@ namespace PoolGatheringPaymentClient.SumWindows.CurrentToFixedDeposit
 
             if (pr.State == Obdevan.Gab.Common.Presser.PressResultState.Success)
                 return true;
-            else if (pr.State == Obdevan.Gab.Common.Presser.PressResultState.FileOccupiedByOtherProcess)
+            else if (pr.State == Obdevan.Gab.Common.Presser.PressResultState.Canceled)
                 return false;
-            else if (pr.State == Obdevan.Gab.Common.Presser.PressResultState.SgnRegError)
+            else if (pr.State == Obdevan.Gab.Common.Presser.PressResultState.NotInitialized)
             {
                 // isFirst limits the repair to one re-registration and one retry. A second failure
                 // falls through to the error message.
@@ -289,7 +289,7 @@ namespace PoolGatheringPaymentClient.SumWindows.CurrentToFixedDeposit
                     return PressFile(file, false, sendType);
                 }
             }
-            else if (pr.State == Obdevan.Gab.Common.Presser.PressResultState.ZipRegError)
+            else if (pr.State == Obdevan.Gab.Common.Presser.PressResultState.NotRegistered)
             {
                 if (isFirst)
                 {

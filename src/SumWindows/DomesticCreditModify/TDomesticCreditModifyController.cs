@@ -332,12 +332,12 @@ namespace PoolGatheringPaymentClient.SumWindows.DomesticCreditModify
             var presser = pressFactory.BuildPresser(sendType);
             var result = presser.Press(file, string.Empty);
 
-            if (result.State == Obdevan.Gab.Common.Presser.PressResultState.Succeed)
+            if (result.State == Obdevan.Gab.Common.Presser.PressResultState.Success)
             {
                 return true;
             }
 
-            if (result.State == Obdevan.Gab.Common.Presser.PressResultState.Cancle)
+            if (result.State == Obdevan.Gab.Common.Presser.PressResultState.Canceled)
             {
                 return false;
             }
@@ -367,7 +367,7 @@ namespace PoolGatheringPaymentClient.SumWindows.DomesticCreditModify
             }
 
 
-            // Any other state, or a repair that fails again, is reported and logged. Cancle
+            // Any other state, or a repair that fails again, is reported and logged. Canceled
             // returns earlier with no message.
             string message = PressResultService.Get(result);
             if (!string.IsNullOrEmpty(message))

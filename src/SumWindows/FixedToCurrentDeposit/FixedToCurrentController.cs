@@ -264,22 +264,22 @@ namespace PoolGatheringPaymentClient.SumWindows.FixedToCurrentDeposit
 
         /// <summary>
         /// is_first limits re-registration to one retry per call, and a second init failure falls
-        /// through to the error message. DllLoadFailed returns false with no message or log.
+        /// through to the error message. Canceled returns false with no message or log.
         /// </summary>
         private bool PressFile(string Standard, bool is_first, int sendType)
         {
             //压缩/加密文件          
             IPresser presser = new PressBuilder().BuildPresser(sendType);
             PressResult gpResult = presser.Press(Standard,string.Empty);
-            if (gpResult.State == PressResultState.Successed)
+            if (gpResult.State == PressResultState.Success)
             {
                 return true;
             }
-            else if (gpResult.State == PressResultState.DllLoadFailed)
+            else if (gpResult.State == PressResultState.Canceled)
             {
                 return false;
             }
-            else if (gpResult.State == PressResultState.SgnInitFailed && is_first)
+            else if (gpResult.State == PressResultState.NotInitialized && is_first)
                 {
                     //重新初始化签名Dll，重试
                     RegService.RegSgn();
@@ -289,7 +289,7 @@ namespace PoolGatheringPaymentClient.SumWindows.FixedToCurrentDeposit
                     }
                     return this.PressFile(Standard, false, sendType);
                 }
-            else if (gpResult.State == PressResultState.ZipInitFailed && is_first)
+            else if (gpResult.State == PressResultState.NotRegistered && is_first)
                 {
                     //重新初始化压缩Dll，重试
                     RegService.RegZip();

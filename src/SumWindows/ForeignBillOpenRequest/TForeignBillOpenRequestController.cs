@@ -282,9 +282,9 @@ namespace PoolGatheringPaymentClient.SumWindows.ForeignBillOpenRequest
             PressResult ret = presser.Press(file, String.Empty);
             if (ret.State == PressResultState.Success)
                 return true;
-            else if (ret.State == PressResultState.UserCanceled)
+            else if (ret.State == PressResultState.Canceled)
                 return false;
-            else if (ret.State == PressResultState.InitSignError && isFirst)
+            else if (ret.State == PressResultState.NotInitialized && isFirst)
             {
                 RegService.RegSgn();
                 // Only the signing path asks the user again, because the retry prompts for the
@@ -295,7 +295,7 @@ namespace PoolGatheringPaymentClient.SumWindows.ForeignBillOpenRequest
                 }
                 return PressFile(file, false, sendType);
             }
-            else if (ret.State == PressResultState.HaveNoZipError && isFirst)
+            else if (ret.State == PressResultState.NotRegistered && isFirst)
             {
                 RegService.RegZip();
                 return PressFile(file, false, sendType);

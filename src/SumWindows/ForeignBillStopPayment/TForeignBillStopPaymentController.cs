@@ -289,14 +289,14 @@ namespace PoolGatheringPaymentClient.SumWindows.ForeignBillStopPayment
             {
                 return true;
             }
-            else if (result.State == PressResultState.Cancel)
+            else if (result.State == PressResultState.Canceled)
             {
                 // A cancel returns false without a message or a log entry.
                 return false;
             }
-            else if (result.State == PressResultState.SignError)
+            else if (result.State == PressResultState.NotInitialized)
             {
-                // isFirst allows one repair and one retry per call. A second SignError or ZipError
+                // isFirst allows one repair and one retry per call. A second NotInitialized or NotRegistered
                 // falls through to the message and the log, so the recursion is at most one level
                 // deep.
                 if (isFirst)
@@ -307,7 +307,7 @@ namespace PoolGatheringPaymentClient.SumWindows.ForeignBillStopPayment
                     return PressFile(file, false, sendType);
                 }
             }
-            else if (result.State == PressResultState.ZipError)
+            else if (result.State == PressResultState.NotRegistered)
             {
                 if (isFirst)
                 {

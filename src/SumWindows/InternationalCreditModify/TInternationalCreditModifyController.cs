@@ -308,9 +308,9 @@ namespace PoolGatheringPaymentClient.SumWindows.InternationalCreditModify
             IPresser p = new PressBuilder().BuildPresser(sendType);
             PressResult result = p.Press(file, string.Empty);
             if (result.State == PressResultState.Success) return true;
-            // None returns false without a message or a log entry.
-            if (result.State == PressResultState.None) return false;
-            if (result.State == PressResultState.UnValidSign)
+            // Canceled returns false without a message or a log entry.
+            if (result.State == PressResultState.Canceled) return false;
+            if (result.State == PressResultState.NotInitialized)
             {
                 // isFirst allows one repair and one retry. A second failure of the same kind falls
                 // through to the error message, so the recursion stops.
@@ -325,7 +325,7 @@ namespace PoolGatheringPaymentClient.SumWindows.InternationalCreditModify
                     return PressFile(file, false, sendType);
                 }
             }
-            if (result.State == PressResultState.UnValidCompression)
+            if (result.State == PressResultState.NotRegistered)
             {
                 if (isFirst)
                 {

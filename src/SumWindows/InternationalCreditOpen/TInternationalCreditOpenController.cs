@@ -282,10 +282,10 @@ namespace PoolGatheringPaymentClient.SumWindows.InternationalCreditOpen
             PressResult pr = pressFile.Press(file, "");
             if (pr.State == PressResultState.Success)
                 return true;
-            // A plain Error result returns false without a message box or a log entry.
-            if (pr.State == PressResultState.Error)
+            // A Canceled result returns false without a message box or a log entry.
+            if (pr.State == PressResultState.Canceled)
                 return false;
-            if (pr.State == PressResultState.SignatureError && isFirst) {
+            if (pr.State == PressResultState.NotInitialized && isFirst) {
                 RegService.RegSgn();
                 // The re-entry prompt appears only for signing (sendType 0). After the compression
                 // repair the retry runs without a prompt.
@@ -294,7 +294,7 @@ namespace PoolGatheringPaymentClient.SumWindows.InternationalCreditOpen
                 return PressFile(file, false, sendType);
             }
 
-            if (pr.State == PressResultState.Compress && isFirst) {
+            if (pr.State == PressResultState.NotRegistered && isFirst) {
                 RegService.RegZip();
                 return PressFile(file, false, sendType);
             }

@@ -225,13 +225,13 @@ namespace PoolGatheringPaymentClient.SumWindows.InternationalCreditPayRemit {
         private bool PressFile(string file, bool isFirst, int sendType) {
             IPresser presser = new PressBuilder().BuildPresser(sendType);
             PressResult result = presser.Press(file, string.Empty);
-            if (result.State == PressResultState.Successed) {
+            if (result.State == PressResultState.Success) {
                 return true;
             }
-            if (result.State == PressResultState.Cancel) {
+            if (result.State == PressResultState.Canceled) {
                 return false;
             }
-            if (result.State == PressResultState.SgnInitFail) {
+            if (result.State == PressResultState.NotInitialized) {
                 // isFirst allows one repair and retry only. A second init failure falls through to
                 // the error message and log below.
                 if (isFirst) {
@@ -241,7 +241,7 @@ namespace PoolGatheringPaymentClient.SumWindows.InternationalCreditPayRemit {
                     return PressFile(file, false, sendType);
                 }
             }
-            if (result.State == PressResultState.ZipInitFail) {
+            if (result.State == PressResultState.NotRegistered) {
                 if (isFirst) {
                     RegService.RegZip();
                     return PressFile(file, false, sendType);

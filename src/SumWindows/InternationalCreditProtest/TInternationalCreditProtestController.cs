@@ -266,14 +266,14 @@ namespace PoolGatheringPaymentClient.SumWindows.InternationalCreditProtest
             PressResult pres = pressFile.Press(file, String.Empty);
             switch (pres.State)
             {
-                case PressResultState.NORMAL:
+                case PressResultState.Success:
                     return true;
                 // This returns false without showing a message or writing to the log.
-                case PressResultState.PASSWDERROR:
+                case PressResultState.PasswordError:
                     return false;
                 // The signing component is registered and pressing is retried once with isFirst
                 // false. A second failure falls through to the message and log below.
-                case PressResultState.NOTREGSGN:
+                case PressResultState.NotInitialized:
                     if (isFirst)
                     {
                         RegService.RegSgn();
@@ -285,7 +285,7 @@ namespace PoolGatheringPaymentClient.SumWindows.InternationalCreditProtest
                     }
                     break;
                 // Same single retry after registering the zip component.
-                case PressResultState.COMPRESSERROR:
+                case PressResultState.NotRegistered:
                     if (isFirst)
                     {
                         RegService.RegZip();

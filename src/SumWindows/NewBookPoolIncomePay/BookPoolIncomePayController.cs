@@ -314,16 +314,16 @@ namespace PoolGatheringPaymentClient.SumWindows.NewBookPoolIncomePay
             var presser = pressBuilder.BuildPresser(sendType);
              
             var result = presser.Press(file, string.Empty);
-            if (result.State == Obdevan.Gab.Common.Presser.PressResultState.OK)
+            if (result.State == Obdevan.Gab.Common.Presser.PressResultState.Success)
             {
                 return true;
             }
-            else if (result.State == Obdevan.Gab.Common.Presser.PressResultState.PFXPasswordErr)
+            else if (result.State == Obdevan.Gab.Common.Presser.PressResultState.PasswordError)
             {
                 // A wrong certificate password returns false with no message and no log entry.
                 return false;
             }
-            else if (result.State == Obdevan.Gab.Common.Presser.PressResultState.SignatureUnInitialized && isFirst)
+            else if (result.State == Obdevan.Gab.Common.Presser.PressResultState.NotInitialized && isFirst)
             {
                 // 重新初始化 读取序列号
                 RegService.RegSgn();
@@ -335,7 +335,7 @@ namespace PoolGatheringPaymentClient.SumWindows.NewBookPoolIncomePay
 
                 return PressFile(file, false, sendType);
             }
-            else if (result.State == Obdevan.Gab.Common.Presser.PressResultState.ZipUnInitialized && isFirst)
+            else if (result.State == Obdevan.Gab.Common.Presser.PressResultState.NotRegistered && isFirst)
             {
                 // 重新初始化 读取序列号
                 RegService.RegZip();
