@@ -3,7 +3,6 @@ using System.Linq;
 
 using PoolGatheringPaymentClient.Data.DataMapper;
 using PoolGatheringPaymentClient.SumWindows.DepositCommon;
-using PoolGatheringPaymentClient.SumWindows.InternationalCreditOpen.InternationalCreditOpenDataSetTableAdapters;
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;
 using PoolGatheringPaymentClient.Constants;
 

@@ -1,5 +1,4 @@
 using System;
-using PoolGatheringPaymentClient.SumWindows.InternationalCreditProtest.InternationalCreditProtestDataSetTableAdapters;
 using Obdevan.Gab.Common.RecordUtilities;
 using PoolGatheringPaymentClient.SumWindows.DepositCommon;
 using PoolGatheringPaymentClient.Constants;

@@ -8,7 +8,6 @@ using PoolGatheringPaymentClient.Actions.GenSendBankFile;
 using PoolGatheringPaymentClient.Data.DataMapper;
 using PoolGatheringPaymentClient.Constants;
 using PoolGatheringPaymentClient.SumWindows.DepositCommon;
-using PoolGatheringPaymentClient.SumWindows.SignCheck.SignCheckDataSetTableAdapters;
 
 namespace PoolGatheringPaymentClient.SumWindows.SignCheck
 {
