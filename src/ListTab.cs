@@ -317,7 +317,6 @@ namespace PoolGatheringPaymentClient
 					e.Graphics.DrawImage(PoolGatheringPaymentClient.Properties.Resources.Close1,
 						new Point(rect.X, rect.Y));
 				}
-				e.Graphics.Dispose();
 			}
 			catch { ;}
 		}

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
-using Obdevan.Gab.Common.Forms;
 
 
 namespace PoolGatheringPaymentClient.Reports
