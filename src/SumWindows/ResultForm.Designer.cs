@@ -57,6 +57,7 @@ namespace PoolGatheringPaymentClient.SumWindows
             this.txtSourceFile.ReadOnly = true;
             this.txtSourceFile.Size = new System.Drawing.Size(501, 21);
             this.txtSourceFile.TabIndex = 2;
+            this.txtSourceFile.TabStop = false;
             // 
             // dgvDetail
             // 

@@ -57,6 +57,7 @@ namespace PoolGatheringPaymentClient.SumWindows
             this.txtRecordCount.ReadOnly = true;
             this.txtRecordCount.Size = new System.Drawing.Size(180, 21);
             this.txtRecordCount.TabIndex = 2;
+            this.txtRecordCount.TabStop = false;
             this.txtRecordCount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // lblTotalAmount
@@ -75,6 +76,7 @@ namespace PoolGatheringPaymentClient.SumWindows
             this.txtTotalAmount.ReadOnly = true;
             this.txtTotalAmount.Size = new System.Drawing.Size(180, 21);
             this.txtTotalAmount.TabIndex = 4;
+            this.txtTotalAmount.TabStop = false;
             this.txtTotalAmount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // btnOK
