@@ -1,5 +1,5 @@
 using System;
-using PoolGatheringPaymentClient.DataSetGobalVariable;
+using static PoolGatheringPaymentClient.DataSetGobalVariable;
 using PoolGatheringPaymentClient.SumWindows.DepositCommon;
 using Obdevan.Gab.Common.RecordUtilities;
 using System.Data;

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using PoolGatheringPaymentClient.SumWindows.DepositCommon;
-using PoolGatheringPaymentClient.DataSetGobalVariable;
 using PoolGatheringPaymentClient.Data.DataMapper;
 using PoolGatheringPaymentClient.Constants;
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using PoolGatheringPaymentClient.Constants;
 using PoolGatheringPaymentClient.Templates;
-using PoolGatheringPaymentClient.Datas;
 using System.Data;
 using Obdevan.Gab.Common.RecordUtilities;
 using Obdevan.Gab.Common.Check;
@@ -16,7 +15,7 @@ namespace PoolGatheringPaymentClient.SumWindows.FixedToCurrentDeposit
 {
     class ImportSystem : TransferSystem<PoolGatheringPaymentClient.SumWindows.FixedToCurrentDeposit.FixedToCurrentDataSet.FixedToCurrentDataTable>
     {
-        private PoolGatheringPaymentClient.Datas.DataSetGobalVariable.ErrorDataTable errorTable = new PoolGatheringPaymentClient.Datas.DataSetGobalVariable.ErrorDataTable();
+        private DataSetGobalVariable.ErrorDataTable errorTable = new DataSetGobalVariable.ErrorDataTable();
 
         public ImportSystem(ImportReader reader)
         {
@@ -29,7 +28,7 @@ namespace PoolGatheringPaymentClient.SumWindows.FixedToCurrentDeposit
         /// <summary>
         /// 检验报错提示表
         /// </summary>
-        public PoolGatheringPaymentClient.Datas.DataSetGobalVariable.ErrorDataTable ErrorTable
+        public DataSetGobalVariable.ErrorDataTable ErrorTable
         {
             get { return errorTable; }
             set { errorTable = value; }

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using System.Data;
 using System.Windows.Forms;
-using PoolGatheringPaymentClient.SumWindows.Print.PrintDataSetTableAdapters;
 using CrystalDecisions.Windows.Forms;
 using CrystalDecisions.Shared;
 using PoolGatheringPaymentClient.Enums;
