@@ -1,9 +1,8 @@
 using System;
 using System.IO;
 using System.Text;
-using PoolGatheringPaymentClient.Violas;
 using PoolGatheringPaymentClient.Entities;
-using PoolGatheringPaymentClient.Services.DictionaryLayer;
+using static PoolGatheringPaymentClient.Services.DictionaryLayer;
 using PoolGatheringPaymentClient.Services;
 
 namespace PoolGatheringPaymentClient.Actions
