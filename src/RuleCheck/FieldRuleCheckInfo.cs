@@ -72,13 +72,13 @@ namespace PoolGatheringPaymentClient.RuleCheck
                 len = Convert.ToUInt32(strLen);
                 // Only "0" means false; any other text, including "", means true.
                 bNotNull = (strNotNull == "0" ? false : true);
-                // Empty or non-numeric text falls back to FieldValueType.all; a numeric value is
+                // Empty or non-numeric text falls back to FieldValueType.others; a numeric value is
                 // cast without checking that it names a defined member.
                 fieldType = (strFieldType == "" || !ConstantInfo.IsNumeric(strFieldType)) ?
-                    FieldValueType.all :(FieldValueType)Convert.ToInt32(strFieldType);
+                    FieldValueType.others :(FieldValueType)Convert.ToInt32(strFieldType);
                 bFixLen = (strFixLen == "0" ? false : true);
                 specialType = (strSpecialType == "" || (!ConstantInfo.IsNumeric(strSpecialType))) ?
-                    SpecialType.noCheck : (SpecialType)Convert.ToInt32(strSpecialType);
+                    SpecialType.others : (SpecialType)Convert.ToInt32(strSpecialType);
                 order = (strCheckOrder == "" || (!ConstantInfo.IsNumeric(strCheckOrder))) ?
                     CheckOrder.all : (CheckOrder)Convert.ToInt32(strCheckOrder);
                 // Must be created before Parse, which adds to it.

@@ -3,7 +3,6 @@ using PoolGatheringPaymentClient.SumWindows.DepositCommon;
 using Obdevan.Gab.Common.RecordUtilities;
 using PoolGatheringPaymentClient.Constants;
 using System.Data;
-using Obdevan.Gab.Common.Tools;
 
 namespace PoolGatheringPaymentClient.SumWindows.CallToCurrentDeposit
 {

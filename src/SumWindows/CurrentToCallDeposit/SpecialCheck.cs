@@ -1,6 +1,5 @@
 using System;
 
-using Obdevan.Gab.Common.CheckerBase;
 
 namespace PoolGatheringPaymentClient.SumWindows.CurrentToCallDeposit
 {

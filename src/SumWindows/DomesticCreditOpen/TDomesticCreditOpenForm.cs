@@ -1,6 +1,4 @@
 using Obdevan.Gab.Common.Excel;
-using Obdevan.Gab.Common.Helper;
-using Obdevan.Gab.Common.Utilities;
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;
 using System;
 using System.Collections.Generic;

@@ -1,13 +1,11 @@
 using System.Data;
 using System.Globalization;
-using Obdevan.BES.Utility;
 using Obdevan.Gab.Common;
 using Obdevan.Gab.Common.Presser;
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;
 using PoolGatheringPaymentClient.Constants;
 using PoolGatheringPaymentClient.Data.DataMapper;
 using PoolGatheringPaymentClient.SumWindows.DepositCommon;
-using Obdevan.Gab.Common.Exception;
 using System;
 using System.Xml;
 using System.Text;
