@@ -31,7 +31,7 @@ namespace PoolGatheringPaymentClient
             // The log folder sits beside the install folder, and a new file starts each day.
             target.FileName = "${basedir}/../logs/${shortdate}.txt";
             target.Layout = @"${date:format=yyyy-MM-dd HH\:mm\:ss} [${logger}] [${level}] ${message}";
-            target.Encoding = "utf-8";
+            target.Encoding = System.Text.Encoding.UTF8;
             // Logging is configured before any other startup work, so messages from folder
             // preparation and the forms reach the file.
             SimpleConfigurator.ConfigureForTargetLogging(target);
