@@ -104,7 +104,7 @@ namespace PoolGatheringPaymentClient
                         log.Info(string.Format("del from branches id={0}", branch.BranchID));
                         branch.Delete();
                         DbExecResult dbExecResult = this.dataLayer.UpdateBranches();
-						if (dbExecResult.Type != DbExecResultMode.Succ)
+						if (dbExecResult.Type != DbExecResultType.Success)
 						{
 							SimpleMessageBox.Info(string.Format("保存时发生错误:{0}", dbExecResult.ErrorMessage));
 						}

@@ -3,7 +3,7 @@ using System.IO;
 using System.Text;
 using PoolGatheringPaymentClient.Violas;
 using PoolGatheringPaymentClient.Entities;
-using PoolGatheringPaymentClient.Services.DictionaryLayer;
+using static PoolGatheringPaymentClient.Services.DictionaryLayer;
 using PoolGatheringPaymentClient.Services;
 
 namespace PoolGatheringPaymentClient.Actions

@@ -4,7 +4,7 @@ using System.Text;
 using NLog;
 using PoolGatheringPaymentClient.Constants;
 using PoolGatheringPaymentClient.Entities;
-using PoolGatheringPaymentClient.Services.DictionaryLayer;
+using static PoolGatheringPaymentClient.Services.DictionaryLayer;
 
 namespace PoolGatheringPaymentClient.Actions {
 	public class SendReader {

@@ -1,5 +1,5 @@
 using System;
-using Dict = PoolGatheringPaymentClient.DictionaryLayer;
+using Dict = PoolGatheringPaymentClient.Services.DictionaryLayer;
 
 namespace PoolGatheringPaymentClient.Services
 {

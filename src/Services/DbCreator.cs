@@ -5,7 +5,6 @@ using System.Data;
 using System.Data.OleDb;
 using System.Runtime.InteropServices;
 using ADOX;
-using Obdevan.Gab.Common.Excel;
 using NLog;
 
 #endregion

@@ -30,7 +30,7 @@ namespace PoolGatheringPaymentClient.SumWindows
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BranchList));
-            this.dataSetBargainers = new PoolGatheringPaymentClient.SumWindows.DataSetBargainers();
+            this.dataSetBargainers = new PoolGatheringPaymentClient.DataSetBargainers();
             this.branchInfoBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
             this.btnAdd = new System.Windows.Forms.ToolStripButton();

@@ -107,7 +107,7 @@ namespace PoolGatheringPaymentClient.SumWindows.DepositCommon
                 return _bargainerProvider.GetBargainer(bookRows[0] as DataSetBargainers.BookRow);
             }
 
-            DataRow[] branchRows=_dataLayer.SearchBranchesByName(account);
+            DataRow[] branchRows=_dataLayer.SearchBranchesByAccount(account);
             if (branchRows != null && branchRows.Length > 0)
             {
                 return _bargainerProvider.GetBargainer(branchRows[0] as DataSetBargainers.BranchesRow);
