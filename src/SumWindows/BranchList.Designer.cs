@@ -239,7 +239,7 @@ namespace PoolGatheringPaymentClient.SumWindows
         private System.Windows.Forms.ToolStripButton btnMod;
         private System.Windows.Forms.ToolStripButton btnDel;
         private System.Windows.Forms.ToolStripButton btnClose;
-        private DataLayer dataLayer; 
+        private Services.DataLayer dataLayer; 
         private System.Windows.Forms.DataGridView dgvwBranches;
         private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn2;
         private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn3;

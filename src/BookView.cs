@@ -1,0 +1,113 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using NLog;
+using PoolGatheringPaymentClient.Entities;
+using PoolGatheringPaymentClient.Services;
+using PoolGatheringPaymentClient.SumWindows;
+
+namespace PoolGatheringPaymentClient
+{
+    /// <summary>
+    /// 收/付款人名册维护: the payee roster (table Book), added, modified and deleted one by one.
+    /// </summary>
+    public class BookView : UserControl
+    {
+        private readonly DataLayer dataLayer;
+        private readonly BindingSource bookBindingSource = new BindingSource();
+        private readonly DataGridView dgvwBook = new DataGridView();
+        private Logger log = LogManager.GetLogger("BookView");
+
+        public BookView(DataLayer dataLayer)
+        {
+            this.dataLayer = dataLayer;
+            ToolStrip toolStrip = new ToolStrip();
+            toolStrip.Items.Add("新增", Properties.Resources.user_add_48, btnAdd_Click);
+            toolStrip.Items.Add("修改", Properties.Resources.user_info_48, btnMod_Click);
+            toolStrip.Items.Add("删除", Properties.Resources.user_delete_48, btnDel_Click);
+            bookBindingSource.DataSource = dataLayer.Baragainers.Book;
+            dgvwBook.AutoGenerateColumns = false;
+            dgvwBook.AllowUserToAddRows = false;
+            dgvwBook.ReadOnly = true;
+            dgvwBook.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            dgvwBook.BackgroundColor = System.Drawing.SystemColors.Window;
+            dgvwBook.Dock = DockStyle.Fill;
+            AddColumn("AccountName", "收/付款人户名", null);
+            AddColumn("AccountNo", "收/付款人账号", null);
+            AddColumn("DefaultCurrency", "默认币种", DictionaryLayer.CurrencyDictionary.Items);
+            AddColumn("SysIO", "本他行标志", DictionaryLayer.SysIODictionary.Items);
+            AddColumn("CntFlg", "境内外标志", DictionaryLayer.CntFlgDictionary.Items);
+            AddColumn("BankName", "开户行名称", null);
+            AddColumn("BankNo", "开户行行号", null);
+            AddColumn("BankBIC", "开户行BIC码", null);
+            dgvwBook.DataSource = bookBindingSource;
+            Controls.Add(dgvwBook);
+            Controls.Add(toolStrip);
+        }
+
+        private void AddColumn(string property, string header, object codes)
+        {
+            DataGridViewColumn column;
+            if (codes == null)
+            {
+                column = new DataGridViewTextBoxColumn();
+            }
+            else
+            {
+                DataGridViewComboBoxColumn combo = new DataGridViewComboBoxColumn();
+                combo.DataSource = codes;
+                combo.ValueMember = "DbID";
+                combo.DisplayMember = "AppDescription";
+                combo.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
+                column = combo;
+            }
+            column.DataPropertyName = property;
+            column.HeaderText = header;
+            column.Width = codes == null ? 150 : 80;
+            dgvwBook.Columns.Add(column);
+        }
+
+        private DataSetBargainers.BookRow Current
+        {
+            get
+            {
+                DataRowView view = (DataRowView)bookBindingSource.Current;
+                return view == null ? null : view.Row as DataSetBargainers.BookRow;
+            }
+        }
+
+        private void btnAdd_Click(object sender, EventArgs e)
+        {
+            DataSetBargainers.BookRow book = dataLayer.Baragainers.Book.NewBookRow();
+            if (new BookDetailInfo(book, dataLayer, true, false).ShowDialog(this) == DialogResult.OK)
+                log.Info(string.Format("add new id={0} succ", book.BookID));
+        }
+
+        private void btnMod_Click(object sender, EventArgs e)
+        {
+            DataSetBargainers.BookRow book = Current;
+            if (book == null)
+            {
+                MessageBox.Show("请选择要修改的信息。");
+                return;
+            }
+            if (new BookDetailInfo(book, dataLayer, false, false).ShowDialog(this) == DialogResult.OK)
+                log.Info(string.Format("mod from book id={0} succ", book.BookID));
+        }
+
+        private void btnDel_Click(object sender, EventArgs e)
+        {
+            DataSetBargainers.BookRow book = Current;
+            if (book == null || !SimpleMessageBox.Goon("是否确定删除该记录？"))
+                return;
+            log.Info(string.Format("del from book id={0}", book.BookID));
+            book.Delete();
+            DbExecResult result = dataLayer.UpdateBook();
+            if (result.Type != DbExecResultType.Success)
+            {
+                book.RejectChanges();
+                SimpleMessageBox.Info(string.Format("保存时发生错误:{0}", result.ErrorMessage));
+            }
+        }
+    }
+}
