@@ -88,5 +88,28 @@ namespace PoolGatheringPaymentClient.Tests
             Assert.Equal(0, Load().Baragainers.Branches.Rows.Count);
             Assert.Equal(3, updates);
         }
+
+        [Fact]
+        public void RefusedSaveGivesTheReasonAndKeepsTheRowPending()
+        {
+            DataLayer dataLayer = NewDatabase();
+            bool updated = false;
+            dataLayer.BookUpdated += delegate { updated = true; };
+
+            DataSetBargainers.BookRow row = dataLayer.Baragainers.Book.NewBookRow();
+            row.AccountName = string.Empty;
+            row.AccountNo = "2001";
+            row.DefaultCurrency = 1;
+            row.SysIO = 2;
+            row.CntFlg = 1;
+            dataLayer.Baragainers.Book.AddBookRow(row);
+            DbExecResult result = dataLayer.UpdateBook();
+
+            Assert.NotEqual(DbExecResultType.Success, result.Type);
+            Assert.False(string.IsNullOrEmpty(result.ErrorMessage));
+            Assert.Equal(System.Data.DataRowState.Added, row.RowState);
+            Assert.False(updated);
+            Assert.Equal(0, Load().Baragainers.Book.Rows.Count);
+        }
     }
 }
