@@ -1,15 +1,19 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using NLog;
+using PoolGatheringPaymentClient.Constants;
 using PoolGatheringPaymentClient.Entities;
 using PoolGatheringPaymentClient.Services;
 using PoolGatheringPaymentClient.SumWindows;
+using PoolGatheringPaymentClient.SumWindows.DepositCommon;
 
 namespace PoolGatheringPaymentClient
 {
     /// <summary>
-    /// 收/付款人名册维护: the payee roster (table Book), added, modified and deleted one by one.
+    /// 收/付款人名册维护: the payee roster (table Book), added, modified and deleted one by one or
+    /// imported from a sheet made from the roster template.
     /// </summary>
     public class BookView : UserControl
     {
@@ -25,6 +29,8 @@ namespace PoolGatheringPaymentClient
             toolStrip.Items.Add("新增", Properties.Resources.user_add_48, btnAdd_Click);
             toolStrip.Items.Add("修改", Properties.Resources.user_info_48, btnMod_Click);
             toolStrip.Items.Add("删除", Properties.Resources.user_delete_48, btnDel_Click);
+            toolStrip.Items.Add("保存模板", Properties.Resources.Download, btnTemplate_Click);
+            toolStrip.Items.Add("批量导入", Properties.Resources.Import, btnImport_Click);
             bookBindingSource.DataSource = dataLayer.Baragainers.Book;
             dgvwBook.AutoGenerateColumns = false;
             dgvwBook.AllowUserToAddRows = false;
@@ -107,6 +113,63 @@ namespace PoolGatheringPaymentClient
             {
                 book.RejectChanges();
                 SimpleMessageBox.Info(string.Format("保存时发生错误:{0}", result.ErrorMessage));
+            }
+        }
+
+        private void btnTemplate_Click(object sender, EventArgs e)
+        {
+            CommonController.Instance.SaveTemplate(ConstantInfo.BeadrollTemplatePath, "收付款人名册批量导入模板");
+        }
+
+        /// <summary>
+        /// Rows that pass the rules and are not yet in the roster are added to it and saved;
+        /// the others are listed with their reasons.
+        /// </summary>
+        private void btnImport_Click(object sender, EventArgs e)
+        {
+            string file = CommonController.Instance.OpenImportFile();
+            if (file == null)
+                return;
+            BeadrollImport.ImportReader reader = new BeadrollImport.ImportReader(file);
+            reader.Begin();
+            List<string> sheets = new List<string>(reader.excelReader.GetSheetsName());
+            reader.Close();
+            BeadrollImport.ImportSystem import = new BeadrollImport.ImportSystem(reader, dataLayer.Baragainers.Book);
+            ImportProgress progress = new ImportProgress(sheets);
+            progress.batchImport += import.Read;
+            progress.getExcelLines += delegate(string sheet)
+            {
+                reader.sheetName = sheet;
+                return (uint)reader.TotalLines;
+            };
+            import.ReadingRecord += progress.ShowImportProgress;
+            if (progress.ShowDialog(this) != DialogResult.OK)
+                return;
+            if (import.ErrorTable.Count > 0)
+            {
+                ResultForm resultForm = new ResultForm();
+                resultForm.Context = string.Format("检查结束。共有{0}条记录，其中{1}条记录正确，{2}条有错误，有错误的记录将不能成功导入，具体错误原因请查看明细。",
+                    import.ReadRowCount, import.Records.Count, import.ReadRowCount - import.Records.Count);
+                resultForm.ResultDetail = import.ErrorTable;
+                resultForm.SourceFilePath = file;
+                resultForm.ShowDialog(this);
+                resultForm.Dispose();
+            }
+            if (import.Records.Count == 0)
+            {
+                SimpleMessageBox.Info("选择的文件中没有有效的记录可供导入。");
+                return;
+            }
+            dataLayer.Baragainers.Book.Merge(import.Records);
+            DbExecResult result = dataLayer.UpdateBook();
+            if (result.Type != DbExecResultType.Success)
+            {
+                dataLayer.Baragainers.Book.RejectChanges();
+                SimpleMessageBox.Info(string.Format("保存时发生错误:{0}", result.ErrorMessage));
+            }
+            else if (import.ErrorTable.Count == 0)
+            {
+                SimpleMessageBox.Info(string.Format("共成功导入{0}条记录。", import.Records.Count));
             }
         }
     }

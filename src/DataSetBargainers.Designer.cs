@@ -459,6 +459,12 @@ namespace PoolGatheringPaymentClient {
                 }
             }
             
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
             public void AddBookRow(BookRow row) {
                 this.Rows.Add(row);
             }
