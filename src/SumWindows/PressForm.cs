@@ -9,12 +9,12 @@ using Obdevan.Gab.Common.Presser;
 using System.Drawing;
 using PoolGatheringPaymentClient.Services;
 
-namespace PoolGatheringPaymentClient.SumWindows
+namespace PoolGatheringPaymentClient
 {
     /// <summary>
     /// 文件加密压缩窗口
     /// </summary>
-    public class PressForm : Form
+    public class PressForm : UserControl
     {
         //日志对象
         private Logger log = LogManager.GetCurrentClassLogger();
@@ -731,15 +731,11 @@ namespace PoolGatheringPaymentClient.SumWindows
             // 
             // PressForm
             // 
-            this.AutoScaleBaseSize = new Size(6, 14);
             this.ClientSize = new Size(768, 462);
             this.Controls.Add(this.dgvPressInfo);
             this.Controls.Add(this.panel1);
-            this.FormBorderStyle = FormBorderStyle.FixedSingle;
             this.Name = "PressForm";
-            this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "文件加密压缩";
-            this.FormClosing += new FormClosingEventHandler(this.PressForm_FormClosing);
             this.KeyDown += new KeyEventHandler(this.PressForm_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dgvPressInfo)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pressInfoBindingSource)).EndInit();
