@@ -11,6 +11,7 @@ using Xunit;
 
 namespace PoolGatheringPaymentClient.Tests
 {
+    [Collection("GAB_SIGN_KEY")]
     public class PresserTests : IDisposable
     {
         readonly string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
