@@ -156,9 +156,10 @@ namespace PoolGatheringPaymentClient
 
             if (type == 1)
             {
+                DataSetPrint.SendSumRow sum = (DataSetPrint.SendSumRow)reader.Print.SendSum.Rows[0];
                 AddParamField("P_TITLE", string.Format("{0}集中收付款业务送银行汇总清单", dataLayer.MainInfo.AccountName));
-                AddParamField("P_COUNT", reader.Print.SendSum[0].Count);
-                AddParamField("P_AMOUNT", reader.Print.SendSum[0].Amount);
+                AddParamField("P_COUNT", sum.Count);
+                AddParamField("P_AMOUNT", sum.Amount);
                 return new SendSumReport();
             }
 

@@ -6,7 +6,6 @@ using System.Data;
 using System.Windows.Forms;
 using CrystalDecisions.Windows.Forms;
 using CrystalDecisions.Shared;
-using PoolGatheringPaymentClient.Enums;
 using Obdevan.Gab.Common.RecordUtilities;
 using System.IO;
 using PoolGatheringPaymentClient.Constants;
