@@ -1,0 +1,199 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using CrystalDecisions.CrystalReports.Engine;
+using CrystalDecisions.Shared;
+using CrystalDecisions.Windows.Forms;
+using Obdevan.Gab.Common.Excel;
+using Obdevan.Gab.Common.RecordUtilities;
+using Obdevan.Gab.Common.RecordUtilities.Entities;
+using PoolGatheringPaymentClient.Constants;
+using PoolGatheringPaymentClient.Reports;
+using PoolGatheringPaymentClient.Services;
+using PoolGatheringPaymentClient.SumWindows.Print;
+using Xunit;
+
+namespace PoolGatheringPaymentClient.Tests
+{
+    public class PrintTests : IDisposable
+    {
+        readonly string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+
+        /// <summary>
+        /// The test host runs from the SDK's folder, so the paths are moved to the build's data/ and template/.
+        /// </summary>
+        static PrintTests()
+        {
+            string app = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ".."));
+            foreach (FieldInfo field in typeof(ConstantInfo).GetFields(BindingFlags.Public | BindingFlags.Static).Where(f => f.FieldType == typeof(string) && !f.IsLiteral))
+            {
+                field.SetValue(null, ((string)field.GetValue(null)).Replace(Folders.AppFolder, app));
+            }
+        }
+
+        public PrintTests()
+        {
+            Directory.CreateDirectory(dir);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(dir, true);
+        }
+
+        /// <summary>
+        /// Lays the rows ("name=value" pairs; names the profile lacks are left out) out by a print profile, as FileTransferSystem writes a send file.
+        /// </summary>
+        string Write(string name, string profilePath, params string[][] rows)
+        {
+            BankFileGetterProfile profile = BankFileGetterProfile.ReadFrom(profilePath);
+            DataTable table = new DataTable();
+            profile.Fields.ForEach(f => table.Columns.Add(f.Name));
+            foreach (string[] row in rows)
+            {
+                DataRow line = table.Rows.Add();
+                foreach (string[] pair in row.Select(p => p.Split('=')).Where(p => table.Columns.Contains(p[0])))
+                {
+                    line[pair[0]] = pair[1];
+                }
+            }
+            string file = Path.Combine(dir, name);
+            new RecordWriter().Write(file, profile, table);
+            return file;
+        }
+
+        static readonly string[][] PoolRows =
+        {
+            new[] { "RECFLAG=2", "BusiType=001", "PayerAccountNo=6222000011112222", "PayerAccountName=甲公司", "PayeeAccountNo=6222000033334444", "PayeeAccountName=乙公司", "Currency=156", "Amount=123450", "Result=0" },
+            new[] { "RECFLAG=2", "BusiType=002", "PayerAccountNo=6222000055556666", "PayerAccountName=丙公司", "PayeeAccountNo=6222000077778888", "PayeeAccountName=丁公司", "Currency=156", "Amount=10000", "Result=1" },
+            new[] { "RECFLAG=1", "COUNTER=2", "Amount=133450" },
+        };
+
+        static readonly string[][] CurrentToFixedRows =
+        {
+            new[] { "RECFLAG=2", "PayAccount=6222000011112222", "PayAccountName=甲公司", "GatheringAccount=6222000099990000", "GatheringAccountName=甲公司定期", "PayCurrency=156", "SaveTerm=12", "Amount=500000", "ShouldDealAmount=500000", "RealDealAmount=500000", "SuccessFlag=0", "Reason=OK" },
+            new[] { "RECFLAG=2", "PayAccount=6222000033334444", "PayAccountName=乙公司", "GatheringAccount=6222000088880000", "GatheringAccountName=乙公司定期", "PayCurrency=840", "SaveTerm=3", "Amount=20000", "ShouldDealAmount=20000", "RealDealAmount=0", "SuccessFlag=1", "Reason=余额不足" },
+            new[] { "RECFLAG=1", "COUNTER=2", "Amount=520000" },
+        };
+
+        static DataLayer WithGroup()
+        {
+            DataLayer dataLayer = new DataLayer();
+            DataSetBargainers.MainInfoRow group = dataLayer.Baragainers.MainInfo.NewMainInfoRow();
+            group.AccountName = "集团总部";
+            typeof(DataLayer).GetField("mainInfo", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(dataLayer, group);
+            return dataLayer;
+        }
+
+        /// <summary>
+        /// Clicks the screen's button on this thread; a timer shuts and records (by caption) every box it opens.
+        /// </summary>
+        static List<string> Click(UserControl screen, string handler, string file)
+        {
+            List<string> boxes = new List<string>();
+            screen.Controls["txtPath"].Text = file;
+            using (Form host = new Form { Controls = { screen } })
+            using (Timer timer = new Timer { Interval = 100, Enabled = true })
+            {
+                host.Show();
+                timer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => { boxes.Add(f.Text); f.Close(); });
+                screen.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, new object[] { null, EventArgs.Empty });
+                host.Controls.Clear();
+            }
+            return boxes;
+        }
+
+        static Dictionary<string, object> Parameters(ParameterFields fields)
+        {
+            return fields.ToDictionary(f => f.Name, f => ((ParameterDiscreteValue)f.CurrentValues[0]).Value);
+        }
+
+        [Fact]
+        public void SendFormPrintsThePoolSummaryAndTheDepositDetails()
+        {
+            PrintSendForm screen = new PrintSendForm(WithGroup());
+            CrystalReportViewer viewer = (CrystalReportViewer)screen.Controls["reportViewer"];
+
+            Assert.Empty(Click(screen, "btnPrint_Click", Write("12345678920240105001.txt", ConstantInfo.PoolGatheringPayment_SendBankFileToExcelPath, PoolRows)));
+            Assert.IsType<SendSumReport>(viewer.ReportSource);
+            Dictionary<string, object> values = Parameters(viewer.ParameterFieldInfo);
+            Assert.Equal("123456789", values["P_AGENTNO"]);
+            Assert.Equal(new DateTime(2024, 1, 5).ToShortDateString(), values["P_DATE"]);
+            Assert.Equal("集团总部集中收付款业务送银行汇总清单", values["P_TITLE"]);
+            Assert.Equal("2", values["P_COUNT"]);
+            Assert.Equal(1334.50.ToString("N2"), values["P_AMOUNT"]);
+
+            ((RadioButton)screen.Controls["rdoDetail"]).Checked = true;
+            Assert.Empty(Click(screen, "btnPrint_Click", Write("12345678920240105002.txt", ConstantInfo.CurrentToFixedSendPrintPath, CurrentToFixedRows)));
+            ReportDocument report = Assert.IsType<CurrentToFixedSendDetailReport>(viewer.ReportSource);
+            Assert.Equal(new[] { "甲公司", "乙公司" }, report.Rows.Rows.Cast<DataRow>().Select(r => r["PayAccountName"]));
+            Assert.Equal(new[] { "人民币", "美元" }, report.Rows.Rows.Cast<DataRow>().Select(r => r["PayCurrency"]));
+            Assert.Equal(new[] { "一年", "三个月" }, report.Rows.Rows.Cast<DataRow>().Select(r => r["SaveTerm"]));
+        }
+
+        [Fact]
+        public void DepositSendSummaryCarriesTheSumRecord()
+        {
+            ReportDocument report = (ReportDocument)PrintController.Instance.PrintSendFile(1, Write("a.txt", ConstantInfo.CurrentToFixedSendPrintPath, CurrentToFixedRows));
+            Dictionary<string, object> values = Parameters(report.DataDefinition.ParameterFields);
+            Assert.Equal("活期转定期业务送银行汇总清单", values["P_TITLE"]);
+            Assert.Equal("0000000002", values["COUNTER"]);
+            Assert.Equal("00000000000520000", values["AMOUNT"]);
+        }
+
+        [Fact]
+        public void ReturnFormDecodesAndPrintsADepositReturn()
+        {
+            string plain = Write("plain.txt", ConstantInfo.CurrentToFixedReturnPrintPath, CurrentToFixedRows);
+            string file = Path.Combine(dir, "12345678920240105001.txt");
+            File.WriteAllText(file, Convert.ToBase64String(File.ReadAllBytes(plain)));
+            PrintReturnForm screen = new PrintReturnForm(WithGroup());
+
+            Assert.Empty(Click(screen, "btnPrint_Click", file));
+            CrystalReportViewer viewer = (CrystalReportViewer)screen.Controls["reportViewer"];
+            ReportDocument report = Assert.IsType<CurrentToFixedReturnDetailReport>(viewer.ReportSource);
+            Assert.Equal("123456789", Parameters(viewer.ParameterFieldInfo)["P_AGENTNO"]);
+            Assert.Equal(new[] { "成功", "余额不足" }, report.Rows.Rows.Cast<DataRow>().Select(r => r["Reason"]));
+            Assert.Equal(new[] { "00000000000500000", "00000000000000000" }, report.Rows.Rows.Cast<DataRow>().Select(r => r["RealDealAmount"]));
+        }
+
+        [Fact]
+        public void ExportsHoldTheFilesFields()
+        {
+            string send = Write("send.txt", ConstantInfo.PoolGatheringPayment_SendBankFileToExcelPath, PoolRows);
+            SendBankFileExcelExporter sendExporter = new SendBankFileExcelExporter();
+            string excel = Path.Combine(dir, "send.xls");
+            File.Copy(sendExporter.GetReturnFileTmpPath(send, 0), excel);
+            sendExporter.ExportSendBankFile(send, excel, "123456789", new DateTime(2024, 1, 5), 0, "集团总部");
+            ExcelEditor sheet = new ExcelEditor(excel);
+            Assert.Equal("集团总部集中收付款业务送银行明细清单", sheet.ReadData(1, 1));
+            Assert.Equal(new object[] { "集中付款", "6222000011112222", "甲公司", "6222000033334444", "乙公司", "人民币", "00000000000123450" }, Enumerable.Range(1, 7).Select(c => sheet.ReadData(6, c)));
+            Assert.Equal("集中收款", sheet.ReadData(7, 1));
+            Assert.Null(sheet.ReadData(8, 1));
+
+            string back = Write("return.txt", ConstantInfo.PoolGatheringPayment_ReturnFileToExcelPath, PoolRows);
+            ReturnFileExcelExporter returnExporter = new ReturnFileExcelExporter();
+            excel = Path.Combine(dir, "return.xls");
+            File.Copy(returnExporter.GetReturnFileTmpPath(back), excel);
+            returnExporter.ExportReturnFile(back, excel, "123456789", new DateTime(2024, 1, 5), back, "集团总部");
+            sheet = new ExcelEditor(excel);
+            Assert.Equal(new object[] { "成功", "失败" }, new[] { sheet.ReadData(6, 8), sheet.ReadData(7, 8) });
+            Assert.Equal(back, sheet.ReadData(4, 2));
+        }
+
+        [Fact]
+        public void FileNameTooShortForAgentAndDateIsRefused()
+        {
+            string file = Write("1234567892024010.txt", ConstantInfo.PoolGatheringPayment_SendBankFileToExcelPath, PoolRows);
+            PrintSendForm send = new PrintSendForm(WithGroup());
+            Assert.Equal(new[] { "警告" }, Click(send, "btnPrint_Click", file));
+            Assert.Null(((CrystalReportViewer)send.Controls["reportViewer"]).ReportSource);
+            Assert.Equal(new[] { "警告" }, Click(new PrintReturnForm(WithGroup()), "btnToExcel_Click", file));
+        }
+    }
+}
