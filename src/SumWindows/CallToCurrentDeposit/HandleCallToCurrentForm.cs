@@ -245,7 +245,7 @@ namespace PoolGatheringPaymentClient.SumWindows.CallToCurrentDeposit
             this.cboOperFlag.FormattingEnabled = true;
             this.cboOperFlag.Items.AddRange(new object[] {
             "通知",
-            "取消通知"});
+            "支取"});
             this.cboOperFlag.Location = new Point(122, 52);
             this.cboOperFlag.Name = "cboOperFlag";
             this.cboOperFlag.Size = new Size(202, 20);

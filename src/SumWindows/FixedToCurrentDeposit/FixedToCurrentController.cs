@@ -8,7 +8,6 @@ using Obdevan.Gab.Common.Check;
 using System.IO;
 using Obdevan.Gab.Common.RecordUtilities;
 using Obdevan.Gab.Common.Presser;
-using Obdevan.Gab.Common.Excel;
 using PoolGatheringPaymentClient.Constants;
 using PoolGatheringPaymentClient.SumWindows.DepositCommon;
 using NLog;
@@ -212,7 +211,7 @@ namespace PoolGatheringPaymentClient.SumWindows.FixedToCurrentDeposit
             }
         }
 
-        public void GenerateSendFile(GenSendBankFile.Agent agent, DataTable table, int sendType)
+        public void GenerateSendFile(Actions.GenSendBankFile.Agent agent, DataTable table, int sendType)
         {
             SaveFileDialog saveDialog = new SaveFileDialog();
             saveDialog.FileName = AppConfig.GetSendID(agent.AgentNo);

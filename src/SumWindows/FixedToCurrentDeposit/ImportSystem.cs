@@ -1,13 +1,8 @@
 using System;
 using System.Windows.Forms;
 using PoolGatheringPaymentClient.Constants;
-using PoolGatheringPaymentClient.Templates;
 using System.Data;
 using Obdevan.Gab.Common.RecordUtilities;
-using Obdevan.Gab.Common.Check;
-using Obdevan.Gab.Common.Presser;
-using PoolGatheringPaymentClient.CommonCenter;
-using Obdevan.Gab.Common;
 using PoolGatheringPaymentClient.SumWindows.FixedToCurrentDeposit;
 using PoolGatheringPaymentClient.SumWindows.DepositCommon;
 
