@@ -1,0 +1,59 @@
+using System.Linq;
+using PoolGatheringPaymentClient.Actions.GenSendBankFile;
+using PoolGatheringPaymentClient.SumWindows.DepositCommon;
+using PoolGatheringPaymentClient.SumWindows.FixedToCurrentDeposit;
+using Xunit;
+
+namespace PoolGatheringPaymentClient.Tests
+{
+    public class FixedToCurrentTests
+    {
+        public FixedToCurrentTests()
+        {
+            InstallTree.Use();
+        }
+
+        static string[] Row(string currency, string amount)
+        {
+            return new[] { "123456789", "甲公司", "6222000011112222", "本行", "境内", currency, "", "", amount, "汇",
+                "甲公司", "6222000033334444", "本行", "境内", currency, "", "", "12345678", "否", "定转活" };
+        }
+
+        [Fact]
+        public void ImportKeepsGoodRowsAndReportsBadOnesByLine()
+        {
+            string file = TestSheet.Write(Row("人民币", "1000.5"), Row("卢布", "1"));
+            ImportSystem import = new ImportSystem(new ImportReader(file, 20));
+            import.Read();
+
+            Assert.Equal(1, import.Records.Count);
+            Assert.Equal("6222000033334444", import.Records[0].RAC);
+            Assert.Equal(1000.5m, decimal.Parse(import.Records[0].TRFAMOUNT));
+            Assert.Equal(3, import.ErrorTable.Rows[0]["Line"]);
+            Assert.Equal("付款币种输入错误，请按模板选择。", import.ErrorTable.Rows[0]["Error"]);
+        }
+
+        [Fact]
+        public void SendFileHasOneLinePerRowAndASummary()
+        {
+            FixedToCurrentDataSet.FixedToCurrentDataTable table = new FixedToCurrentDataSet.FixedToCurrentDataTable();
+            foreach (string[] row in new[] { Row("人民币", "1,000.50"), Row("日元", "20") })
+                table.Rows.Add(row.Take(9).Concat(row.Skip(8)).ToArray());
+            FixedToCurrentFileSystem send = new FixedToCurrentFileSystem(new Agent("123456789", "064"), table);
+            send.Read();
+            send.Summarize();
+            send.FileName = TestSheet.TempFile(".txt");
+            Assert.Equal(3, send.Write());
+
+            string[] lines = TestSheet.Lines(send.FileName);
+            Assert.All(lines, line => Assert.Equal(495, TestSheet.Gbk.GetByteCount(line)));
+            Assert.StartsWith("20000000001123456789      6222000011112222", lines[0]);
+            Assert.Equal("11156", TestSheet.Bytes(lines[0], 200, 5));
+            Assert.Equal("00000000000100050", TestSheet.Bytes(lines[0], 245, 17));
+            Assert.Equal("392", TestSheet.Bytes(lines[1], 202, 3));
+            Assert.StartsWith("10000000002", lines[2]);
+            Assert.Equal("00000000000102050", TestSheet.Bytes(lines[2], 245, 17));
+            Assert.Equal(102050, send.TotalAmount);
+        }
+    }
+}
