@@ -1,13 +1,11 @@
 using System.Data;
 using System.Globalization;
-using Obdevan.BES.Utility;
 using Obdevan.Gab.Common;
 using Obdevan.Gab.Common.Presser;
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;
 using PoolGatheringPaymentClient.Constants;
 using PoolGatheringPaymentClient.Data.DataMapper;
 using PoolGatheringPaymentClient.SumWindows.DepositCommon;
-using Obdevan.Gab.Common.Exception;
 using System;
 using System.Xml;
 using System.Text;
@@ -579,15 +577,14 @@ namespace PoolGatheringPaymentClient.SumWindows.NewBookPoolIncomePay
         public string GetFullTextValue(object obj, int totalLen, String fixType)
         {
             String value = obj == null ? String.Empty : obj.ToString();
-            // Widths are measured in bytes of Encoding.Default, the system ANSI code page, not in
-            // characters. Under a double-byte code page, "中A" counts as 3 bytes.
-            int sbLen = System.Text.Encoding.Default.GetByteCount(value);
+            // Widths are measured in GBK bytes, not in characters: "中A" counts as 3 bytes.
+            int sbLen = System.Text.Encoding.GetEncoding("GBK").GetByteCount(value);
             if (sbLen > totalLen)
             {
                 // An over-long value is cut at totalLen bytes. A cut inside a double-byte
                 // character decodes that character as a replacement character.
-                byte[] byt = System.Text.Encoding.Default.GetBytes(value);
-                return System.Text.Encoding.Default.GetString(byt, 0, totalLen);
+                byte[] byt = System.Text.Encoding.GetEncoding("GBK").GetBytes(value);
+                return System.Text.Encoding.GetEncoding("GBK").GetString(byt, 0, totalLen);
             }
             else if (sbLen < totalLen)
             {

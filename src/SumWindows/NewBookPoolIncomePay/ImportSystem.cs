@@ -1,9 +1,6 @@
 using System;
 using Obdevan.Gab.Common.RecordUtilities ;
 using System.Data ;
-using Obdevan.Gab.Common.Debug ;
-using Obdevan.Gab.Common.ExceptionE;
-using PoolGatheringPaymentClient.Utilities ;
 
 namespace PoolGatheringPaymentClient.SumWindows.NewBookPoolIncomePay
 {
