@@ -1,0 +1,149 @@
+using System;
+using System.IO;
+using System.Text;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
+using PoolGatheringPaymentClient.Actions.GenSendBankFile;
+using PoolGatheringPaymentClient.Constants;
+using PoolGatheringPaymentClient.SumWindows.DepositCommon;
+using PoolGatheringPaymentClient.SumWindows.NewBookPoolIncomePay;
+using Xunit;
+
+namespace PoolGatheringPaymentClient.Tests
+{
+    public class BookPoolIncomePayTests
+    {
+        private static readonly Encoding Gbk = Encoding.GetEncoding("GBK");
+
+        private static string[] GoodRow(string amount, int length)
+        {
+            string[] row = new string[length];
+            for (int i = 0; i < length; i++)
+            {
+                row[i] = string.Empty;
+            }
+            string[] head = { "集中付款", "123456789", "6222000011112222", "", "甲公司", "6222000033334444", "乙公司", "",
+                "人民币", "人民币", amount, "", "", "本行", "本行", "境内", "境内", "自动", "实时", "联机逐笔" };
+            head.CopyTo(row, 0);
+            return row;
+        }
+
+        [Fact]
+        public void ImportListsTheBadRowAndKeepsTheGoodOne()
+        {
+            HSSFWorkbook book = new HSSFWorkbook();
+            ISheet sheet = book.CreateSheet("明细");
+            sheet.CreateRow(0).CreateCell(0).SetCellValue("业务种类");
+            string[][] rows = { GoodRow("1234.5", 75), GoodRow("12a", 75) };
+            for (int r = 0; r < rows.Length; r++)
+            {
+                IRow line = sheet.CreateRow(r + 1);
+                for (int c = 0; c < rows[r].Length; c++)
+                {
+                    line.CreateCell(c).SetCellValue(rows[r][c]);
+                }
+            }
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xls");
+            using (FileStream stream = File.Create(path))
+            {
+                book.Write(stream);
+            }
+
+            ImportSystem import = new ImportSystem(new ImportReader(path, 75), 0);
+            import.Read();
+
+            Assert.Equal(1, import.ErrorTable.Count);
+            Assert.Equal(3, import.ErrorTable[0].Line);
+            Assert.Equal(Checker.CheckAmountValid("12a", "金额", 1e9), import.ErrorTable[0].Error);
+            Assert.Equal(1, import.Records.Count);
+            Assert.Equal("甲公司", import.Records[0].CSACNAM);
+            Assert.Equal(1234.5m.ToString("N2"), import.Records[0].AMT);
+            Assert.Equal("否", import.Records[0].KJRMBFLAG);
+        }
+
+        [Fact]
+        public void SendFileLinesHaveTheBankLengthAndEndWithTheSummary()
+        {
+            BookPoolDataSet.BookPoolDataTable table = new BookPoolDataSet.BookPoolDataTable();
+            table.Rows.Add(GoodRow("1,234.50", table.Columns.Count));
+            string[] malaysia = GoodRow("100", table.Columns.Count);
+            malaysia[table.SSFHColumn.Ordinal] = "马来西亚分行";
+            malaysia[table.MRLCLCBRAColumn.Ordinal] = "MY1234567";
+            malaysia[table.RACREFColumn.Ordinal] = "REF-0001";
+            table.Rows.Add(malaysia);
+
+            BookPoolIncomePayFileSystem transfer = new BookPoolIncomePayFileSystem(new Agent("123456789", "051"), table);
+            transfer.Read();
+            transfer.Summarize();
+            transfer.FileName = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt");
+
+            Assert.Equal(3, transfer.Write());
+            string[] lines = File.ReadAllLines(transfer.FileName, Gbk);
+            Assert.Equal(3, lines.Length);
+            foreach (string line in lines)
+            {
+                Assert.Equal(ConstantInfo.PoolGatheringPayment_SendLength, Gbk.GetByteCount(line));
+            }
+            Assert.Equal(133450, transfer.TotalAmount);
+            Assert.Contains("甲公司", lines[0]);
+            Assert.Contains("MY1234567", lines[1]);
+            Assert.Contains("MY1234567 " + "REF-0001", lines[1]);
+            Assert.Contains("00000000000000133450", "000" + lines[2]);
+        }
+
+        [Fact]
+        public void BranchFieldsFollowTheChosenBranch()
+        {
+            Func<string, string, string, string> check = (ssfh, lclcsflg, quick) => TSpecialCheck.CheckSSFH(ssfh,
+                "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", quick, lclcsflg, "");
+            Assert.Equal(string.Empty, check("无", "", ""));
+            Assert.NotEqual(string.Empty, check("无", "是", ""));
+            Assert.NotEqual(string.Empty, check("泰国分行", "", ""));
+            Assert.NotEqual(string.Empty, check("欧元区", "是", ""));
+            Assert.Equal(string.Empty, check("欧元区", "是", "是"));
+            Assert.NotEqual(string.Empty, check("悉尼分行", "", "是"));
+        }
+
+        [Fact]
+        public void AccountSequenceOnlyForOwnDomesticCardPayments()
+        {
+            const string card = "6232600000000000001";
+            Assert.True(TSpecialCheck.IsCZZHCard(card, "本行", "境内"));
+            Assert.False(TSpecialCheck.IsCZZHCard(card, "本行", "境外"));
+            Assert.False(TSpecialCheck.IsCZZHCard("6222000000000000001", "本行", "境内"));
+            Assert.Equal(string.Empty, TSpecialCheck.CheckRACSEQNO("1", card, "本行", "境内", "集中付款"));
+            Assert.NotEqual(string.Empty, TSpecialCheck.CheckRACSEQNO("0", card, "本行", "境内", "集中付款"));
+            Assert.NotEqual(string.Empty, TSpecialCheck.CheckRACSEQNO("1", card, "本行", "境内", "集中收款"));
+            Assert.NotEqual(string.Empty, TSpecialCheck.CheckRACSEQNO("1", "6222000011112222", "本行", "境内", "集中付款"));
+        }
+
+        [Fact]
+        public void CurrenciesAndRates()
+        {
+            Assert.NotEqual(string.Empty, TSpecialCheck.CheckFCURTYPE("美元", "人民币", "集中收款"));
+            Assert.NotEqual(string.Empty, TSpecialCheck.CheckFCURTYPE("美元", "人民币", "集中付款"));
+            Assert.Equal(string.Empty, TSpecialCheck.CheckFCURTYPE("人民币", "美元", "集中付款"));
+            Assert.NotEqual(string.Empty, TSpecialCheck.CheckRATETYPE("", "他行", "人民币", "美元", "集中付款"));
+            Assert.NotEqual(string.Empty, TSpecialCheck.CheckRATETYPE("自动汇率", "本行", "人民币", "美元", "集中付款"));
+            Assert.Equal("汇率小数点只能有一个。", TSpecialCheck.CheckExRate("1.2.3", "汇率"));
+            Assert.NotEqual(string.Empty, TSpecialCheck.CheckExRate("1000000000", "汇率"));
+            Assert.Equal(string.Empty, TSpecialCheck.CheckExRate("1000000000.5", "汇率"));
+            Assert.NotEqual(string.Empty, TSpecialCheck.CheckEXRATE_After("0.00000001", "100000000"));
+            Assert.NotEqual(string.Empty, TSpecialCheck.CheckAMT("12.5", "日元"));
+        }
+
+        [Fact]
+        public void CollectionAndPaymentOnlyFields()
+        {
+            Assert.NotEqual(string.Empty, TSpecialCheck.CheckOPFLAG("", "集中收款"));
+            Assert.NotEqual(string.Empty, TSpecialCheck.CheckOPFLAG("全部扣款", "集中付款"));
+            Assert.NotEqual(string.Empty, TSpecialCheck.CheckAGENTNUM("A1", "集中收款"));
+            Assert.NotEqual(string.Empty, TSpecialCheck.CheckAGENTNUM("A-1", "集中付款"));
+            Assert.Equal("通知邮箱地址最多只能放3个邮箱，且以';'隔开。", TSpecialCheck.CheckEMAIL("a@b.cn;c@d.cn;e@f.cn;g@h.cn;", "集中付款"));
+            Assert.Equal("通知邮箱地址不合法。", TSpecialCheck.CheckEMAIL("a@b.cn;bad", "集中付款"));
+            Assert.NotEqual(string.Empty, TSpecialCheck.CheckPHONENUM1("23800000000", "集中付款"));
+            Assert.Equal(string.Empty, TSpecialCheck.CheckPHONENUM1("13800000000", "集中付款"));
+            Assert.NotEqual(string.Empty, TSpecialCheck.CheckPHONENUM1("13800000000", "集中收款"));
+        }
+    }
+}
