@@ -3,6 +3,8 @@ using System.IO;
 using System.Text;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
+using Obdevan.Gab.Common.RecordUtilities;
+using Obdevan.Gab.Common.RecordUtilities.Entities;
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;
 using PoolGatheringPaymentClient.Constants;
 using PoolGatheringPaymentClient.SumWindows.DepositCommon;
@@ -14,6 +16,17 @@ namespace PoolGatheringPaymentClient.Tests
     public class BookPoolIncomePayTests
     {
         private static readonly Encoding Gbk = Encoding.GetEncoding("GBK");
+
+        /// <summary>
+        /// The test host runs from the SDK's folder, so the paths are pointed at the data/ of the build.
+        /// </summary>
+        static BookPoolIncomePayTests()
+        {
+            string data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "data");
+            ConstantInfo.BookPoolIncomePayCheckPath = Path.Combine(data, "check", "check_122.xml");
+            ConstantInfo.PoolGatheringPaymentSendPath = Path.Combine(data, "send", "send_122.xml");
+            ConstantInfo.PoolGatheringPaymentSendPath_LCLCSCNT_6 = Path.Combine(data, "send", "122_branch", "send_122_LCLCSCN_ma.xml");
+        }
 
         private static string[] GoodRow(string amount, int length)
         {
@@ -53,8 +66,8 @@ namespace PoolGatheringPaymentClient.Tests
             import.Read();
 
             Assert.Equal(1, import.ErrorTable.Count);
-            Assert.Equal(3, import.ErrorTable[0].Line);
-            Assert.Equal(Checker.CheckAmountValid("12a", "金额", 1e9), import.ErrorTable[0].Error);
+            Assert.Equal(3, import.ErrorTable.Rows[0]["Line"]);
+            Assert.Equal(Checker.CheckAmountValid("12a", "金额", 1e9), import.ErrorTable.Rows[0]["Error"]);
             Assert.Equal(1, import.Records.Count);
             Assert.Equal("甲公司", import.Records[0].CSACNAM);
             Assert.Equal(1234.5m.ToString("N2"), import.Records[0].AMT);
@@ -69,7 +82,8 @@ namespace PoolGatheringPaymentClient.Tests
             string[] malaysia = GoodRow("100", table.Columns.Count);
             malaysia[table.SSFHColumn.Ordinal] = "马来西亚分行";
             malaysia[table.MRLCLCBRAColumn.Ordinal] = "MY1234567";
-            malaysia[table.RACREFColumn.Ordinal] = "REF-0001";
+            malaysia[table.RACREFColumn.Ordinal] = "参考号1";
+            malaysia[table.RACOTHColumn.Ordinal] = "OTHER";
             table.Rows.Add(malaysia);
 
             BookPoolIncomePayFileSystem transfer = new BookPoolIncomePayFileSystem(new Agent("123456789", "051"), table);
@@ -78,17 +92,20 @@ namespace PoolGatheringPaymentClient.Tests
             transfer.FileName = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt");
 
             Assert.Equal(3, transfer.Write());
-            string[] lines = File.ReadAllLines(transfer.FileName, Gbk);
-            Assert.Equal(3, lines.Length);
-            foreach (string line in lines)
+            foreach (string line in File.ReadAllLines(transfer.FileName, Gbk))
             {
                 Assert.Equal(ConstantInfo.PoolGatheringPayment_SendLength, Gbk.GetByteCount(line));
             }
-            Assert.Equal(133450, transfer.TotalAmount);
-            Assert.Contains("甲公司", lines[0]);
-            Assert.Contains("MY1234567", lines[1]);
-            Assert.Contains("MY1234567 " + "REF-0001", lines[1]);
-            Assert.Contains("00000000000000133450", "000" + lines[2]);
+            BankFileProfileGetter<BookPoolDataSet.BookPoolMapDataTable> sent = new BankFileProfileGetter<BookPoolDataSet.BookPoolMapDataTable>();
+            sent.Profile = BankFileGetterProfile.ReadFrom(ConstantInfo.PoolGatheringPaymentSendPath);
+            sent.GetFrom(transfer.FileName);
+            Assert.Equal(2, sent.DataTable.Rows.Count);
+            Assert.Equal("甲公司", sent.DataTable.Rows[0]["CSACNAM"]);
+            Assert.Equal("00000000000123450", sent.DataTable.Rows[0]["AMT"]);
+            Assert.Equal(string.Empty, sent.DataTable.Rows[0]["LCLCSCNT"]);
+            Assert.Equal("MY1234567 参考号1" + new string(' ', 13) + "OTHER", sent.DataTable.Rows[1]["LCLCSCNT"]);
+            Assert.Equal("0000000002", sent.SumInformations["COUNTER"]);
+            Assert.Equal("00000000000133450", sent.SumInformations["AMOUNT"]);
         }
 
         [Fact]
