@@ -17,15 +17,9 @@ namespace PoolGatheringPaymentClient.Tests
     {
         private static readonly Encoding Gbk = Encoding.GetEncoding("GBK");
 
-        /// <summary>
-        /// The test host runs from the SDK's folder, so the paths are pointed at the data/ of the build.
-        /// </summary>
         static BookPoolIncomePayTests()
         {
-            string data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "data");
-            ConstantInfo.BookPoolIncomePayCheckPath = Path.Combine(data, "check", "check_122.xml");
-            ConstantInfo.PoolGatheringPaymentSendPath = Path.Combine(data, "send", "send_122.xml");
-            ConstantInfo.PoolGatheringPaymentSendPath_LCLCSCNT_6 = Path.Combine(data, "send", "122_branch", "send_122_LCLCSCN_ma.xml");
+            InstallTree.Use();
         }
 
         private static string[] GoodRow(string amount, int length)
