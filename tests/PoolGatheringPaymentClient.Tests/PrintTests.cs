@@ -4,7 +4,6 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Text;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
@@ -14,7 +13,9 @@ using Obdevan.Gab.Common.RecordUtilities;
 using Obdevan.Gab.Common.RecordUtilities.Entities;
 using PoolGatheringPaymentClient.Constants;
 using PoolGatheringPaymentClient.Reports;
+using PoolGatheringPaymentClient.Actions.GenSendBankFile;
 using PoolGatheringPaymentClient.Services;
+using PoolGatheringPaymentClient.SumWindows.CurrentToFixedDeposit;
 using PoolGatheringPaymentClient.SumWindows.Print;
 using Xunit;
 
@@ -24,20 +25,9 @@ namespace PoolGatheringPaymentClient.Tests
     {
         readonly string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
 
-        /// <summary>
-        /// The test host runs from the SDK's folder, so the paths are moved to the build's data/ and template/.
-        /// </summary>
-        static PrintTests()
-        {
-            string app = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ".."));
-            foreach (FieldInfo field in typeof(ConstantInfo).GetFields(BindingFlags.Public | BindingFlags.Static).Where(f => f.FieldType == typeof(string) && !f.IsLiteral))
-            {
-                field.SetValue(null, ((string)field.GetValue(null)).Replace(Folders.AppFolder, app));
-            }
-        }
-
         public PrintTests()
         {
+            InstallTree.Use();
             Directory.CreateDirectory(dir);
         }
 
@@ -74,12 +64,32 @@ namespace PoolGatheringPaymentClient.Tests
             new[] { "RECFLAG=1", "COUNTER=2", "Amount=133450" },
         };
 
-        static readonly string[][] CurrentToFixedRows =
+        static readonly string[][] CurrentToFixedReturnRows =
         {
-            new[] { "RECFLAG=2", "PayAccount=6222000011112222", "PayAccountName=甲公司", "GatheringAccount=6222000099990000", "GatheringAccountName=甲公司定期", "PayCurrency=156", "SaveTerm=12", "Amount=500000", "ShouldDealAmount=500000", "RealDealAmount=500000", "SuccessFlag=0", "Reason=OK" },
-            new[] { "RECFLAG=2", "PayAccount=6222000033334444", "PayAccountName=乙公司", "GatheringAccount=6222000088880000", "GatheringAccountName=乙公司定期", "PayCurrency=840", "SaveTerm=3", "Amount=20000", "ShouldDealAmount=20000", "RealDealAmount=0", "SuccessFlag=1", "Reason=余额不足" },
-            new[] { "RECFLAG=1", "COUNTER=2", "Amount=520000" },
+            new[] { "RECFLAG=2", "PayAccount=6222000011112222", "PayAccountName=甲公司", "PayCurrency=156", "SaveTerm=12", "ShouldDealAmount=500000", "RealDealAmount=500000", "SuccessFlag=0", "Reason=OK" },
+            new[] { "RECFLAG=2", "PayAccount=6222000033334444", "PayAccountName=乙公司", "PayCurrency=840", "SaveTerm=3", "ShouldDealAmount=20000", "RealDealAmount=0", "SuccessFlag=1", "Reason=余额不足" },
+            new[] { "RECFLAG=1", "COUNTER=2" },
         };
+
+        /// <summary>
+        /// A 活期转定期 send file as its screen writes it.
+        /// </summary>
+        string CurrentToFixedSend(string name)
+        {
+            CurrentToFixedDataSet.CurrentToFixedDataTable table = new CurrentToFixedDataSet.CurrentToFixedDataTable();
+            foreach (string[] row in new[] { new[] { "一年", "1,000.50" }, new[] { "三个月", "20" } })
+            {
+                table.Rows.Add("123456789", "甲公司", "6222000011112222", "本行", "境内", "", "", "人民币", row[1], "汇",
+                    "甲公司", "6222000033334444", "本行", "境内", "人民币", "", "", row[0], "本息一并转存", "",
+                    "", "", "", "", "", "", "否", "活转定");
+            }
+            CurrentToFixedFileSystem send = new CurrentToFixedFileSystem(new Agent("123456789", "065"), table);
+            send.Read();
+            send.Summarize();
+            send.FileName = Path.Combine(dir, name);
+            send.Write();
+            return send.FileName;
+        }
 
         static DataLayer WithGroup()
         {
@@ -114,12 +124,14 @@ namespace PoolGatheringPaymentClient.Tests
         }
 
         [Fact]
-        public void SendFormPrintsThePoolSummaryAndTheDepositDetails()
+        public void SendFormPrintsSummaryAndDetailsOfPoolAndDepositFiles()
         {
             PrintSendForm screen = new PrintSendForm(WithGroup());
             CrystalReportViewer viewer = (CrystalReportViewer)screen.Controls["reportViewer"];
+            string pool = Write("12345678920240105001.txt", ConstantInfo.PoolGatheringPayment_SendBankFileToExcelPath, PoolRows);
+            string deposit = CurrentToFixedSend("12345678920240105002.txt");
 
-            Assert.Empty(Click(screen, "btnPrint_Click", Write("12345678920240105001.txt", ConstantInfo.PoolGatheringPayment_SendBankFileToExcelPath, PoolRows)));
+            Assert.Empty(Click(screen, "btnPrint_Click", pool));
             Assert.IsType<SendSumReport>(viewer.ReportSource);
             Dictionary<string, object> values = Parameters(viewer.ParameterFieldInfo);
             Assert.Equal("123456789", values["P_AGENTNO"]);
@@ -128,38 +140,48 @@ namespace PoolGatheringPaymentClient.Tests
             Assert.Equal("2", values["P_COUNT"]);
             Assert.Equal(1334.50.ToString("N2"), values["P_AMOUNT"]);
 
-            ((RadioButton)screen.Controls["rdoDetail"]).Checked = true;
-            Assert.Empty(Click(screen, "btnPrint_Click", Write("12345678920240105002.txt", ConstantInfo.CurrentToFixedSendPrintPath, CurrentToFixedRows)));
-            ReportDocument report = Assert.IsType<CurrentToFixedSendDetailReport>(viewer.ReportSource);
-            Assert.Equal(new[] { "甲公司", "乙公司" }, report.Rows.Rows.Cast<DataRow>().Select(r => r["PayAccountName"]));
-            Assert.Equal(new[] { "人民币", "美元" }, report.Rows.Rows.Cast<DataRow>().Select(r => r["PayCurrency"]));
-            Assert.Equal(new[] { "一年", "三个月" }, report.Rows.Rows.Cast<DataRow>().Select(r => r["SaveTerm"]));
-        }
-
-        [Fact]
-        public void DepositSendSummaryCarriesTheSumRecord()
-        {
-            ReportDocument report = (ReportDocument)PrintController.Instance.PrintSendFile(1, Write("a.txt", ConstantInfo.CurrentToFixedSendPrintPath, CurrentToFixedRows));
-            Dictionary<string, object> values = Parameters(report.DataDefinition.ParameterFields);
+            Assert.Empty(Click(screen, "btnPrint_Click", deposit));
+            values = Parameters(((ReportDocument)viewer.ReportSource).DataDefinition.ParameterFields);
             Assert.Equal("活期转定期业务送银行汇总清单", values["P_TITLE"]);
             Assert.Equal("0000000002", values["COUNTER"]);
-            Assert.Equal("00000000000520000", values["AMOUNT"]);
+            Assert.Equal("00000000000102050", values["AMOUNT"]);
+
+            ((RadioButton)screen.Controls["rdoDetail"]).Checked = true;
+            Assert.Empty(Click(screen, "btnPrint_Click", pool));
+            DataTable rows = Assert.IsType<SendDetailReport>(viewer.ReportSource).Rows;
+            Assert.Equal(new[] { "甲公司", "丙公司" }, rows.Rows.Cast<DataRow>().Select(r => r["PayerAccountName"]));
+            Assert.Equal(new[] { "CNY", "CNY" }, rows.Rows.Cast<DataRow>().Select(r => r["Currency"]));
+            Assert.Equal(new[] { 1234.50.ToString("N2"), 100.ToString("N2") }, rows.Rows.Cast<DataRow>().Select(r => r["Amount"]));
+
+            Assert.Empty(Click(screen, "btnPrint_Click", deposit));
+            rows = Assert.IsType<CurrentToFixedSendDetailReport>(viewer.ReportSource).Rows;
+            Assert.Equal(new[] { "人民币", "人民币" }, rows.Rows.Cast<DataRow>().Select(r => r["PayCurrency"]));
+            Assert.Equal(new[] { "一年", "三个月" }, rows.Rows.Cast<DataRow>().Select(r => r["SaveTerm"]));
+            Assert.Equal(new[] { "00000000000100050", "00000000000002000" }, rows.Rows.Cast<DataRow>().Select(r => r["Amount"]));
         }
 
         [Fact]
-        public void ReturnFormDecodesAndPrintsADepositReturn()
+        public void ReturnFormPrintsThePoolReturnAndADecodedDepositReturn()
         {
-            string plain = Write("plain.txt", ConstantInfo.CurrentToFixedReturnPrintPath, CurrentToFixedRows);
-            string file = Path.Combine(dir, "12345678920240105001.txt");
-            File.WriteAllText(file, Convert.ToBase64String(File.ReadAllBytes(plain)));
             PrintReturnForm screen = new PrintReturnForm(WithGroup());
-
-            Assert.Empty(Click(screen, "btnPrint_Click", file));
             CrystalReportViewer viewer = (CrystalReportViewer)screen.Controls["reportViewer"];
-            ReportDocument report = Assert.IsType<CurrentToFixedReturnDetailReport>(viewer.ReportSource);
+
+            ((CheckBox)screen.Controls["cboIsDecode"]).Checked = true;
+            Assert.Empty(Click(screen, "btnPrint_Click", Write("12345678920240105001.txt", ConstantInfo.PoolGatheringPayment_ReturnFileToExcelPath, PoolRows)));
+            DataTable rows = Assert.IsType<ReturnDetailReport>(viewer.ReportSource).Rows;
+            Assert.Equal("集团总部银行回盘文件明细清单", Parameters(viewer.ParameterFieldInfo)["P_TITLE"]);
+            Assert.Equal(new[] { "成功", "失败" }, rows.Rows.Cast<DataRow>().Select(r => r["Result"]));
+            Assert.Equal(new[] { "6222000033334444", "6222000077778888" }, rows.Rows.Cast<DataRow>().Select(r => ((string)r["PayeeAccountNo"]).Trim()));
+
+            string plain = Write("plain.txt", ConstantInfo.CurrentToFixedReturnPrintPath, CurrentToFixedReturnRows);
+            string file = Path.Combine(dir, "12345678920240105002.txt");
+            File.WriteAllText(file, Convert.ToBase64String(File.ReadAllBytes(plain)));
+            ((CheckBox)screen.Controls["cboIsDecode"]).Checked = false;
+            Assert.Empty(Click(screen, "btnPrint_Click", file));
+            rows = Assert.IsType<CurrentToFixedReturnDetailReport>(viewer.ReportSource).Rows;
             Assert.Equal("123456789", Parameters(viewer.ParameterFieldInfo)["P_AGENTNO"]);
-            Assert.Equal(new[] { "成功", "余额不足" }, report.Rows.Rows.Cast<DataRow>().Select(r => r["Reason"]));
-            Assert.Equal(new[] { "00000000000500000", "00000000000000000" }, report.Rows.Rows.Cast<DataRow>().Select(r => r["RealDealAmount"]));
+            Assert.Equal(new[] { "成功", "余额不足" }, rows.Rows.Cast<DataRow>().Select(r => r["Reason"]));
+            Assert.Equal(new[] { "一年", "三个月" }, rows.Rows.Cast<DataRow>().Select(r => r["SaveTerm"]));
         }
 
         [Fact]
