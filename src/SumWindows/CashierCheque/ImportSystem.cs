@@ -1,5 +1,4 @@
 using System;
-using PoolGatheringPaymentClient.DataSetGobalVariable;
 using PoolGatheringPaymentClient.SumWindows.DepositCommon;
 using Obdevan.Gab.Common.RecordUtilities;
 using System.Data;
@@ -9,7 +8,7 @@ namespace PoolGatheringPaymentClient.SumWindows.CashierCheque
 {
     class ImportSystem : TransferSystem<CashierChequeDataSet.CashierChequeDataTable>
     {
-        private ErrorDataTable errorTable = new ErrorDataTable();
+        private DataSetGobalVariable.ErrorDataTable errorTable = new DataSetGobalVariable.ErrorDataTable();
 
         public ImportSystem(ImportReader reader, UInt64 number)
         {
@@ -17,7 +16,7 @@ namespace PoolGatheringPaymentClient.SumWindows.CashierCheque
             Checker = new ImportChecker(16, ConstantInfo.CashierChequeCheckPath);
         }
 
-        public ErrorDataTable ErrorTable
+        public DataSetGobalVariable.ErrorDataTable ErrorTable
         {
             get { return errorTable; }
         }

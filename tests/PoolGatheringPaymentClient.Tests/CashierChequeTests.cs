@@ -1,0 +1,47 @@
+using System.IO;
+using PoolGatheringPaymentClient.Actions.GenSendBankFile;
+using PoolGatheringPaymentClient.SumWindows.CashierCheque;
+using PoolGatheringPaymentClient.SumWindows.DepositCommon;
+using Xunit;
+
+namespace PoolGatheringPaymentClient.Tests
+{
+    public class CashierChequeTests
+    {
+        static readonly string[] Good = { "123456789012345", "2024-01-05", "", "出票公司", "6222000011112222", "", "",
+            "收款公司", "6222000033334444", "人民币", "现金", "88.8", "2024-01-06", "货款", "", "" };
+
+        [Fact]
+        public void ImportKeepsTheGoodRowAndListsTheBadOne()
+        {
+            string[] bad = (string[])Good.Clone();
+            bad[11] = "8.8.8";
+            ImportSystem import = new ImportSystem(new ImportReader(BillTestFiles.Sheet(Good, bad), 16), 0);
+            import.Read();
+
+            Assert.Equal(1, import.Records.Count);
+            Assert.Equal("2024-01-06", import.Records[0].PAYDATE);
+            Assert.Equal(3, import.ErrorTable.Rows[0]["Line"]);
+            Assert.Equal("金额小数点只能有一个。", import.ErrorTable.Rows[0]["Error"]);
+        }
+
+        [Fact]
+        public void SendFileHasTheDetailsAndTheSummary()
+        {
+            CashierChequeDataSet.CashierChequeDataTable table = new CashierChequeDataSet().CashierCheque;
+            table.Rows.Add(Good);
+            CashierChequeFileSystem send = new CashierChequeFileSystem(new Agent("123456789", "054"), table);
+            send.Read();
+            send.Summarize();
+            send.FileName = BillTestFiles.TempTxt();
+
+            Assert.Equal(2, send.Write());
+            string[] lines = File.ReadAllLines(send.FileName, BillTestFiles.Gbk);
+            Assert.All(lines, line => Assert.Equal(949, BillTestFiles.Gbk.GetByteCount(line)));
+            Assert.StartsWith("0000000001" + "123456789012345", lines[0]);
+            Assert.EndsWith("2" + "0000000001", lines[0]);
+            Assert.EndsWith("1" + "0000000001", lines[1]);
+            Assert.Contains("00000000000008880", lines[1]);
+        }
+    }
+}
