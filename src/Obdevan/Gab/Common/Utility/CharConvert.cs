@@ -2,24 +2,17 @@ using System.Text;
 
 namespace Obdevan.Gab.Common.Utility
 {
-    /// <summary>
-    /// 全角转半角。
-    /// </summary>
     public static class CharConvert
     {
+        /// <summary>
+        /// 全角转半角: U+FF01-U+FF5E become U+0021-U+007E and the ideographic space U+3000 a space.
+        /// </summary>
         public static string ToPartChar(string s)
         {
-            StringBuilder sb = new StringBuilder(s);
-            for (int i = 0; i < sb.Length; i++)
+            StringBuilder sb = new StringBuilder(s.Length);
+            foreach (char c in s)
             {
-                if (sb[i] == '\u3000')
-                {
-                    sb[i] = ' ';
-                }
-                else if (sb[i] >= '\uFF01' && sb[i] <= '\uFF5E')
-                {
-                    sb[i] = (char)(sb[i] - 0xFEE0);
-                }
+                sb.Append(c == '\u3000' ? ' ' : (c >= '\uFF01' && c <= '\uFF5E' ? (char)(c - 0xFEE0) : c));
             }
             return sb.ToString();
         }
