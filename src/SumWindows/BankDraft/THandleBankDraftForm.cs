@@ -73,7 +73,7 @@ namespace PoolGatheringPaymentClient.SumWindows.BankDraft
             this.txtRemitterName.MaxLength = 140;
             this.txtRemitterAccount.MaxLength = 34;
             this.cboDraftKind.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.cboDraftKind.Items.AddRange(new object[] { "全国银行汇票", "华东三省一市银行汇票" });
+            this.cboDraftKind.Items.AddRange(new object[] { "现金银行汇票", "转账银行汇票" });
             this.txtRemitterBankName.MaxLength = 140;
             this.txtRemitterBankNo.MaxLength = 12;
             this.txtPayeeName.MaxLength = 140;
