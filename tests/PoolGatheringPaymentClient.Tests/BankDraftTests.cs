@@ -1,5 +1,6 @@
 using System.IO;
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;
+using PoolGatheringPaymentClient.Constants;
 using PoolGatheringPaymentClient.SumWindows.BankDraft;
 using PoolGatheringPaymentClient.SumWindows.DepositCommon;
 using Xunit;
@@ -10,6 +11,12 @@ namespace PoolGatheringPaymentClient.Tests
     {
         static readonly string[] Good = { "123456789012345", "2024-01-05", "", "出票公司", "6222000011112222", "转账银行汇票",
             "", "", "收款公司", "6222000033334444", "人民币", "转账", "1000", "货款", "", "" };
+
+        public BankDraftTests()
+        {
+            ConstantInfo.BankDraftCheckPath = BillTestFiles.Installed(ConstantInfo.BankDraftCheckPath);
+            ConstantInfo.BankDraftSendPath = BillTestFiles.Installed(ConstantInfo.BankDraftSendPath);
+        }
 
         [Fact]
         public void ImportKeepsTheGoodRowAndListsTheBadOne()

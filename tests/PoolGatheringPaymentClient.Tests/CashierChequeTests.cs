@@ -1,5 +1,6 @@
 using System.IO;
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;
+using PoolGatheringPaymentClient.Constants;
 using PoolGatheringPaymentClient.SumWindows.CashierCheque;
 using PoolGatheringPaymentClient.SumWindows.DepositCommon;
 using Xunit;
@@ -10,6 +11,12 @@ namespace PoolGatheringPaymentClient.Tests
     {
         static readonly string[] Good = { "123456789012345", "2024-01-05", "", "出票公司", "6222000011112222", "", "",
             "收款公司", "6222000033334444", "人民币", "现金", "88.8", "2024-01-06", "货款", "", "" };
+
+        public CashierChequeTests()
+        {
+            ConstantInfo.CashierChequeCheckPath = BillTestFiles.Installed(ConstantInfo.CashierChequeCheckPath);
+            ConstantInfo.CashierChequeSendPath = BillTestFiles.Installed(ConstantInfo.CashierChequeSendPath);
+        }
 
         [Fact]
         public void ImportKeepsTheGoodRowAndListsTheBadOne()

@@ -4,6 +4,7 @@ using System.Text;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;
+using PoolGatheringPaymentClient.Constants;
 using PoolGatheringPaymentClient.SumWindows.DepositCommon;
 using PoolGatheringPaymentClient.SumWindows.SignCheck;
 using Xunit;
@@ -39,6 +40,16 @@ namespace PoolGatheringPaymentClient.Tests
             return path;
         }
 
+        /// <summary>
+        /// The test host runs from the SDK's folder, so a data file is taken from the install tree
+        /// beside the tests (build/data).
+        /// </summary>
+        internal static string Installed(string path)
+        {
+            string build = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..");
+            return Path.Combine(build, "data", Path.GetFileName(Path.GetDirectoryName(path)), Path.GetFileName(path));
+        }
+
         internal static string TempTxt()
         {
             return Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt");
@@ -49,6 +60,12 @@ namespace PoolGatheringPaymentClient.Tests
     {
         static readonly string[] Good = { "123456789012345", "2024-01-05", "", "出票公司", "6222000011112222", "", "",
             "ABCDCNBJ", "收款公司", "人民币", "1234.5", "12345678", "2024-01-06", "", "货款", "" };
+
+        public SignCheckTests()
+        {
+            ConstantInfo.SignCheckCheckPath = BillTestFiles.Installed(ConstantInfo.SignCheckCheckPath);
+            ConstantInfo.SignCheckSendPath = BillTestFiles.Installed(ConstantInfo.SignCheckSendPath);
+        }
 
         [Fact]
         public void ImportKeepsTheGoodRowAndListsTheBadOne()

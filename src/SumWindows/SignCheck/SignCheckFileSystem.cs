@@ -3,7 +3,6 @@ using System.Data;
 using System.Globalization;
 
 
-using PoolGatheringPaymentClient.Exceptions;
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;
 using PoolGatheringPaymentClient.Data.DataMapper;
 using PoolGatheringPaymentClient.Constants;
