@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Obdevan.Gab.Common.Forms;
+using PoolGatheringPaymentClient.InheritControl;
 using PoolGatheringPaymentClient.SumWindows.DepositCommon;
 
 namespace PoolGatheringPaymentClient.SumWindows.BankDraft
@@ -13,6 +14,7 @@ namespace PoolGatheringPaymentClient.SumWindows.BankDraft
     {
         private GroupBox gbxInfo;
         private NumericTextBox txtCorpNo;
+        private DateTextBox txtSignDate;
         private DateTimePicker dtpSignDate;
         private TextBox txtInitiatorName;
         private TextBox txtRemitterName;
@@ -47,6 +49,7 @@ namespace PoolGatheringPaymentClient.SumWindows.BankDraft
         {
             this.gbxInfo = new GroupBox();
             this.txtCorpNo = new NumericTextBox();
+            this.txtSignDate = new DateTextBox();
             this.dtpSignDate = new DateTimePicker();
             this.txtInitiatorName = new TextBox();
             this.txtRemitterName = new TextBox();
@@ -86,8 +89,15 @@ namespace PoolGatheringPaymentClient.SumWindows.BankDraft
             this.txtPurpose.MaxLength = 20;
             this.txtPostscript.MaxLength = 60;
             this.txtAddress.MaxLength = 140;
-            this.dtpSignDate.Format = DateTimePickerFormat.Custom;
-            this.dtpSignDate.CustomFormat = "yyyy-MM-dd";
+
+            this.txtSignDate.DtpBindDate = this.dtpSignDate;
+            foreach (DateTextBox dateText in new DateTextBox[] { this.txtSignDate })
+            {
+                dateText.DtpBindDate.Format = DateTimePickerFormat.Custom;
+                dateText.DtpBindDate.CustomFormat = "yyyy-MM-dd";
+                dateText.DtpBindDate.TabStop = false;
+                dateText.LoadDateValueChangedEvent();
+            }
 
             string[] labels = { "集团编号", "签发日期", "发起人户名", "出票人名称", "出票人账号", "汇票种类", "出票人开户行行名", "出票人开户行行号", "收款人名称",
                 "收款人账号", "币种", "现金/转账标志", "金额", "用途", "附言", "邮寄地址" };
@@ -101,6 +111,13 @@ namespace PoolGatheringPaymentClient.SumWindows.BankDraft
                 this.InputCtrl[i].TabIndex = i;
                 this.gbxInfo.Controls.Add(label);
                 this.gbxInfo.Controls.Add(this.InputCtrl[i]);
+                DateTextBox dateText = this.InputCtrl[i] as DateTextBox;
+                if (dateText != null)
+                {
+                    dateText.Width = 170;
+                    dateText.DtpBindDate.SetBounds(dateText.Left, dateText.Top, 190, 21);
+                    this.gbxInfo.Controls.Add(dateText.DtpBindDate);
+                }
             }
             this.gbxInfo.SetBounds(10, 7, 660, 270);
             this.gbxInfo.Text = "信息录入";
@@ -140,7 +157,7 @@ namespace PoolGatheringPaymentClient.SumWindows.BankDraft
             {
                 if (inputCtrl == null)
                 {
-                    inputCtrl = new Control[] { txtCorpNo, dtpSignDate, txtInitiatorName, txtRemitterName, txtRemitterAccount,
+                    inputCtrl = new Control[] { txtCorpNo, txtSignDate, txtInitiatorName, txtRemitterName, txtRemitterAccount,
                         cboDraftKind, txtRemitterBankName, txtRemitterBankNo, txtPayeeName, txtPayeeAccount,
                         cboCurrency, cboCashTransfer, txtAmount, txtPurpose, txtPostscript, txtAddress };
                 }
@@ -178,10 +195,6 @@ namespace PoolGatheringPaymentClient.SumWindows.BankDraft
                 if (c is ComboBox)
                 {
                     (c as ComboBox).SelectedIndex = 0;
-                }
-                else if (c is DateTimePicker)
-                {
-                    (c as DateTimePicker).Value = DateTime.Now;
                 }
                 else
                 {

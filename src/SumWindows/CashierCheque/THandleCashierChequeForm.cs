@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Obdevan.Gab.Common.Forms;
+using PoolGatheringPaymentClient.InheritControl;
 using PoolGatheringPaymentClient.Services;
 using PoolGatheringPaymentClient.SumWindows.DepositCommon;
 
@@ -14,6 +15,7 @@ namespace PoolGatheringPaymentClient.SumWindows.CashierCheque
     {
         private GroupBox gbxInfo;
         private NumericTextBox txtCorpNo;
+        private DateTextBox txtSignDate;
         private DateTimePicker dtpSignDate;
         private TextBox txtInitiatorName;
         private TextBox txtRemitterName;
@@ -25,6 +27,7 @@ namespace PoolGatheringPaymentClient.SumWindows.CashierCheque
         private ComboBox cboCurrency;
         private ComboBox cboCashTransfer;
         private DecimalTextBox txtAmount;
+        private DateTextBox txtOutDate;
         private DateTimePicker dtpOutDate;
         private TextBox txtPurpose;
         private TextBox txtPostscript;
@@ -48,6 +51,7 @@ namespace PoolGatheringPaymentClient.SumWindows.CashierCheque
         {
             this.gbxInfo = new GroupBox();
             this.txtCorpNo = new NumericTextBox();
+            this.txtSignDate = new DateTextBox();
             this.dtpSignDate = new DateTimePicker();
             this.txtInitiatorName = new TextBox();
             this.txtRemitterName = new TextBox();
@@ -59,6 +63,7 @@ namespace PoolGatheringPaymentClient.SumWindows.CashierCheque
             this.cboCurrency = new ComboBox();
             this.cboCashTransfer = new ComboBox();
             this.txtAmount = new DecimalTextBox();
+            this.txtOutDate = new DateTextBox();
             this.dtpOutDate = new DateTimePicker();
             this.txtPurpose = new TextBox();
             this.txtPostscript = new TextBox();
@@ -85,10 +90,15 @@ namespace PoolGatheringPaymentClient.SumWindows.CashierCheque
             this.txtPurpose.MaxLength = 20;
             this.txtPostscript.MaxLength = 60;
             this.txtAddress.MaxLength = 140;
-            foreach (DateTimePicker dtp in new DateTimePicker[] { this.dtpSignDate, this.dtpOutDate })
+
+            this.txtSignDate.DtpBindDate = this.dtpSignDate;
+            this.txtOutDate.DtpBindDate = this.dtpOutDate;
+            foreach (DateTextBox dateText in new DateTextBox[] { this.txtSignDate, this.txtOutDate })
             {
-                dtp.Format = DateTimePickerFormat.Custom;
-                dtp.CustomFormat = "yyyy-MM-dd";
+                dateText.DtpBindDate.Format = DateTimePickerFormat.Custom;
+                dateText.DtpBindDate.CustomFormat = "yyyy-MM-dd";
+                dateText.DtpBindDate.TabStop = false;
+                dateText.LoadDateValueChangedEvent();
             }
 
             string[] labels = { "集团编号", "签发日期", "发起人户名", "出票人名称", "出票人账号", "出票人开户行行名", "出票人开户行行号", "收款人名称", "收款人账号", "币种",
@@ -103,6 +113,13 @@ namespace PoolGatheringPaymentClient.SumWindows.CashierCheque
                 this.InputCtrl[i].TabIndex = i;
                 this.gbxInfo.Controls.Add(label);
                 this.gbxInfo.Controls.Add(this.InputCtrl[i]);
+                DateTextBox dateText = this.InputCtrl[i] as DateTextBox;
+                if (dateText != null)
+                {
+                    dateText.Width = 170;
+                    dateText.DtpBindDate.SetBounds(dateText.Left, dateText.Top, 190, 21);
+                    this.gbxInfo.Controls.Add(dateText.DtpBindDate);
+                }
             }
             this.gbxInfo.SetBounds(10, 7, 660, 270);
             this.gbxInfo.Text = "信息录入";
@@ -142,9 +159,9 @@ namespace PoolGatheringPaymentClient.SumWindows.CashierCheque
             {
                 if (inputCtrl == null)
                 {
-                    inputCtrl = new Control[] { txtCorpNo, dtpSignDate, txtInitiatorName, txtRemitterName, txtRemitterAccount,
+                    inputCtrl = new Control[] { txtCorpNo, txtSignDate, txtInitiatorName, txtRemitterName, txtRemitterAccount,
                         txtRemitterBankName, txtRemitterBankNo, txtPayeeName, txtPayeeAccount, cboCurrency,
-                        cboCashTransfer, txtAmount, dtpOutDate, txtPurpose, txtPostscript, txtAddress };
+                        cboCashTransfer, txtAmount, txtOutDate, txtPurpose, txtPostscript, txtAddress };
                 }
                 return inputCtrl;
             }
@@ -180,10 +197,6 @@ namespace PoolGatheringPaymentClient.SumWindows.CashierCheque
                 if (c is ComboBox)
                 {
                     (c as ComboBox).SelectedIndex = 0;
-                }
-                else if (c is DateTimePicker)
-                {
-                    (c as DateTimePicker).Value = DateTime.Now;
                 }
                 else
                 {
