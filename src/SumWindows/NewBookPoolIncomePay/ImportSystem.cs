@@ -1,7 +1,6 @@
 using System;
 using Obdevan.Gab.Common.RecordUtilities ;
 using System.Data ;
-using PoolGatheringPaymentClient.Utilities ;
 
 namespace PoolGatheringPaymentClient.SumWindows.NewBookPoolIncomePay
 {
