@@ -1,6 +1,5 @@
 using System.IO;
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;
-using PoolGatheringPaymentClient.Constants;
 using PoolGatheringPaymentClient.SumWindows.BankDraft;
 using PoolGatheringPaymentClient.SumWindows.DepositCommon;
 using Xunit;
@@ -14,8 +13,7 @@ namespace PoolGatheringPaymentClient.Tests
 
         public BankDraftTests()
         {
-            ConstantInfo.BankDraftCheckPath = BillTestFiles.Installed(ConstantInfo.BankDraftCheckPath);
-            ConstantInfo.BankDraftSendPath = BillTestFiles.Installed(ConstantInfo.BankDraftSendPath);
+            InstallTree.Use();
         }
 
         [Fact]

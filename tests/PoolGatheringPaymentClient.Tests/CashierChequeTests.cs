@@ -1,6 +1,5 @@
 using System.IO;
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;
-using PoolGatheringPaymentClient.Constants;
 using PoolGatheringPaymentClient.SumWindows.CashierCheque;
 using PoolGatheringPaymentClient.SumWindows.DepositCommon;
 using Xunit;
@@ -14,8 +13,7 @@ namespace PoolGatheringPaymentClient.Tests
 
         public CashierChequeTests()
         {
-            ConstantInfo.CashierChequeCheckPath = BillTestFiles.Installed(ConstantInfo.CashierChequeCheckPath);
-            ConstantInfo.CashierChequeSendPath = BillTestFiles.Installed(ConstantInfo.CashierChequeSendPath);
+            InstallTree.Use();
         }
 
         [Fact]

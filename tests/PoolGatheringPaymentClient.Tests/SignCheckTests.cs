@@ -4,7 +4,6 @@ using System.Text;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;
-using PoolGatheringPaymentClient.Constants;
 using PoolGatheringPaymentClient.SumWindows.DepositCommon;
 using PoolGatheringPaymentClient.SumWindows.SignCheck;
 using Xunit;
@@ -40,16 +39,6 @@ namespace PoolGatheringPaymentClient.Tests
             return path;
         }
 
-        /// <summary>
-        /// The test host runs from the SDK's folder, so a data file is taken from the install tree
-        /// beside the tests (build/data).
-        /// </summary>
-        internal static string Installed(string path)
-        {
-            string build = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..");
-            return Path.Combine(build, "data", Path.GetFileName(Path.GetDirectoryName(path)), Path.GetFileName(path));
-        }
-
         internal static string TempTxt()
         {
             return Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt");
@@ -63,8 +52,7 @@ namespace PoolGatheringPaymentClient.Tests
 
         public SignCheckTests()
         {
-            ConstantInfo.SignCheckCheckPath = BillTestFiles.Installed(ConstantInfo.SignCheckCheckPath);
-            ConstantInfo.SignCheckSendPath = BillTestFiles.Installed(ConstantInfo.SignCheckSendPath);
+            InstallTree.Use();
         }
 
         [Fact]
