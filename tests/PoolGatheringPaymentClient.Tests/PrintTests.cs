@@ -101,7 +101,7 @@ namespace PoolGatheringPaymentClient.Tests
         }
 
         /// <summary>
-        /// Clicks the screen's button on this thread; a timer shuts and records (by caption) every box it opens.
+        /// Clicks the screen's button on this thread; a timer shuts and records (by caption) every box this thread opens.
         /// </summary>
         static List<string> Click(UserControl screen, string handler, string file)
         {
@@ -111,7 +111,7 @@ namespace PoolGatheringPaymentClient.Tests
             using (Timer timer = new Timer { Interval = 100, Enabled = true })
             {
                 host.Show();
-                timer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => { boxes.Add(f.Text); f.Close(); });
+                timer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal && !f.InvokeRequired).ToList().ForEach(f => { boxes.Add(f.Text); f.Close(); });
                 screen.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, new object[] { null, EventArgs.Empty });
                 host.Controls.Clear();
             }
