@@ -98,7 +98,7 @@ namespace PoolGatheringPaymentClient.Tests
             Assert.Equal("00000000000123450", sent.DataTable.Rows[0]["AMT"]);
             Assert.Equal(string.Empty, sent.DataTable.Rows[0]["LCLCSCNT"]);
             Assert.Equal("MY1234567 参考号1" + new string(' ', 13) + "OTHER", sent.DataTable.Rows[1]["LCLCSCNT"]);
-            Assert.Equal("0000000002", sent.SumInformations["COUNTER"]);
+            Assert.Equal("00000000000000002", sent.SumInformations["COUNTER"]);
             Assert.Equal("00000000000133450", sent.SumInformations["AMOUNT"]);
         }
 
