@@ -5,7 +5,6 @@ using Obdevan.Gab.Common.Forms;
 using PoolGatheringPaymentClient.SumWindows.DepositCommon;
 using PoolGatheringPaymentClient.Constants;
 using PoolGatheringPaymentClient.RuleCheck;
-using PoolGatheringPaymentClient.Resource;
 
 namespace PoolGatheringPaymentClient.SumWindows.DomesticCreditOpen
 {

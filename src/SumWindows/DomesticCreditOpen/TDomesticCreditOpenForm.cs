@@ -1,6 +1,4 @@
 using Obdevan.Gab.Common.Excel;
-using Obdevan.Gab.Common.Helper;
-using Obdevan.Gab.Common.Utilities;
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;
 using System;
 using System.Collections.Generic;
@@ -10,7 +8,6 @@ using System.Linq;
 using System.Windows.Forms;
 using PoolGatheringPaymentClient.Constants;
 using PoolGatheringPaymentClient.Services;
-using PoolGatheringPaymentClient.Actions.Entry;
 using Obdevan.Gab.Common.Check;
 using PoolGatheringPaymentClient.SumWindows.DepositCommon;
 

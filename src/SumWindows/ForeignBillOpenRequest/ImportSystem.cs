@@ -2,7 +2,6 @@
 
 using System;
 using Obdevan.Gab.Common.RecordUtilities;
-using PoolGatheringPaymentClient.Common;
 using PoolGatheringPaymentClient.Constants;
 using PoolGatheringPaymentClient.SumWindows.DepositCommon;
 using System.Data;

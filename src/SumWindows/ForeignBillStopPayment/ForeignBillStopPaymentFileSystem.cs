@@ -2,10 +2,8 @@ using System;
 using System.Data;
 
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;
-using PoolGatheringPaymentClient.Formatter;
 using PoolGatheringPaymentClient.Constants;
 using PoolGatheringPaymentClient.SumWindows.DepositCommon;
-using PoolGatheringPaymentClient.Data.BizFormView;
 using PoolGatheringPaymentClient.Data.DataMapper;
 
 namespace PoolGatheringPaymentClient.SumWindows.ForeignBillStopPayment
