@@ -1,0 +1,58 @@
+using PoolGatheringPaymentClient.Actions.GenSendBankFile;
+using PoolGatheringPaymentClient.SumWindows.DepositCommon;
+using PoolGatheringPaymentClient.SumWindows.DomesticCreditModify;
+using Xunit;
+
+namespace PoolGatheringPaymentClient.Tests
+{
+    public class DomesticCreditModifyTests
+    {
+        internal static string[] Row(string firstItem)
+        {
+            string[] row = new string[32];
+            for (int i = 0; i < row.Length; i++)
+                row[i] = "";
+            row[0] = "123456789";
+            row[1] = "工行北京分行";
+            row[2] = "102100099996";
+            row[3] = "LC2023001";
+            row[4] = firstItem;
+            row[5] = "2023-12-31";
+            row[6] = "2024-06-30";
+            row[7] = "展期";
+            return row;
+        }
+
+        [Fact]
+        public void ImportKeepsGoodRowsAndReportsBadOnesByLine()
+        {
+            string file = TestSheet.Write(Row("1"), Row(""));
+            ImportSystem import = new ImportSystem(new ImportReader(file, 32), 0);
+            import.Read();
+
+            Assert.Equal(1, import.Records.Count);
+            Assert.Equal("LC2023001", import.Records[0].CAGRRENO);
+            Assert.Equal(3, import.ErrorTable[0]["Line"]);
+            Assert.Contains("修改项编号1", (string)import.ErrorTable[0]["Error"]);
+        }
+
+        [Fact]
+        public void SendFileHasOneLinePerRowAndASummary()
+        {
+            DomesticCreditModifyDataSet.DomesticCreditModifyDataTable table = new DomesticCreditModifyDataSet.DomesticCreditModifyDataTable();
+            table.Rows.Add(Row("1"));
+            table.Rows.Add(Row("2"));
+            DomesticCreditModifyFileSystem send = new DomesticCreditModifyFileSystem(new Agent("123456789", "058"), table);
+            send.Read();
+            send.Summarize();
+            send.FileName = TestSheet.TempFile(".txt");
+            Assert.True(send.Write() > 0);
+
+            string[] lines = TestSheet.Lines(send.FileName);
+            Assert.Equal(3, lines.Length);
+            Assert.All(lines, line => Assert.Equal(3085, TestSheet.Gbk.GetByteCount(line)));
+            Assert.StartsWith("20000020000000002123456789", lines[1]);
+            Assert.StartsWith("10000020000000000", lines[2]);
+        }
+    }
+}
