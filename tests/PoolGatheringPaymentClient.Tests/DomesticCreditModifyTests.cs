@@ -32,8 +32,8 @@ namespace PoolGatheringPaymentClient.Tests
 
             Assert.Equal(1, import.Records.Count);
             Assert.Equal("LC2023001", import.Records[0].CAGRRENO);
-            Assert.Equal(3, import.ErrorTable[0]["Line"]);
-            Assert.Contains("修改项编号1", (string)import.ErrorTable[0]["Error"]);
+            Assert.Equal(3, import.ErrorTable.Rows[0]["Line"]);
+            Assert.Contains("修改项编号1", (string)import.ErrorTable.Rows[0]["Error"]);
         }
 
         [Fact]

@@ -24,8 +24,8 @@ namespace PoolGatheringPaymentClient.Tests
             Assert.Equal(1, import.Records.Count);
             Assert.Equal("乙公司", import.Records[0].RNAME);
             Assert.Equal(1000.5m, decimal.Parse(import.Records[0].AMOUNT));
-            Assert.Equal(3, import.ErrorTable[0]["Line"]);
-            Assert.Contains("签发币种", (string)import.ErrorTable[0]["Error"]);
+            Assert.Equal(3, import.ErrorTable.Rows[0]["Line"]);
+            Assert.Contains("签发币种", (string)import.ErrorTable.Rows[0]["Error"]);
         }
 
         [Fact]

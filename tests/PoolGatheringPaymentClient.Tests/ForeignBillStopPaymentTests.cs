@@ -22,8 +22,8 @@ namespace PoolGatheringPaymentClient.Tests
 
             Assert.Equal(1, import.Records.Count);
             Assert.Equal("HP0001", import.Records[0].HPNUM);
-            Assert.Equal(3, import.ErrorTable[0]["Line"]);
-            Assert.Contains("出票日期", (string)import.ErrorTable[0]["Error"]);
+            Assert.Equal(3, import.ErrorTable.Rows[0]["Line"]);
+            Assert.Contains("出票日期", (string)import.ErrorTable.Rows[0]["Error"]);
         }
 
         [Fact]

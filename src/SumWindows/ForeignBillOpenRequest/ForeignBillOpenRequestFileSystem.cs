@@ -75,10 +75,6 @@ namespace PoolGatheringPaymentClient.SumWindows.ForeignBillOpenRequest
         public override void Summarize()
         {
             ForeignBillOpenRequestDataSet.ForeignBillOpenMapRow row = Records.NewForeignBillOpenMapRow();
-            foreach (DataColumn column in Records.Columns)
-            {
-                row[column] = string.Empty;
-            }
             row.RECORDF = "1";
             row.COUNTER = Convert.ToString(Records.Count);
             row.DSZLNO = "0";
