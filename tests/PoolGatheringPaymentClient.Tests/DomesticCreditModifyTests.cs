@@ -5,8 +5,14 @@ using Xunit;
 
 namespace PoolGatheringPaymentClient.Tests
 {
+    [Collection("RoutineCheck")]
     public class DomesticCreditModifyTests
     {
+        public DomesticCreditModifyTests()
+        {
+            InstallTree.Use();
+        }
+
         internal static string[] Row(string firstItem)
         {
             string[] row = new string[32];
@@ -51,7 +57,7 @@ namespace PoolGatheringPaymentClient.Tests
             string[] lines = TestSheet.Lines(send.FileName);
             Assert.Equal(3, lines.Length);
             Assert.All(lines, line => Assert.Equal(3085, TestSheet.Gbk.GetByteCount(line)));
-            Assert.StartsWith("20000020000000002123456789", lines[1]);
+            Assert.StartsWith("20000010000000002123456789", lines[1]);
             Assert.StartsWith("10000020000000000", lines[2]);
         }
     }

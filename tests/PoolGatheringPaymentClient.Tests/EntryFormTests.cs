@@ -10,6 +10,11 @@ namespace PoolGatheringPaymentClient.Tests
 {
     public class EntryFormTests
     {
+        public EntryFormTests()
+        {
+            InstallTree.Use();
+        }
+
         /// <summary>
         /// The dialogs of 128-131 lay out one input per import column: a row of the screen's table
         /// goes in through Datas and comes back unchanged, drop-down choices and dates included.

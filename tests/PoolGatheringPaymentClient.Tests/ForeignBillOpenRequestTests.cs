@@ -5,8 +5,14 @@ using Xunit;
 
 namespace PoolGatheringPaymentClient.Tests
 {
+    [Collection("RoutineCheck")]
     public class ForeignBillOpenRequestTests
     {
+        public ForeignBillOpenRequestTests()
+        {
+            InstallTree.Use();
+        }
+
         internal static string[] Row(string currency, string amount)
         {
             return new[] { "123456789", TestSheet.Today, "甲公司", "6222000011112222", "", "", "", "", "",

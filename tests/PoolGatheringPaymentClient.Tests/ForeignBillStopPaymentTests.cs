@@ -5,8 +5,14 @@ using Xunit;
 
 namespace PoolGatheringPaymentClient.Tests
 {
+    [Collection("RoutineCheck")]
     public class ForeignBillStopPaymentTests
     {
+        public ForeignBillStopPaymentTests()
+        {
+            InstallTree.Use();
+        }
+
         internal static string[] Row(string issued, string kind, string currency)
         {
             return new[] { "123456789", "B2023001", "HP0001", issued, "甲公司", "6222000011112222", kind, "DR0001",
