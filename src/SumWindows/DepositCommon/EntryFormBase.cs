@@ -87,7 +87,7 @@ namespace PoolGatheringPaymentClient.SumWindows.DepositCommon
             groupBox1.Controls.Add(new Label { Text = field.GetAttribute("name"), Location = new Point(x, y + 3), Size = new Size(125, 12), TextAlign = ContentAlignment.TopRight });
             if (!field.HasAttribute("notnull"))
             {
-                groupBox1.Controls.Add(new Label { Text = "*", ForeColor = Color.Red, Location = new Point(x + 125, y + 3), Size = new Size(11, 12) });
+                groupBox1.Controls.Add(new Label { Text = "*", ForeColor = Color.Red, Location = new Point(x + 125, y + 3), AutoSize = true });
             }
             ctrl.Location = new Point(x + 137, y);
             ctrl.Size = new Size(190, 21);
