@@ -32,7 +32,7 @@ namespace PoolGatheringPaymentClient.Tests
         [Fact]
         public void ImportKeepsGoodRowsAndReportsBadOnesByLine()
         {
-            string file = BillTestFiles.Sheet(Row("1"), Row(""));
+            string file = TestSheet.Write(Row("1"), Row(""));
             ImportSystem import = new ImportSystem(new ImportReader(file, 32), 0);
             import.Read();
 
@@ -51,12 +51,12 @@ namespace PoolGatheringPaymentClient.Tests
             DomesticCreditModifyFileSystem send = new DomesticCreditModifyFileSystem(new Agent("123456789", "058"), table);
             send.Read();
             send.Summarize();
-            send.FileName = BillTestFiles.TempTxt();
+            send.FileName = TestSheet.TempFile(".txt");
             Assert.True(send.Write() > 0);
 
             string[] lines = TestSheet.Lines(send.FileName);
             Assert.Equal(3, lines.Length);
-            Assert.All(lines, line => Assert.Equal(3085, BillTestFiles.Gbk.GetByteCount(line)));
+            Assert.All(lines, line => Assert.Equal(3085, TestSheet.Gbk.GetByteCount(line)));
             Assert.StartsWith("20000010000000002123456789", lines[1]);
             Assert.StartsWith("10000020000000000", lines[2]);
         }

@@ -23,7 +23,7 @@ namespace PoolGatheringPaymentClient.Tests
         [Fact]
         public void ImportKeepsGoodRowsAndReportsBadOnesByLine()
         {
-            string file = BillTestFiles.Sheet(Row("美元", "1000.5"), Row("卢布", "1"));
+            string file = TestSheet.Write(Row("美元", "1000.5"), Row("卢布", "1"));
             ImportSystem import = new ImportSystem(new ImportReader(file, 25), 0);
             import.Read();
 
@@ -43,12 +43,12 @@ namespace PoolGatheringPaymentClient.Tests
             ForeignBillOpenRequestFileSystem send = new ForeignBillOpenRequestFileSystem(new Agent("123456789", "055"), table);
             send.Read();
             send.Summarize();
-            send.FileName = BillTestFiles.TempTxt();
+            send.FileName = TestSheet.TempFile(".txt");
             Assert.True(send.Write() > 0);
 
             string[] lines = TestSheet.Lines(send.FileName);
             Assert.Equal(3, lines.Length);
-            Assert.All(lines, line => Assert.Equal(693, BillTestFiles.Gbk.GetByteCount(line)));
+            Assert.All(lines, line => Assert.Equal(693, TestSheet.Gbk.GetByteCount(line)));
             Assert.StartsWith("20000010000000001123456789", lines[0]);
             Assert.Equal("00000000000100050", TestSheet.Bytes(lines[0], 479, 17));
             Assert.StartsWith("10000020000000000", lines[2]);

@@ -22,7 +22,7 @@ namespace PoolGatheringPaymentClient.Tests
         [Fact]
         public void ImportKeepsGoodRowsAndReportsBadOnesByLine()
         {
-            string file = BillTestFiles.Sheet(Row(TestSheet.Today, "101", "美元"), Row("2099-01-01", "101", "美元"));
+            string file = TestSheet.Write(Row(TestSheet.Today, "101", "美元"), Row("2099-01-01", "101", "美元"));
             ImportSystem import = new ImportSystem(new ImportReader(file, 15), 0);
             import.Read();
 
@@ -41,12 +41,12 @@ namespace PoolGatheringPaymentClient.Tests
             ForeignBillStopPaymentFileSystem send = new ForeignBillStopPaymentFileSystem(new Agent("123456789", "056"), table);
             send.Read();
             send.Summarize();
-            send.FileName = BillTestFiles.TempTxt();
+            send.FileName = TestSheet.TempFile(".txt");
             Assert.True(send.Write() > 0);
 
             string[] lines = TestSheet.Lines(send.FileName);
             Assert.Equal(3, lines.Length);
-            Assert.All(lines, line => Assert.Equal(417, BillTestFiles.Gbk.GetByteCount(line)));
+            Assert.All(lines, line => Assert.Equal(417, TestSheet.Gbk.GetByteCount(line)));
             Assert.StartsWith("20000010000000001123456789", lines[0]);
             Assert.Equal("000", TestSheet.Bytes(lines[1], 174, 3));
             Assert.Equal("001", TestSheet.Bytes(lines[1], 317, 3));
