@@ -5,7 +5,6 @@ using Xunit;
 
 namespace PoolGatheringPaymentClient.Tests
 {
-    [Collection("RoutineCheck")]
     public class ForeignBillStopPaymentTests
     {
         public ForeignBillStopPaymentTests()
