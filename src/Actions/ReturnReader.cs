@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Text;
-using PoolGatheringPaymentClient.Violas;
 using PoolGatheringPaymentClient.Entities;
 using static PoolGatheringPaymentClient.Services.DictionaryLayer;
 using PoolGatheringPaymentClient.Services;
