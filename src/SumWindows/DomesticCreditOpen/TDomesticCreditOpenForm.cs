@@ -8,7 +8,6 @@ using System.Linq;
 using System.Windows.Forms;
 using PoolGatheringPaymentClient.Constants;
 using PoolGatheringPaymentClient.Services;
-using PoolGatheringPaymentClient.Actions.Entry;
 using Obdevan.Gab.Common.Check;
 using PoolGatheringPaymentClient.SumWindows.DepositCommon;
 
