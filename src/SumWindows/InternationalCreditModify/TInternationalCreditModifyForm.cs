@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Collections.Generic;
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;
 using System.Data;
-using PoolGatheringPaymentClient.BasicWindow;
 
 namespace PoolGatheringPaymentClient.SumWindows.InternationalCreditModify
 {

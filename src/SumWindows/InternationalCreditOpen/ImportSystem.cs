@@ -4,7 +4,6 @@ using System.Data;
 using Obdevan.Gab.Common.RecordUtilities;
 
 using PoolGatheringPaymentClient.SumWindows.DepositCommon;
-using PoolGatheringPaymentClient.SumWindows.CommonSum;
 using PoolGatheringPaymentClient.Constants;
 
 namespace PoolGatheringPaymentClient.SumWindows.InternationalCreditOpen

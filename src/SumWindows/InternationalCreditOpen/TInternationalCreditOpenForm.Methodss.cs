@@ -7,9 +7,7 @@ using PoolGatheringPaymentClient.Constants;
 using PoolGatheringPaymentClient.Services;
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;
 using PoolGatheringPaymentClient.SumWindows.DepositCommon;
-using Obdevan.Gab.Common.CommonTypes;
 using Obdevan.Gab.Common.RecordUtilities;
-using Obdevan.Gab.Common.Utility.String;
 
 namespace PoolGatheringPaymentClient.SumWindows.InternationalCreditOpen
 {

@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using Obdevan.Gab.Common.Forms;
-using Obdevan.Gab.Common.Validator;
-using Obdevan.Gab.Common.CommonTypes;
 using PoolGatheringPaymentClient.Constants;
 using PoolGatheringPaymentClient.Services;
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;

@@ -1,6 +1,5 @@
 using System;
 using System.Text.RegularExpressions;
-using Obdevan.Gab.Common.Check;
 
 namespace PoolGatheringPaymentClient.SumWindows.InternationalCreditOpen
 {
@@ -103,7 +102,7 @@ namespace PoolGatheringPaymentClient.SumWindows.InternationalCreditOpen
         public static string CheckLDATE(string aLDATE, string aADATE)
         {
             // The latest shipment date must not fall after the expiry date; it may equal it.
-            return Checker.CheckTwoDateRelation(aLDATE, "Latest shipment date", aADATE, "Expiry Date", DataCheckType.NoLessThan);
+            return Checker.CheckTwoDateRelation(aLDATE, "Latest shipment date", aADATE, "Expiry Date", DataCheckType.NoMoreThan);
         }
         #endregion
     }

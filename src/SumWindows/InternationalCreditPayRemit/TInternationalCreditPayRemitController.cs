@@ -10,7 +10,6 @@ using NLog;
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;
 using PoolGatheringPaymentClient.Constants;
 using PoolGatheringPaymentClient.Services;
-using PoolGatheringPaymentClient.SumWindows.Common;
 using PoolGatheringPaymentClient.SumWindows.DepositCommon;
 
 namespace PoolGatheringPaymentClient.SumWindows.InternationalCreditPayRemit {

@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using PoolGatheringPaymentClient.Services;
 using PoolGatheringPaymentClient.Constants;
-using PoolGatheringPaymentClient.SumWindows.DrawDown;
 using PoolGatheringPaymentClient.SumWindows.DepositCommon;
 using PoolGatheringPaymentClient.Actions;
 

@@ -10,7 +10,6 @@ using PoolGatheringPaymentClient.Actions.GenSendBankFile;
 using Obdevan.Gab.Common.Presser;
 using System.IO;
 using Obdevan.Gab.Common.RecordUtilities;
-using PoolGatheringPaymentClient.Model;
 using System.Data;
 
 namespace PoolGatheringPaymentClient.SumWindows.InternationalCreditProtest
