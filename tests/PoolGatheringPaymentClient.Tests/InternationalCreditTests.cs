@@ -1,11 +1,233 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Xml.Linq;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
+using PoolGatheringPaymentClient.Actions.GenSendBankFile;
+using PoolGatheringPaymentClient.Constants;
+using PoolGatheringPaymentClient.SumWindows.DepositCommon;
+using PoolGatheringPaymentClient.SumWindows.InternationalCreditModify;
+using PoolGatheringPaymentClient.SumWindows.InternationalCreditOpen;
+using PoolGatheringPaymentClient.SumWindows.InternationalCreditPayRemit;
+using PoolGatheringPaymentClient.SumWindows.InternationalCreditProtest;
 using Xunit;
 using Open = PoolGatheringPaymentClient.SumWindows.InternationalCreditOpen.TSpecialCheck;
 using Modify = PoolGatheringPaymentClient.SumWindows.InternationalCreditModify.TSpecialCheck;
+using OpenImport = PoolGatheringPaymentClient.SumWindows.InternationalCreditOpen.ImportSystem;
+using ModifyImport = PoolGatheringPaymentClient.SumWindows.InternationalCreditModify.ImportSystem;
+using PayRemitImport = PoolGatheringPaymentClient.SumWindows.InternationalCreditPayRemit.ImportSystem;
+using ProtestImport = PoolGatheringPaymentClient.SumWindows.InternationalCreditProtest.ImportSystem;
 
 namespace PoolGatheringPaymentClient.Tests
 {
-    public class InternationalCreditTests
+    public class InternationalCreditTests : IDisposable
     {
+        static readonly Encoding Gbk = Encoding.GetEncoding("GBK");
+        readonly string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+
+        public InternationalCreditTests()
+        {
+            InstallTree.Use();
+            Directory.CreateDirectory(dir);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(dir, true);
+        }
+
+        string Sheet(params string[][] rows)
+        {
+            HSSFWorkbook book = new HSSFWorkbook();
+            ISheet sheet = book.CreateSheet("Sheet1");
+            sheet.CreateRow(0).CreateCell(0).SetCellValue("标题");
+            for (int r = 0; r < rows.Length; r++)
+            {
+                IRow row = sheet.CreateRow(r + 1);
+                for (int c = 0; c < rows[r].Length; c++)
+                {
+                    if (rows[r][c] != "")
+                    {
+                        row.CreateCell(c).SetCellValue(rows[r][c]);
+                    }
+                }
+            }
+            string path = Path.Combine(dir, Path.GetRandomFileName() + ".xls");
+            using (FileStream stream = File.Create(path))
+            {
+                book.Write(stream);
+            }
+            return path;
+        }
+
+        static string[] Copy(string[] row, int index, string value)
+        {
+            string[] copy = (string[])row.Clone();
+            copy[index] = value;
+            return copy;
+        }
+
+        static void AssertOneErrorOnLine3(DataSetGobalVariable.ErrorDataTable errors, string message)
+        {
+            Assert.Equal(1, errors.Count);
+            Assert.Equal(3, Convert.ToInt32(errors.Rows[0]["Line"]));
+            Assert.Equal(message, errors.Rows[0]["Error"]);
+        }
+
+        /// <summary>
+        /// Writes the send file and returns its lines, each checked to be as long as its layout, and
+        /// a reader of a named field of a line.
+        /// </summary>
+        string[] Send<T>(SendFileSystemBase<T> send, string layout, out Func<string, string, string> field) where T : DataTable, new()
+        {
+            send.Read();
+            send.Summarize();
+            send.FileName = Path.Combine(dir, "send.txt");
+            Assert.Equal(send.Records.Rows.Count, send.Write());
+            Dictionary<string, int[]> fields = new Dictionary<string, int[]>();
+            int offset = 0;
+            foreach (XElement f in XDocument.Load(layout).Root.Elements())
+            {
+                int width = (int)f.Attribute("width");
+                fields.Add((string)f.Attribute("name"), new[] { offset, width });
+                offset += width;
+            }
+            string[] lines = File.ReadAllLines(send.FileName, Gbk);
+            Assert.All(lines, l => Assert.Equal(offset, Gbk.GetByteCount(l)));
+            field = (line, name) => Gbk.GetString(Gbk.GetBytes(line), fields[name][0], fields[name][1]).TrimEnd();
+            return lines;
+        }
+
+        static readonly Agent Agent = new Agent("123456789", "059");
+
+        static readonly string[] OpenRow = {
+            "123456789012345", "IRREVOCABLE TRANSFERABLE", "2030-01-02", "2030-06-30", "SHANGHAI", "6222000011112222", "BKCHCNBJ",
+            "ABC CO LTD", "123456", "XYZ INC", "USD", "1000", "05/05", "ANY BANK", "BY PAYMENT", "SIGHT", "A", "NONE", "BKCHCNBJ",
+            "", "ALLOWED", "NOT ALLOWED", "SHANGHAI", "NEW YORK", "SHANGHAI", "", "UCP LATEST VERSION", "", "2030-06-01",
+            "GOODS", "INVOICE" };
+
+        [Fact]
+        public void OpenImportKeepsTheGoodRowAndReportsTheBadOne()
+        {
+            OpenImport import = new OpenImport(new ImportReader(Sheet(OpenRow, Copy(OpenRow, 1, "REVOCABLE")), 31), 0);
+            import.Read();
+
+            AssertOneErrorOnLine3(import.ErrorTable, "letter of credit's type输入错误，请按模板选择。");
+            Assert.Equal(1, import.Records.Count);
+            Assert.Equal("1,000.00", import.Records[0].AMOUNT);
+        }
+
+        [Fact]
+        public void OpenSendFileMapsTheCodesAndSumsTheAmounts()
+        {
+            InternationalCreditOpenDataSet.InternationalCreditOpenDataTable table = new InternationalCreditOpenDataSet.InternationalCreditOpenDataTable();
+            table.Rows.Add(OpenRow);
+            table.Rows.Add(Copy(OpenRow, 11, "0.5"));
+            Func<string, string, string> field;
+            string[] lines = Send(new InternationalCreditOpenFileSystem(Agent, table), ConstantInfo.InternationalCreditOpenSendPath, out field);
+
+            Assert.Equal(3, lines.Length);
+            Assert.Equal("2", field(lines[1], "DSZLNO").TrimStart('0'));
+            Assert.Equal("2", field(lines[0], "CTYPE"));
+            Assert.Equal("1", field(lines[0], "USECRE"));
+            Assert.Equal("2", field(lines[0], "TRANSHIP"));
+            Assert.Equal("00000000000100000", field(lines[0], "AMOUNT"));
+            Assert.Equal("1", field(lines[2], "RECORDF"));
+            Assert.Equal("0000000002", field(lines[2], "COUNTER"));
+            Assert.Equal("00000000000100050", field(lines[2], "AMOUNT"));
+        }
+
+        static readonly string[] ModifyRow = {
+            "123456789012345", "2030-01-02", "LC0001", "ABC CO LTD", "中国银行上海分行", "123456", "XYZ INC", "USD", "1234.5",
+            "", "", "", "2030-09-30", "延长有效期" };
+
+        [Fact]
+        public void ModifyImportKeepsAnEmptyNewAmountEmpty()
+        {
+            ModifyImport import = new ModifyImport(new ImportReader(Sheet(ModifyRow, Copy(ModifyRow, 1, "2030-13-01")), 14), 0);
+            import.Read();
+
+            AssertOneErrorOnLine3(import.ErrorTable, "开立时间不合法。");
+            Assert.Equal("1,234.50", import.Records[0].AMOUNT);
+            Assert.Equal("", import.Records[0].CAMOUNT);
+        }
+
+        [Fact]
+        public void ModifySendFileFallsBackToTheOriginalTerms()
+        {
+            InternationalCreditModifyDataSet.InternationalCreditModifyDataTable table = new InternationalCreditModifyDataSet.InternationalCreditModifyDataTable();
+            table.Rows.Add(Copy(ModifyRow, 8, "1,234.50"));
+            Func<string, string, string> field;
+            string[] lines = Send(new InternationalCreditModifyFileSystem(Agent, table), ConstantInfo.InternationalCreditModifySendPath, out field);
+
+            Assert.Equal(2, lines.Length);
+            Assert.Equal("中国银行上海分行", field(lines[0], "SCBRA"));
+            Assert.Equal("USD", field(lines[0], "CCURCODE"));
+            Assert.Equal("00000000000123450", field(lines[0], "CAMOUNT"));
+            Assert.Equal("9999-12-31", field(lines[0], "CLDATE"));
+            Assert.Equal("00000000000123450", field(lines[1], "AMOUNT"));
+        }
+
+        static readonly string[] PayRemitRow = {
+            "123456789012345", "LC0001", "HT01", "JD01", "", "USD", "1234.5", "6222000011112222", "2030-02-03", "备注" };
+
+        [Fact]
+        public void PayRemitImportKeepsTheGoodRowAndReportsTheBadOne()
+        {
+            PayRemitImport import = new PayRemitImport(new ImportReader(Sheet(PayRemitRow, Copy(PayRemitRow, 5, "XYZ")), 10), 0);
+            import.Read();
+
+            AssertOneErrorOnLine3(import.ErrorTable, "币种输入错误，请按模板选择。");
+            Assert.Equal(1, import.Records.Count);
+            Assert.Equal("备注", import.Records[0].BACKUP);
+        }
+
+        [Fact]
+        public void PayRemitSendFileDatesTheEmptyBillDateAndSumsTheAmounts()
+        {
+            InternationalCreditPayRemitDataSet.InternationalCreditPayRemitDataTable table = new InternationalCreditPayRemitDataSet.InternationalCreditPayRemitDataTable();
+            table.Rows.Add(Copy(PayRemitRow, 6, "1,234.50"));
+            table.Rows.Add(Copy(PayRemitRow, 6, "10"));
+            Func<string, string, string> field;
+            string[] lines = Send(new InternationalCreditPayRemitFileSystem(Agent, table), ConstantInfo.InternationalCreditPayRemitSendPath, out field);
+
+            Assert.Equal(3, lines.Length);
+            Assert.Equal("9999-12-31", field(lines[0], "BILLDATE"));
+            Assert.Equal("备注", field(lines[0], "BACKUP"));
+            Assert.Equal("00000000000124450", field(lines[2], "AMOUNT"));
+        }
+
+        static readonly string[] ProtestRow = { "123456789012345", "LC0001", "HT01", "JD01", "2030-01-02", "单据不符" };
+
+        [Fact]
+        public void ProtestImportKeepsTheGoodRowAndReportsTheBadOne()
+        {
+            ProtestImport import = new ProtestImport(new ImportReader(Sheet(ProtestRow, Copy(ProtestRow, 0, "12345")), 6), 0);
+            import.Read();
+
+            AssertOneErrorOnLine3(import.ErrorTable, "集团编号必须为15位数字。");
+            Assert.Equal(1, import.Records.Count);
+            Assert.Equal("单据不符", import.Records[0].REASON);
+        }
+
+        [Fact]
+        public void ProtestSendFileHasOneDetailAndACountingSummary()
+        {
+            InternationalCreditProtestDataSet.InternationalCreditProtestDataTable table = new InternationalCreditProtestDataSet.InternationalCreditProtestDataTable();
+            table.Rows.Add(ProtestRow);
+            Func<string, string, string> field;
+            string[] lines = Send(new InternationalCreditProtestFileSystem(Agent, table), ConstantInfo.InternationalCreditProtestSendPath, out field);
+
+            Assert.Equal(2, lines.Length);
+            Assert.Equal("LC0001", field(lines[0], "CREDITNO"));
+            Assert.Equal("单据不符", field(lines[0], "REASON"));
+            Assert.Equal("0000000001", field(lines[1], "COUNTER"));
+        }
+
         [Fact]
         public void JpyAmountsHaveNoFraction()
         {
