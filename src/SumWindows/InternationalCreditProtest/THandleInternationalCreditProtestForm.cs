@@ -304,7 +304,7 @@ namespace PoolGatheringPaymentClient.SumWindows.InternationalCreditProtest
         /// </summary>
         private void Init()
         {
-            this.dtpBillComeDate.MaxDate = DateTime.MaxValue;
+            this.dtpBillComeDate.MaxDate = DateTimePicker.MaximumDateTime;
 
             // CustomFormat only takes effect while Format is Custom.
             this.dtpBillComeDate.Format = DateTimePickerFormat.Custom;
