@@ -1,12 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.IO;
-using System.Linq;
-using System.Text;
 using System.Xml.Linq;
-using NPOI.HSSF.UserModel;
-using NPOI.SS.UserModel;
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;
 using PoolGatheringPaymentClient.Constants;
 using PoolGatheringPaymentClient.SumWindows.DepositCommon;
@@ -24,44 +19,11 @@ using ProtestImport = PoolGatheringPaymentClient.SumWindows.InternationalCreditP
 
 namespace PoolGatheringPaymentClient.Tests
 {
-    public class InternationalCreditTests : IDisposable
+    public class InternationalCreditTests
     {
-        static readonly Encoding Gbk = Encoding.GetEncoding("GBK");
-        readonly string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-
         public InternationalCreditTests()
         {
             InstallTree.Use();
-            Directory.CreateDirectory(dir);
-        }
-
-        public void Dispose()
-        {
-            Directory.Delete(dir, true);
-        }
-
-        string Sheet(params string[][] rows)
-        {
-            HSSFWorkbook book = new HSSFWorkbook();
-            ISheet sheet = book.CreateSheet("Sheet1");
-            sheet.CreateRow(0).CreateCell(0).SetCellValue("标题");
-            for (int r = 0; r < rows.Length; r++)
-            {
-                IRow row = sheet.CreateRow(r + 1);
-                for (int c = 0; c < rows[r].Length; c++)
-                {
-                    if (rows[r][c] != "")
-                    {
-                        row.CreateCell(c).SetCellValue(rows[r][c]);
-                    }
-                }
-            }
-            string path = Path.Combine(dir, Path.GetRandomFileName() + ".xls");
-            using (FileStream stream = File.Create(path))
-            {
-                book.Write(stream);
-            }
-            return path;
         }
 
         static string[] Copy(string[] row, int index, string value)
@@ -82,11 +44,11 @@ namespace PoolGatheringPaymentClient.Tests
         /// Writes the send file and returns its lines, each checked to be as long as its layout, and
         /// a reader of a named field of a line.
         /// </summary>
-        string[] Send<T>(SendFileSystemBase<T> send, string layout, out Func<string, string, string> field) where T : DataTable, new()
+        static string[] Send<T>(SendFileSystemBase<T> send, string layout, out Func<string, string, string> field) where T : DataTable, new()
         {
             send.Read();
             send.Summarize();
-            send.FileName = Path.Combine(dir, "send.txt");
+            send.FileName = TestSheet.TempFile(".txt");
             Assert.Equal(send.Records.Rows.Count, send.Write());
             Dictionary<string, int[]> fields = new Dictionary<string, int[]>();
             int offset = 0;
@@ -96,9 +58,9 @@ namespace PoolGatheringPaymentClient.Tests
                 fields.Add((string)f.Attribute("name"), new[] { offset, width });
                 offset += width;
             }
-            string[] lines = File.ReadAllLines(send.FileName, Gbk);
-            Assert.All(lines, l => Assert.Equal(offset, Gbk.GetByteCount(l)));
-            field = (line, name) => Gbk.GetString(Gbk.GetBytes(line), fields[name][0], fields[name][1]).TrimEnd();
+            string[] lines = TestSheet.Lines(send.FileName);
+            Assert.All(lines, l => Assert.Equal(offset, TestSheet.Gbk.GetByteCount(l)));
+            field = (line, name) => TestSheet.Bytes(line, fields[name][0], fields[name][1]).TrimEnd();
             return lines;
         }
 
@@ -113,7 +75,7 @@ namespace PoolGatheringPaymentClient.Tests
         [Fact]
         public void OpenImportKeepsTheGoodRowAndReportsTheBadOne()
         {
-            OpenImport import = new OpenImport(new ImportReader(Sheet(OpenRow, Copy(OpenRow, 1, "REVOCABLE")), 31), 0);
+            OpenImport import = new OpenImport(new ImportReader(TestSheet.Write(OpenRow, Copy(OpenRow, 1, "REVOCABLE")), 31), 0);
             import.Read();
 
             AssertOneErrorOnLine3(import.ErrorTable, "letter of credit's type输入错误，请按模板选择。");
@@ -148,7 +110,7 @@ namespace PoolGatheringPaymentClient.Tests
         [Fact]
         public void ModifyImportKeepsAnEmptyNewAmountEmpty()
         {
-            ModifyImport import = new ModifyImport(new ImportReader(Sheet(ModifyRow, Copy(ModifyRow, 1, "2030-13-01")), 14), 0);
+            ModifyImport import = new ModifyImport(new ImportReader(TestSheet.Write(ModifyRow, Copy(ModifyRow, 1, "2030-13-01")), 14), 0);
             import.Read();
 
             AssertOneErrorOnLine3(import.ErrorTable, "开立时间不合法。");
@@ -178,7 +140,7 @@ namespace PoolGatheringPaymentClient.Tests
         [Fact]
         public void PayRemitImportKeepsTheGoodRowAndReportsTheBadOne()
         {
-            PayRemitImport import = new PayRemitImport(new ImportReader(Sheet(PayRemitRow, Copy(PayRemitRow, 5, "XYZ")), 10), 0);
+            PayRemitImport import = new PayRemitImport(new ImportReader(TestSheet.Write(PayRemitRow, Copy(PayRemitRow, 5, "XYZ")), 10), 0);
             import.Read();
 
             AssertOneErrorOnLine3(import.ErrorTable, "币种输入错误，请按模板选择。");
@@ -206,7 +168,7 @@ namespace PoolGatheringPaymentClient.Tests
         [Fact]
         public void ProtestImportKeepsTheGoodRowAndReportsTheBadOne()
         {
-            ProtestImport import = new ProtestImport(new ImportReader(Sheet(ProtestRow, Copy(ProtestRow, 0, "12345")), 6), 0);
+            ProtestImport import = new ProtestImport(new ImportReader(TestSheet.Write(ProtestRow, Copy(ProtestRow, 0, "12345")), 6), 0);
             import.Read();
 
             AssertOneErrorOnLine3(import.ErrorTable, "集团编号必须为15位数字。");
