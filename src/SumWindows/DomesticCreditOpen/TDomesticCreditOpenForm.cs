@@ -1,4 +1,3 @@
-using Obdevan.Gab.Common.Excel;
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;
 using System;
 using System.Collections.Generic;
@@ -8,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using PoolGatheringPaymentClient.Constants;
 using PoolGatheringPaymentClient.Services;
-using Obdevan.Gab.Common.Check;
 using PoolGatheringPaymentClient.SumWindows.DepositCommon;
 
 namespace PoolGatheringPaymentClient.SumWindows.DomesticCreditOpen

@@ -3,7 +3,6 @@ using Obdevan.Gab.Common.Check;
 using Obdevan.Gab.Common.Presser;
 using System;
 using System.Windows.Forms;
-using Obdevan.Gab.Common.RecordUtilities;
 using PoolGatheringPaymentClient.Constants;
 using PoolGatheringPaymentClient.Services;
 using PoolGatheringPaymentClient.SumWindows.DepositCommon;

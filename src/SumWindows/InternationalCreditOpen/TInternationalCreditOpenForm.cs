@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Obdevan.Gab.Common.Forms;
 using PoolGatheringPaymentClient.Constants;
 using PoolGatheringPaymentClient.Services;
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;
