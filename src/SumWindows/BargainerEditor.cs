@@ -21,7 +21,8 @@ namespace PoolGatheringPaymentClient.SumWindows
 
         public BargainerEditor()
         {
-            panel.Dock = DockStyle.Fill;
+            panel.Dock = DockStyle.Top;
+            panel.AutoSize = true;
             panel.ColumnCount = 2;
             panel.AutoScroll = true;
             Controls.Add(panel);
