@@ -8,7 +8,7 @@ namespace PoolGatheringPaymentClient.Tests
 {
     public class BankDraftTests
     {
-        static readonly string[] Good = { "123456789012345", "2024-01-05", "", "出票公司", "6222000011112222", "转账银行汇票",
+        internal static readonly string[] Good = { "123456789012345", "2024-01-05", "", "出票公司", "6222000011112222", "转账银行汇票",
             "", "", "收款公司", "6222000033334444", "人民币", "转账", "1000", "货款", "", "" };
 
         public BankDraftTests()

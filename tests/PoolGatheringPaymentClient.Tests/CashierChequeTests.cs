@@ -8,7 +8,7 @@ namespace PoolGatheringPaymentClient.Tests
 {
     public class CashierChequeTests
     {
-        static readonly string[] Good = { "123456789012345", "2024-01-05", "", "出票公司", "6222000011112222", "", "",
+        internal static readonly string[] Good = { "123456789012345", "2024-01-05", "", "出票公司", "6222000011112222", "", "",
             "收款公司", "6222000033334444", "人民币", "现金", "88.8", "2024-01-06", "货款", "", "" };
 
         public CashierChequeTests()

@@ -1,9 +1,15 @@
 using System.Data;
+using PoolGatheringPaymentClient.SumWindows.BankDraft;
+using PoolGatheringPaymentClient.SumWindows.CashierCheque;
 using PoolGatheringPaymentClient.SumWindows.DepositCommon;
 using PoolGatheringPaymentClient.SumWindows.DomesticCreditModify;
 using PoolGatheringPaymentClient.SumWindows.DomesticCreditOpen;
 using PoolGatheringPaymentClient.SumWindows.ForeignBillOpenRequest;
 using PoolGatheringPaymentClient.SumWindows.ForeignBillStopPayment;
+using PoolGatheringPaymentClient.SumWindows.InternationalCreditModify;
+using PoolGatheringPaymentClient.SumWindows.InternationalCreditOpen;
+using PoolGatheringPaymentClient.SumWindows.InternationalCreditPayRemit;
+using PoolGatheringPaymentClient.SumWindows.SignCheck;
 using Xunit;
 
 namespace PoolGatheringPaymentClient.Tests
@@ -16,7 +22,7 @@ namespace PoolGatheringPaymentClient.Tests
         }
 
         /// <summary>
-        /// The dialogs of 128-131 lay out one input per import column: a row of the screen's table
+        /// The dialogs of 125-134 lay out one input per import column: a row of the screen's table
         /// goes in through Datas and comes back unchanged, drop-down choices and dates included.
         /// </summary>
         [Fact]
@@ -30,6 +36,15 @@ namespace PoolGatheringPaymentClient.Tests
                 DomesticCreditOpenTests.Row("远期信用证", "5,000.00"));
             Check(new THandleDomesticCreditModifyForm(false, null), new DomesticCreditModifyDataSet.DomesticCreditModifyDataTable(),
                 DomesticCreditModifyTests.Row("1"));
+            Check(new THandleSignCheckForm(false, null), new SignCheckDataSet().SignCheck, SignCheckTests.Good);
+            Check(new THandleBankDraftForm(false), new BankDraftDataSet().BankDraft, BankDraftTests.Good);
+            Check(new THandleCashierChequeForm(false, null), new CashierChequeDataSet().CashierCheque, CashierChequeTests.Good);
+            Check(new THandleInternationalCreditOpenForm(false, null), new InternationalCreditOpenDataSet.InternationalCreditOpenDataTable(),
+                InternationalCreditTests.OpenRow);
+            Check(new THandleInternationalCreditModifyForm(false, null), new InternationalCreditModifyDataSet.InternationalCreditModifyDataTable(),
+                InternationalCreditTests.ModifyRow);
+            Check(new THandleInternationalCreditPayRemitForm(false, null), new InternationalCreditPayRemitDataSet.InternationalCreditPayRemitDataTable(),
+                InternationalCreditTests.PayRemitRow);
         }
 
         private static void Check(EntryFormBase form, DataTable table, string[] row)

@@ -66,7 +66,7 @@ namespace PoolGatheringPaymentClient.Tests
 
         static readonly Agent Agent = new Agent("123456789", "059");
 
-        static readonly string[] OpenRow = {
+        internal static readonly string[] OpenRow = {
             "123456789012345", "IRREVOCABLE TRANSFERABLE", "2030-01-02", "2030-06-30", "SHANGHAI", "6222000011112222", "BKCHCNBJ",
             "ABC CO LTD", "123456", "XYZ INC", "USD", "1000", "05/05", "ANY BANK", "BY PAYMENT", "SIGHT", "A", "NONE", "BKCHCNBJ",
             "", "ALLOWED", "NOT ALLOWED", "SHANGHAI", "NEW YORK", "SHANGHAI", "", "UCP LATEST VERSION", "", "2030-06-01",
@@ -103,7 +103,7 @@ namespace PoolGatheringPaymentClient.Tests
             Assert.Equal("00000000000100050", field(lines[2], "AMOUNT"));
         }
 
-        static readonly string[] ModifyRow = {
+        internal static readonly string[] ModifyRow = {
             "123456789012345", "2030-01-02", "LC0001", "ABC CO LTD", "中国银行上海分行", "123456", "XYZ INC", "USD", "1234.5",
             "", "", "", "2030-09-30", "延长有效期" };
 
@@ -134,7 +134,7 @@ namespace PoolGatheringPaymentClient.Tests
             Assert.Equal("00000000000123450", field(lines[1], "AMOUNT"));
         }
 
-        static readonly string[] PayRemitRow = {
+        internal static readonly string[] PayRemitRow = {
             "123456789012345", "LC0001", "HT01", "JD01", "", "USD", "1234.5", "6222000011112222", "2030-02-03", "备注" };
 
         [Fact]

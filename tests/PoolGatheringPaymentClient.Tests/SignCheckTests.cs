@@ -47,7 +47,7 @@ namespace PoolGatheringPaymentClient.Tests
 
     public class SignCheckTests
     {
-        static readonly string[] Good = { "123456789012345", "2024-01-05", "", "出票公司", "6222000011112222", "", "",
+        internal static readonly string[] Good = { "123456789012345", "2024-01-05", "", "出票公司", "6222000011112222", "", "",
             "ABCDCNBJ", "收款公司", "人民币", "1234.5", "12345678", "2024-01-06", "", "货款", "" };
 
         public SignCheckTests()

@@ -12,7 +12,7 @@ namespace PoolGatheringPaymentClient.SumWindows.DepositCommon
     /// <summary>
     /// 新增/修改录入窗口。录入控件按业务的 check_NNN.xml 逐字段生成，顺序即导入列顺序，也是数据表列顺序，
     /// 所以 InputCtrl 可直接交给控制器的 CheckInput，Datas 可直接作为数据行。
-    /// 字段类型 1 为数字框，4 为日期框，6 为金额框，7 为下拉框(range 各项)，其余为文本框；不带 notnull 的字段标红色*。
+    /// 字段类型 1 为数字框，4 为日期框，6 为金额框，7 为下拉框(range 各项，可空字段前加一空项)，其余为文本框；不带 notnull 的字段标红色*。
     /// </summary>
     public abstract class EntryFormBase : Form
     {
@@ -74,6 +74,10 @@ namespace PoolGatheringPaymentClient.SumWindows.DepositCommon
                     break;
                 case "7":
                     ComboBox cbo = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
+                    if (field.HasAttribute("notnull"))
+                    {
+                        cbo.Items.Add(string.Empty);
+                    }
                     cbo.Items.AddRange(field.GetAttribute("range").Split(';'));
                     ctrl = cbo;
                     break;
@@ -84,7 +88,7 @@ namespace PoolGatheringPaymentClient.SumWindows.DepositCommon
 
             int x = 10 + inputCtrl.Count % 2 * 345;
             int y = 20 + inputCtrl.Count / 2 * 27;
-            groupBox1.Controls.Add(new Label { Text = field.GetAttribute("name"), Location = new Point(x, y + 3), Size = new Size(125, 12), TextAlign = ContentAlignment.TopRight });
+            groupBox1.Controls.Add(new Label { Text = field.GetAttribute("name"), Location = new Point(x, y + 3), Size = new Size(125, 12), TextAlign = ContentAlignment.TopRight, AutoEllipsis = true });
             if (!field.HasAttribute("notnull"))
             {
                 groupBox1.Controls.Add(new Label { Text = "*", ForeColor = Color.Red, Location = new Point(x + 125, y + 3), AutoSize = true });
