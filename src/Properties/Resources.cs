@@ -12,20 +12,6 @@ namespace PoolGatheringPaymentClient.Properties
             return new Bitmap(width, height);
         }
 
-        /// <summary>
-        /// The tab close box has no other mark, so its placeholder is a drawn cross.
-        /// </summary>
-        private static Bitmap Cross(int size)
-        {
-            Bitmap bitmap = Blank(size, size);
-            using (Graphics graphics = Graphics.FromImage(bitmap))
-            {
-                graphics.DrawLine(Pens.DimGray, 3, 3, size - 4, size - 4);
-                graphics.DrawLine(Pens.DimGray, 3, size - 4, size - 4, 3);
-            }
-            return bitmap;
-        }
-
         internal static Bitmap Info1 { get { return Blank(16, 16); } }
         internal static Bitmap Info2 { get { return Blank(16, 16); } }
         internal static Bitmap Info3 { get { return Blank(16, 16); } }
@@ -61,8 +47,8 @@ namespace PoolGatheringPaymentClient.Properties
         internal static Bitmap user_delete_48 { get { return Blank(48, 48); } }
         internal static Bitmap copy_48 { get { return Blank(48, 48); } }
         internal static Bitmap symbols_download_48 { get { return Blank(48, 48); } }
-        internal static Bitmap Close1 { get { return Cross(14); } }
-        internal static Bitmap Close11 { get { return Cross(14); } }
+        internal static Bitmap Close1 { get { return Blank(14, 14); } }
+        internal static Bitmap Close11 { get { return Blank(14, 14); } }
         internal static Bitmap _24_frame_close { get { return Blank(24, 24); } }
         internal static Bitmap dispback { get { return Blank(477, 292); } }
     }
