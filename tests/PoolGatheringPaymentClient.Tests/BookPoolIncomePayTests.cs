@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Text;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
@@ -100,6 +101,18 @@ namespace PoolGatheringPaymentClient.Tests
             Assert.Equal("MY1234567 参考号1" + new string(' ', 13) + "OTHER", sent.DataTable.Rows[1]["LCLCSCNT"]);
             Assert.Equal("00000000000000002", sent.SumInformations["COUNTER"]);
             Assert.Equal("00000000000133450", sent.SumInformations["AMOUNT"]);
+
+            // The print screen's reader finds the fields at its own byte positions.
+            Actions.SendReader sum = new Actions.SendReader();
+            sum.ReadSend(transfer.FileName, 1);
+            DataSetPrint.SendSumRow total = (DataSetPrint.SendSumRow)sum.Print.SendSum.Rows[0];
+            Assert.Equal("2", total.Count);
+            Assert.Equal(1334.5.ToString("N2"), total.Amount);
+            Actions.SendReader details = new Actions.SendReader();
+            details.ReadSend(transfer.FileName, 0);
+            DataSetPrint.SendDetailsRow[] rows = details.Print.SendDetails.Rows.Cast<DataSetPrint.SendDetailsRow>().ToArray();
+            Assert.Equal(new[] { "甲公司", "甲公司" }, rows.Select(r => r.PayerAccountName));
+            Assert.Equal(1234.5.ToString("N2"), rows[0].Amount);
         }
 
         [Fact]
