@@ -1,4 +1,4 @@
-// Stands in for the signing USB key (U盾) and its COM components CryptoKitAxForICBCGAB.dll and capicom.dll,
+// Stands in for the signing USB key (U盾) and its COM signing components,
 // which src/Services/RegService.cs registers with regsvr32. The key is a PKCS#12 (.pfx) file named by the
 // environment variable GAB_SIGN_KEY; its PIN is the environment variable GAB_SIGN_PIN.
 using System.IO;
