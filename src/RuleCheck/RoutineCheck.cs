@@ -223,34 +223,45 @@ namespace PoolGatheringPaymentClient.RuleCheck
             importErrorInfo.Clear();
             for (int i = 0; i < ruleList.Count; i++)
             {
-                string error = "";
-                if ((ruleList[i].Order & CheckOrder.before) == CheckOrder.before)
+                CheckField(ruleList, valueList, i);
+            }
+        }
+
+        /// <summary>
+        /// One field of the import overload: the before check, SingleCheck, then the after check.
+        /// Adds at most one message to ImportErrorInfo and returns false when it adds one.
+        /// </summary>
+        static public bool CheckField(List<FieldRuleCheckInfo> ruleList, List<string> valueList, int i)
+        {
+            string error = "";
+            if ((ruleList[i].Order & CheckOrder.before) == CheckOrder.before)
+            {
+                error = SpecialCheck.CheckSpecial(ruleList, valueList, i, CheckOrder.before);
+                if (error != "")
                 {
-                    error = SpecialCheck.CheckSpecial(ruleList, valueList, i, CheckOrder.before);
+                    importErrorInfo.Add(error); 
+                    // A failed before check skips SingleCheck for this field, so each field
+                    // logs at most one of these messages.
+                    return false;
+                }
+            }
+
+            // The after check runs only when the standard checks pass, so it can rely on
+            // well-formed input.
+            if (SingleCheck(ruleList[i], valueList[i], true))
+            {
+                if ((ruleList[i].Order & CheckOrder.after) == CheckOrder.after)
+                {
+                    error = SpecialCheck.CheckSpecial(ruleList, valueList, i, CheckOrder.after);
                     if (error != "")
                     {
                         importErrorInfo.Add(error); 
-                        // A failed before check skips SingleCheck for this field, so each field
-                        // logs at most one of these messages.
-                        continue;
+                        return false;
                     }
                 }
-
-                // The after check runs only when the standard checks pass, so it can rely on
-                // well-formed input.
-                if (SingleCheck(ruleList[i], valueList[i], true))
-                {
-                    if ((ruleList[i].Order & CheckOrder.after) == CheckOrder.after)
-                    {
-                        error = SpecialCheck.CheckSpecial(ruleList, valueList, i, CheckOrder.after);
-                        if (error != "")
-                        {
-                            importErrorInfo.Add(error); 
-                            continue;
-                        }
-                    }
-                }
+                return true;
             }
+            return false;
         }
 
         /// <summary>

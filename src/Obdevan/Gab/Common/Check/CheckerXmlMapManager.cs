@@ -18,8 +18,9 @@
 //            5 BIC (8 or 11), 6 amount up to max_amount (default 1e9), 7 one of range;
 //   range    the allowed values of type 7, ';'-separated (also every value a screen list shows);
 //   than     type 4 against today: 1 no later, 2 no earlier, 3 later, 4 earlier, 5 equal.
-// Every value is also checked for line breaks and characters outside GBK. special and order are
-// read but not used here.
+// Every value is also checked for line breaks and characters outside GBK.
+//   special  a RuleCheck.SpecialType number: the field's cross-field rule of RuleCheck/SpecialCheck.cs;
+//   order    RuleCheck.CheckOrder: 1 after, 2 before the field's own checks, absent = both.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -113,14 +114,17 @@ namespace Obdevan.Gab.Common.Check
         /// </summary>
         public void BatchCheck(Dictionary<string, string> values)
         {
-            foreach (RuleCheckInfoMap rule in CheckerInfo.RuleCheckInfoMapList)
+            List<RuleCheckInfoMap> rules = CheckerInfo.RuleCheckInfoMapList;
+            List<FieldRuleCheckInfo> ruleList = rules.Select(r => r.Rule).ToList();
+            List<string> valueList = rules.Select(r => values[r.ID]).ToList();
+            for (int i = 0; i < rules.Count; i++)
             {
                 RoutineCheck.ImportErrorInfo.Clear();
-                if (RoutineCheck.SingleCheck(rule.Rule, values[rule.ID], true))
+                if (RoutineCheck.CheckField(ruleList, valueList, i))
                 {
                     continue;
                 }
-                CheckerEventArgs e = new CheckerEventArgs(rule.ID, RoutineCheck.ImportErrorInfo[0]);
+                CheckerEventArgs e = new CheckerEventArgs(rules[i].ID, RoutineCheck.ImportErrorInfo[0]);
                 if (CheckErrorHandler != null)
                 {
                     CheckErrorHandler(this, e);
