@@ -13,7 +13,7 @@ namespace PoolGatheringPaymentClient.InheritControl
             InitializeComponent();
             
             //用来定义允许的最大日期。
-            dtpDate.MaxDate = DateTime.MaxValue;
+            dtpDate.MaxDate = DateTimePicker.MaximumDateTime;
 
             //定义DateTimePicker要显示的格式。
             dtpDate.Format = DateTimePickerFormat.Custom;

@@ -1,6 +1,6 @@
 // Stands in for CrystalDecisions.Windows.Forms.CrystalReportViewer (SAP Crystal Reports runtime, Windows-only):
 // lists the parameters (the viewer's ParameterFieldInfo, then the report's own) above a grid of the report's rows,
-// with a print button that prints both as plain lines.
+// with a print button that prints both as plain lines, or says in a message box that no printer can be used.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -106,7 +106,14 @@ namespace CrystalDecisions.Windows.Forms
             {
                 if (dialog.ShowDialog(this) == DialogResult.OK)
                 {
-                    document.Print();
+                    try
+                    {
+                        document.Print();
+                    }
+                    catch (InvalidPrinterException ex)
+                    {
+                        MessageBox.Show(this, "无法打印：" + ex.Message, "打印", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    }
                 }
             }
         }

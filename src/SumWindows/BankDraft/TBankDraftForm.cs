@@ -133,10 +133,9 @@ namespace PoolGatheringPaymentClient.SumWindows.BankDraft
 
             if (MessageBox.Show(this, "您确定要删除该条银行汇票信息？", "删除提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                // The grid is bound through BankDraftBindingSource, so removing the grid row also
-                // deletes it from dataTable, and the counts checked in Close and btnGenSendFile
-                // drop with it.
-                this.dgvBankDraft.Rows.Remove(this.dgvBankDraft.SelectedRows[0]);
+                // Removing Current (the selected row, which 修改 reads) deletes it from dataTable,
+                // and the counts checked in Close and btnGenSendFile drop with it.
+                this.BankDraftBindingSource.RemoveCurrent();
             }
         }
 

@@ -92,9 +92,9 @@ namespace PoolGatheringPaymentClient.SumWindows.CallToCurrentDeposit
             if (MessageBox.Show(this, "您确定要删除该条通知转活期信息？", "删除提示",
                 MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                // Removing the bound grid row deletes the underlying data row, so
-                // dataTable.Rows.Count drops and the close prompt reflects it.
-                dgvCallToCurrent.Rows.Remove(dgvCallToCurrent.SelectedRows[0]);
+                // Removing Current (the selected row, which 修改 reads) deletes the underlying data
+                // row, so dataTable.Rows.Count drops and the close prompt reflects it.
+                callToCurrentBindingSource.RemoveCurrent();
             }
         }
 

@@ -131,7 +131,7 @@ namespace PoolGatheringPaymentClient.SumWindows.CashierCheque
                 System.Windows.Forms.MessageBoxButtons.YesNo,
                 System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
             {
-                this.dgvCashierCheque.Rows.Remove(this.dgvCashierCheque.SelectedRows[0]);
+                this.CashierChequeBindingSource.RemoveCurrent();
             }
         }
 

@@ -613,9 +613,9 @@ namespace PoolGatheringPaymentClient.SumWindows.CurrentToCallDeposit
 
             if (MessageBox.Show(this, "您确定要删除该条活期转通知信息？", "删除提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                // Removing the grid row also removes its DataRow from dataTable, because the grid
-                // is bound to it.
-                dgvCurrentToCall.Rows.Remove(dgvCurrentToCall.SelectedRows[0]);
+                // Removing Current (the selected row, which 修改 reads) removes its DataRow from
+                // dataTable.
+                currentToCallBindingSource.RemoveCurrent();
             }
         }
 

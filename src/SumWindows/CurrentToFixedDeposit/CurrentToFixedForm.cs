@@ -92,9 +92,9 @@ namespace PoolGatheringPaymentClient.SumWindows.CurrentToFixedDeposit
 
             if (MessageBox.Show(this, "您确定要删除该条活期转定期信息？", "删除提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                // Removing the grid row deletes the bound DataRow from dataTable, so the count
-                // used by generation and close goes down as well.
-                dgvCurrentToFixed.Rows.Remove(dgvCurrentToFixed.SelectedRows[0]);
+                // Removing Current (the selected row, which 修改 reads) deletes the bound DataRow
+                // from dataTable, so the count used by generation and close goes down as well.
+                currentToFixedBindingSource.RemoveCurrent();
             }
         }
         #endregion
@@ -706,7 +706,7 @@ namespace PoolGatheringPaymentClient.SumWindows.CurrentToFixedDeposit
             // currentToFixedBindingSource
             // 
             this.currentToFixedBindingSource.DataMember = "CurrentToFixed";
-            this.currentToFixedBindingSource.DataSource = this.currentToFixedDataSetBindingSource;
+            this.currentToFixedBindingSource.DataSource = this.currentToFixedDataSet;
             // 
             // currentToFixedDataSetBindingSource
             // 

@@ -88,7 +88,7 @@ namespace PoolGatheringPaymentClient.SumWindows.DepositCommon
 
             int x = 10 + inputCtrl.Count % 2 * 345;
             int y = 20 + inputCtrl.Count / 2 * 27;
-            groupBox1.Controls.Add(new Label { Text = field.GetAttribute("name"), Location = new Point(x, y + 3), Size = new Size(125, 12), TextAlign = ContentAlignment.TopRight, AutoEllipsis = true });
+            groupBox1.Controls.Add(new Label { Text = field.GetAttribute("name"), Location = new Point(x, y + 3), Size = new Size(125, 18), TextAlign = ContentAlignment.TopRight, AutoEllipsis = true });
             if (!field.HasAttribute("notnull"))
             {
                 groupBox1.Controls.Add(new Label { Text = "*", ForeColor = Color.Red, Location = new Point(x + 125, y + 3), AutoSize = true });

@@ -770,10 +770,9 @@ namespace PoolGatheringPaymentClient.SumWindows.DomesticCreditModify
 
             if (MessageBox.Show(this, "您确定要删除该条国内信用证修改信息？", "删除提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                // The grid is bound through the BindingSource, so removing the grid row also
-                // removes the underlying DataRow from dataTable. That keeps the count used by
-                // AddRow and Close in step.
-                this.dgvDomesticCreditModify.Rows.Remove(this.dgvDomesticCreditModify.SelectedRows[0]);
+                // Removing Current (the selected row, which 修改 reads) removes the underlying
+                // DataRow from dataTable. That keeps the count used by AddRow and Close in step.
+                this.DomesticCreditModifyBindingSource.RemoveCurrent();
             }
         }
 

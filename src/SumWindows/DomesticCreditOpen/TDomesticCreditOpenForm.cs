@@ -145,9 +145,9 @@ namespace PoolGatheringPaymentClient.SumWindows.DomesticCreditOpen
 
             if (MessageBox.Show(this, "您确定要删除该条国内信用证开立申请信息？", "删除提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                // Removing the grid row also deletes the bound DataRow through the binding source,
+                // Removing Current (the selected row, which 修改 reads) deletes the bound DataRow,
                 // so dataTable.Rows.Count drops as well.
-                dgvDomesticCreditOpen.Rows.Remove(dgvDomesticCreditOpen.SelectedRows[0]);
+                DomesticCreditOpenBindingSource.RemoveCurrent();
                 return;
             }
         }

@@ -87,9 +87,9 @@ namespace PoolGatheringPaymentClient.SumWindows.FixedToCurrentDeposit
 
             if (MessageBox.Show(this, "您确定要删除该条定期转活期信息？", "删除提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                // Removing the grid row also removes the bound DataTable row, so the Count checks
-                // elsewhere see the deletion.
-                dgvFixedToCurrent.Rows.Remove(dgvFixedToCurrent.SelectedRows[0]);
+                // Removing Current (the selected row, which 修改 reads) removes the bound DataTable
+                // row, so the Count checks elsewhere see the deletion.
+                fixedToCurrentBindingSource.RemoveCurrent();
             }
         }
 

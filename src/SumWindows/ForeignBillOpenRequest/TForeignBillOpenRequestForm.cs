@@ -157,9 +157,9 @@ namespace PoolGatheringPaymentClient.SumWindows.ForeignBillOpenRequest
             if (MessageBox.Show(this, "您确定要删除该条外汇汇票开立申请信息？", "删除提示",
                 MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                // Removing the bound grid row also removes its DataRow from the table, so later
-                // row counts and file generation no longer see it.
-                dgvForeignBillOpenRequest.Rows.Remove(dgvForeignBillOpenRequest.SelectedRows[0]);
+                // Removing Current (the selected row, which 修改 reads) removes its DataRow from the
+                // table, so later row counts and file generation no longer see it.
+                ForeignBillOpenRequestBindingSource.RemoveCurrent();
             }
         }
 

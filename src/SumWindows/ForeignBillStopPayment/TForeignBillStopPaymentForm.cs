@@ -189,9 +189,9 @@ namespace PoolGatheringPaymentClient.SumWindows.ForeignBillStopPayment
             }
             if (MessageBox.Show(this, "您确定要删除该条" + "外汇汇票止付" + "信息？", "删除提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                // Removing the grid row also deletes it from the bound table through the binding
-                // source.
-                this.dgvForeignBillStopPayment.Rows.Remove(this.dgvForeignBillStopPayment.SelectedRows[0]);
+                // Removing Current (the selected row, which 修改 reads) deletes it from the bound
+                // table.
+                this.ForeignBillStopPaymentBindingSource.RemoveCurrent();
             }
         }
 

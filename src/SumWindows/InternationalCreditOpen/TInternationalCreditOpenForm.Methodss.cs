@@ -110,9 +110,9 @@ namespace PoolGatheringPaymentClient.SumWindows.InternationalCreditOpen
             }
             if (MessageBox.Show(this, "您确定要删除该条国际信用证开立申请信息？", "删除提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
             {
-                // Removing the grid row also removes the bound row from dataTable through the
-                // binding source, so Close sees the new count.
-                dgvInternationalCreditOpen.Rows.Remove(dgvInternationalCreditOpen.SelectedRows[0]);
+                // Removing Current (the selected row, which 修改 reads) removes the bound row from
+                // dataTable, so Close sees the new count.
+                InternationalCreditOpenBindingSource.RemoveCurrent();
             }
         }
 

@@ -145,9 +145,8 @@ namespace PoolGatheringPaymentClient.SumWindows.InternationalCreditPayRemit
 
             if (MessageBox.Show(this, "您确定要删除该条国际信用证付汇信息？", "删除提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                // Removing the bound grid row also deletes it from dataTable through the binding
-                // source.
-                this.dgvInternationalCreditPayRemit.Rows.Remove(this.dgvInternationalCreditPayRemit.SelectedRows[0]);
+                // Removing Current (the selected row, which 修改 reads) deletes it from dataTable.
+                this.InternationalCreditPayRemitBindingSource.RemoveCurrent();
             }
         }
         #endregion

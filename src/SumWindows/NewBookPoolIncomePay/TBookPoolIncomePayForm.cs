@@ -173,9 +173,9 @@ namespace PoolGatheringPaymentClient.SumWindows.NewBookPoolIncomePay
             }
             if (MessageBox.Show(this, "您确定要删除该条集中收付款信息？", "删除提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                // Removing the grid row also deletes it from the bound table, so the close prompt
-                // and the row count both reflect the deletion.
-                dgvBookPoolInfo.Rows.Remove(dgvBookPoolInfo.SelectedRows[0]);
+                // Removing Current (the selected row, which 修改 reads) deletes it from the bound
+                // table, so the close prompt and the row count both reflect the deletion.
+                BookPoolIncomePayBindingSource.RemoveCurrent();
             }
         }
 

@@ -159,8 +159,8 @@ namespace PoolGatheringPaymentClient.SumWindows.SignCheck
             if (MessageBox.Show(this, "您确定要删除该条代签支票签发信息？", "删除提示", MessageBoxButtons.YesNo,
                 MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                // Removing the grid row removes the bound record through the binding source.
-                this.dgvSignCheck.Rows.Remove(this.dgvSignCheck.SelectedRows[0]);
+                // Removing Current (the selected row, which 修改 reads) removes the bound record.
+                this.SignCheckBindingSource.RemoveCurrent();
             }
         }
 
