@@ -3016,9 +3016,9 @@ namespace PoolGatheringPaymentClient.RuleCheck
                         throw new Exception("“Expiry Date”字段名称设置有误，规则检查时对不上。");
                     }
 
-                    // NoLessThan lets the shipment date equal the expiry date but not fall before
-                    // it. This is the reverse of the domestic rule above.
-                    return Checker.CheckTwoDateRelation(valueList[nField], "Latest shipment date", valueList[index], "Expiry Date", DataCheckType.NoLessThan);
+                    // NoMoreThan lets the shipment date equal the expiry date but not fall after
+                    // it, as in the domestic rule above.
+                    return Checker.CheckTwoDateRelation(valueList[nField], "Latest shipment date", valueList[index], "Expiry Date", DataCheckType.NoMoreThan);
                 }
                 else
                 {
