@@ -6,6 +6,7 @@ using System.Drawing;
 using System.IO;
 using System.Runtime.Remoting.Messaging;
 using System.Windows.Forms;
+using Obdevan.Gab.Common.RecordUtilities;
 using Obdevan.Gab.Common.Utility;
 using PoolGatheringPaymentClient.Services;
 using NLog;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
+using Obdevan.Gab.Common.Check;
 using Obdevan.Gab.Common;
 using Obdevan.Gab.Common.RecordUtilities;
 using CrystalDecisions.Windows.Forms;

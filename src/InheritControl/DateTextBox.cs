@@ -2,6 +2,7 @@ using System;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Obdevan.Gab.Common.Forms;
+using Obdevan.Gab.Common.Check;
 
 namespace PoolGatheringPaymentClient.InheritControl
 {

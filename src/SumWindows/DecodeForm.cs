@@ -5,6 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
+using Obdevan.Gab.Common;
 using PoolGatheringPaymentClient.Services;
 using Obdevan.Gab.Common.Utility;
 using NLog;

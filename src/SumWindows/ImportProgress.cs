@@ -5,6 +5,7 @@ using System.Runtime.Remoting.Messaging;
 using System.Threading;
 using System.Windows.Forms;
 using System.Timers;
+using Obdevan.Gab.Common.Forms;
 
 
 namespace PoolGatheringPaymentClient.SumWindows

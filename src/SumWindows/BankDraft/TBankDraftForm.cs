@@ -7,6 +7,7 @@ using PoolGatheringPaymentClient.Constants;
 using PoolGatheringPaymentClient.SumWindows.DepositCommon;
 using System.Data;
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;
+using Obdevan.Gab.Common.Check;
 using Obdevan.Gab.Common.Excel;
 using System.Drawing;
 

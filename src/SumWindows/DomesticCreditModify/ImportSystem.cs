@@ -1,5 +1,6 @@
 using System;
 using Obdevan.Gab.Common.RecordUtilities;
+using Obdevan.Gab.Common.Excel;
 using PoolGatheringPaymentClient.SumWindows.DepositCommon;
 using PoolGatheringPaymentClient.Constants;
 

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using Obdevan.Gab.Common.RecordUtilities;
+using Obdevan.Gab.Common.Forms;
 using PoolGatheringPaymentClient.SumWindows.DepositCommon;
 using PoolGatheringPaymentClient.Constants;
 using PoolGatheringPaymentClient.RuleCheck;

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using Obdevan.Gab.Common.Check;
+using Obdevan.Gab.Common.RecordUtilities;
 
 using NLog;
 

@@ -1,3 +1,4 @@
+using Obdevan.Gab.Common.Excel;
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;
 using System;
 using System.Collections.Generic;
@@ -7,6 +8,7 @@ using System.Linq;
 using System.Windows.Forms;
 using PoolGatheringPaymentClient.Constants;
 using PoolGatheringPaymentClient.Services;
+using Obdevan.Gab.Common.Check;
 using PoolGatheringPaymentClient.SumWindows.DepositCommon;
 
 namespace PoolGatheringPaymentClient.SumWindows.DomesticCreditOpen

@@ -5,6 +5,7 @@ using Obdevan.Gab.Common.Check;
 using PoolGatheringPaymentClient.Constants;
 using System.Windows.Forms;
 using PoolGatheringPaymentClient.Services;
+using Obdevan.Gab.Common.Excel;
 using Obdevan.Gab.Common.RecordUtilities;
 using PoolGatheringPaymentClient.SumWindows.DepositCommon;
 using Obdevan.Gab.Common.Presser;

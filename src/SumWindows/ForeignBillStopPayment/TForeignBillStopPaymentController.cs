@@ -3,6 +3,7 @@ using Obdevan.Gab.Common.Check;
 using Obdevan.Gab.Common.Presser;
 using System;
 using System.Windows.Forms;
+using Obdevan.Gab.Common.RecordUtilities;
 using PoolGatheringPaymentClient.Constants;
 using PoolGatheringPaymentClient.Services;
 using PoolGatheringPaymentClient.SumWindows.DepositCommon;

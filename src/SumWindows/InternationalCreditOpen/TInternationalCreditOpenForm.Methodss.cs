@@ -7,6 +7,7 @@ using PoolGatheringPaymentClient.Constants;
 using PoolGatheringPaymentClient.Services;
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;
 using PoolGatheringPaymentClient.SumWindows.DepositCommon;
+using Obdevan.Gab.Common.RecordUtilities;
 
 namespace PoolGatheringPaymentClient.SumWindows.InternationalCreditOpen
 {

@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using Obdevan.Gab.Common.Forms;
 using PoolGatheringPaymentClient.Constants;
 using PoolGatheringPaymentClient.Services;
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;

@@ -9,6 +9,7 @@ using PoolGatheringPaymentClient.Services;
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;
 using Obdevan.Gab.Common.Presser;
 using System.IO;
+using Obdevan.Gab.Common.RecordUtilities;
 using System.Data;
 
 namespace PoolGatheringPaymentClient.SumWindows.InternationalCreditProtest

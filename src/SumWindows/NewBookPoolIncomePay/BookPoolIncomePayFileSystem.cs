@@ -1,5 +1,6 @@
 using System.Data;
 using System.Globalization;
+using Obdevan.Gab.Common;
 using Obdevan.Gab.Common.Presser;
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;
 using PoolGatheringPaymentClient.Constants;

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 
 using System.Windows.Forms;
+using Obdevan.Gab.Common.Utility;
 
 
 namespace Obdevan.Telralin.BatchClient.GobalCashManagement.InheritControl
