@@ -3,6 +3,8 @@ using System.Data;
 
 using Obdevan.Gab.Common;
 using Obdevan.Gab.Common.RecordUtilities;
+using PoolGatheringPaymentClient.Constants;
+using PoolGatheringPaymentClient.SumWindows.DepositCommon;
 
 namespace PoolGatheringPaymentClient.Actions
 {
@@ -19,7 +21,7 @@ namespace PoolGatheringPaymentClient.Actions
         public ImportSystem(ImportReader reader,ulong number)
         {
             Reader = reader;
-            Checker = new ImportChecker();
+            Checker = new ImportChecker(75, ConstantInfo.BookPoolIncomePayCheckPath);
             this.number = number;
         }
 

@@ -9,6 +9,7 @@ using PoolGatheringPaymentClient.Entities;
 using PoolGatheringPaymentClient.InheritControl;
 using PoolGatheringPaymentClient.RuleCheck;
 using PoolGatheringPaymentClient.Services;
+using PoolGatheringPaymentClient.SumWindows.DepositCommon;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -1652,7 +1653,7 @@ namespace PoolGatheringPaymentClient.SumWindows
                     return false;
                 }
 
-                importReader = new ImportReader(fileName);
+                importReader = new ImportReader(fileName, 75);
 
                 importReader.Begin();
 

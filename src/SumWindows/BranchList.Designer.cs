@@ -30,7 +30,7 @@ namespace PoolGatheringPaymentClient.SumWindows
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BranchList));
-            this.dataSetBargainers = new PoolGatheringPaymentClient.DataSetBargainers();
+            this.dataSetBargainers = new PoolGatheringPaymentClient.SumWindows.DataSetBargainers();
             this.branchInfoBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
             this.btnAdd = new System.Windows.Forms.ToolStripButton();
@@ -239,7 +239,7 @@ namespace PoolGatheringPaymentClient.SumWindows
         private System.Windows.Forms.ToolStripButton btnMod;
         private System.Windows.Forms.ToolStripButton btnDel;
         private System.Windows.Forms.ToolStripButton btnClose;
-        private Services.DataLayer dataLayer; 
+        private DataLayer dataLayer; 
         private System.Windows.Forms.DataGridView dgvwBranches;
         private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn2;
         private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn3;

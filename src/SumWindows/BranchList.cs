@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using PoolGatheringPaymentClient.Services;
 using PoolGatheringPaymentClient.Entities;
-using static PoolGatheringPaymentClient.Services.DictionaryLayer;
+using PoolGatheringPaymentClient.Services.DictionaryLayer;
 
 namespace PoolGatheringPaymentClient.SumWindows
 {
@@ -73,7 +73,7 @@ namespace PoolGatheringPaymentClient.SumWindows
                 // logged beforehand because a deleted row's fields can no longer be read.
                 row.Delete();
                 DbExecResult result = dataLayer.UpdateBranches();
-                if (result.Type != DbExecResultType.Success)
+                if (result.Type != DbExecResultType.Successed)
                 {
                     SimpleMessageBox.Info(string.Format("保存时发生错误:{0}", result.ErrorMessage));
                     this.DialogResult = DialogResult.None;

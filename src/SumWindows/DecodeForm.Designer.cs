@@ -34,7 +34,7 @@ namespace PoolGatheringPaymentClient.SumWindows
             this.dealResult = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.destPath = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.pressInfoBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.pressDataSet = new PoolGatheringPaymentClient.PressDataSet();
+            this.pressDataSet = new PoolGatheringPaymentClient.SumWindows.PressDataSet();
             this.dlgSelectFolder = new System.Windows.Forms.FolderBrowserDialog();
             this.dataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dataGridViewTextBoxColumn2 = new System.Windows.Forms.DataGridViewTextBoxColumn();

@@ -6,7 +6,7 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using Obdevan.Gab.Common;
-using PoolGatheringPaymentClient.Services;
+using Obdevan.Gab.Common.Forms;
 using Obdevan.Gab.Common.Utility;
 using NLog;
 

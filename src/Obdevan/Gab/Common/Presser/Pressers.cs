@@ -3,7 +3,6 @@ using System.IO;
 using System.IO.Compression;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
-using System.Text;
 
 namespace Obdevan.Gab.Common.Presser
 {
@@ -50,17 +49,12 @@ namespace Obdevan.Gab.Common.Presser
     /// </summary>
     class DesCompressPresser : IPresser
     {
-        /// <summary>
-        /// The key agreed with the bank is not known here; this fixed key and IV stand in for it.
-        /// </summary>
-        static readonly byte[] Key = Encoding.ASCII.GetBytes("GabPress");
-
         public PressResult Press(string source, string destination)
         {
             byte[] data;
             try
             {
-                using (var des = new DESCryptoServiceProvider { Key = Key, IV = Key })
+                using (var des = new DESCryptoServiceProvider { Key = BankDesKey.Key, IV = BankDesKey.Key })
                 using (var encryptor = des.CreateEncryptor())
                 {
                     byte[] plain = File.ReadAllBytes(source);
