@@ -134,9 +134,9 @@ namespace PoolGatheringPaymentClient.SumWindows.BankDraft
 
             if (MessageBox.Show(this, "您确定要删除该条银行汇票信息？", "删除提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                // Removing Current (the selected row, which 修改 reads) deletes it from dataTable,
-                // and the counts checked in Close and btnGenSendFile drop with it.
-                this.BankDraftBindingSource.RemoveCurrent();
+                // The DataRow behind the selected row leaves its table (never accepted, so Delete removes
+                // it), and the counts, the send file and the close prompt no longer see it.
+                ((System.Data.DataRowView)this.dgvBankDraft.SelectedRows[0].DataBoundItem).Row.Delete();
             }
         }
 

@@ -92,9 +92,9 @@ namespace PoolGatheringPaymentClient.SumWindows.CallToCurrentDeposit
             if (MessageBox.Show(this, "您确定要删除该条通知转活期信息？", "删除提示",
                 MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                // Removing Current (the selected row, which 修改 reads) deletes the underlying data
-                // row, so dataTable.Rows.Count drops and the close prompt reflects it.
-                callToCurrentBindingSource.RemoveCurrent();
+                // The DataRow behind the selected row leaves its table (never accepted, so Delete removes
+                // it), and the counts, the send file and the close prompt no longer see it.
+                ((DataRowView)dgvCallToCurrent.SelectedRows[0].DataBoundItem).Row.Delete();
             }
         }
 

@@ -131,7 +131,7 @@ namespace PoolGatheringPaymentClient.SumWindows.CashierCheque
                 System.Windows.Forms.MessageBoxButtons.YesNo,
                 System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
             {
-                this.CashierChequeBindingSource.RemoveCurrent();
+                ((System.Data.DataRowView)this.dgvCashierCheque.SelectedRows[0].DataBoundItem).Row.Delete();
             }
         }
 

@@ -613,9 +613,9 @@ namespace PoolGatheringPaymentClient.SumWindows.CurrentToCallDeposit
 
             if (MessageBox.Show(this, "您确定要删除该条活期转通知信息？", "删除提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                // Removing Current (the selected row, which 修改 reads) removes its DataRow from
-                // dataTable.
-                currentToCallBindingSource.RemoveCurrent();
+                // The DataRow behind the selected row leaves its table (never accepted, so Delete removes
+                // it), and the counts, the send file and the close prompt no longer see it.
+                ((DataRowView)dgvCurrentToCall.SelectedRows[0].DataBoundItem).Row.Delete();
             }
         }
 

@@ -92,9 +92,9 @@ namespace PoolGatheringPaymentClient.SumWindows.CurrentToFixedDeposit
 
             if (MessageBox.Show(this, "您确定要删除该条活期转定期信息？", "删除提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                // Removing Current (the selected row, which 修改 reads) deletes the bound DataRow
-                // from dataTable, so the count used by generation and close goes down as well.
-                currentToFixedBindingSource.RemoveCurrent();
+                // The DataRow behind the selected row leaves its table (never accepted, so Delete removes
+                // it), and the counts, the send file and the close prompt no longer see it.
+                ((DataRowView)dgvCurrentToFixed.SelectedRows[0].DataBoundItem).Row.Delete();
             }
         }
         #endregion

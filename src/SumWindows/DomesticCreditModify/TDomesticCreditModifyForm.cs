@@ -770,9 +770,9 @@ namespace PoolGatheringPaymentClient.SumWindows.DomesticCreditModify
 
             if (MessageBox.Show(this, "您确定要删除该条国内信用证修改信息？", "删除提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                // Removing Current (the selected row, which 修改 reads) removes the underlying
-                // DataRow from dataTable. That keeps the count used by AddRow and Close in step.
-                this.DomesticCreditModifyBindingSource.RemoveCurrent();
+                // The DataRow behind the selected row leaves its table (never accepted, so Delete removes
+                // it), and the counts, the send file and the close prompt no longer see it.
+                ((DataRowView)this.dgvDomesticCreditModify.SelectedRows[0].DataBoundItem).Row.Delete();
             }
         }
 

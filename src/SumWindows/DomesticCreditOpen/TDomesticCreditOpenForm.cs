@@ -147,9 +147,9 @@ namespace PoolGatheringPaymentClient.SumWindows.DomesticCreditOpen
 
             if (MessageBox.Show(this, "您确定要删除该条国内信用证开立申请信息？", "删除提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                // Removing Current (the selected row, which 修改 reads) deletes the bound DataRow,
-                // so dataTable.Rows.Count drops as well.
-                DomesticCreditOpenBindingSource.RemoveCurrent();
+                // The DataRow behind the selected row leaves its table (never accepted, so Delete removes
+                // it), and the counts, the send file and the close prompt no longer see it.
+                ((DataRowView)dgvDomesticCreditOpen.SelectedRows[0].DataBoundItem).Row.Delete();
                 return;
             }
         }

@@ -87,9 +87,9 @@ namespace PoolGatheringPaymentClient.SumWindows.FixedToCurrentDeposit
 
             if (MessageBox.Show(this, "您确定要删除该条定期转活期信息？", "删除提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                // Removing Current (the selected row, which 修改 reads) removes the bound DataTable
-                // row, so the Count checks elsewhere see the deletion.
-                fixedToCurrentBindingSource.RemoveCurrent();
+                // The DataRow behind the selected row leaves its table (never accepted, so Delete removes
+                // it), and the counts, the send file and the close prompt no longer see it.
+                ((DataRowView)dgvFixedToCurrent.SelectedRows[0].DataBoundItem).Row.Delete();
             }
         }
 

@@ -157,9 +157,9 @@ namespace PoolGatheringPaymentClient.SumWindows.ForeignBillOpenRequest
             if (MessageBox.Show(this, "您确定要删除该条外汇汇票开立申请信息？", "删除提示",
                 MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                // Removing Current (the selected row, which 修改 reads) removes its DataRow from the
-                // table, so later row counts and file generation no longer see it.
-                ForeignBillOpenRequestBindingSource.RemoveCurrent();
+                // The DataRow behind the selected row leaves its table (never accepted, so Delete removes
+                // it), and the counts, the send file and the close prompt no longer see it.
+                ((DataRowView)dgvForeignBillOpenRequest.SelectedRows[0].DataBoundItem).Row.Delete();
             }
         }
 

@@ -189,9 +189,9 @@ namespace PoolGatheringPaymentClient.SumWindows.ForeignBillStopPayment
             }
             if (MessageBox.Show(this, "您确定要删除该条" + "外汇汇票止付" + "信息？", "删除提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                // Removing Current (the selected row, which 修改 reads) deletes it from the bound
-                // table.
-                this.ForeignBillStopPaymentBindingSource.RemoveCurrent();
+                // The DataRow behind the selected row leaves its table (never accepted, so Delete removes
+                // it), and the counts, the send file and the close prompt no longer see it.
+                ((DataRowView)this.dgvForeignBillStopPayment.SelectedRows[0].DataBoundItem).Row.Delete();
             }
         }
 

@@ -132,9 +132,9 @@ namespace PoolGatheringPaymentClient.SumWindows.InternationalCreditModify
             }
             if (MessageBox.Show(this, "您确定要删除该条国际信用证修改申请信息？", "删除提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                // Removing Current (the selected row, which 修改 reads) deletes the bound DataRow
-                // from dataTable, which is the table the send-file step reads.
-                InternationalCreditModifyBindingSource.RemoveCurrent();
+                // The DataRow behind the selected row leaves its table (never accepted, so Delete removes
+                // it), and the counts, the send file and the close prompt no longer see it.
+                ((DataRowView)dgvInternationalCreditModify.SelectedRows[0].DataBoundItem).Row.Delete();
             }
         }
 

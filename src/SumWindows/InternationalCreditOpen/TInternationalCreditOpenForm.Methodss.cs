@@ -111,9 +111,9 @@ namespace PoolGatheringPaymentClient.SumWindows.InternationalCreditOpen
             }
             if (MessageBox.Show(this, "您确定要删除该条国际信用证开立申请信息？", "删除提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
             {
-                // Removing Current (the selected row, which 修改 reads) removes the bound row from
-                // dataTable, so Close sees the new count.
-                InternationalCreditOpenBindingSource.RemoveCurrent();
+                // The DataRow behind the selected row leaves its table (never accepted, so Delete removes
+                // it), and the counts, the send file and the close prompt no longer see it.
+                ((DataRowView)dgvInternationalCreditOpen.SelectedRows[0].DataBoundItem).Row.Delete();
             }
         }
 

@@ -145,8 +145,9 @@ namespace PoolGatheringPaymentClient.SumWindows.InternationalCreditPayRemit
 
             if (MessageBox.Show(this, "您确定要删除该条国际信用证付汇信息？", "删除提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                // Removing Current (the selected row, which 修改 reads) deletes it from dataTable.
-                this.InternationalCreditPayRemitBindingSource.RemoveCurrent();
+                // The DataRow behind the selected row leaves its table (never accepted, so Delete removes
+                // it), and the counts, the send file and the close prompt no longer see it.
+                ((DataRowView)this.dgvInternationalCreditPayRemit.SelectedRows[0].DataBoundItem).Row.Delete();
             }
         }
         #endregion

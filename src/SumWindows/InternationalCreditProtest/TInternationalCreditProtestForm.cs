@@ -121,7 +121,7 @@ namespace PoolGatheringPaymentClient.SumWindows.InternationalCreditProtest
 
             if (MessageBox.Show(this, "您确定要删除该条国际信用证拒付信息？", "删除提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                this.InternationalCreditProtestBindingSource.RemoveCurrent();
+                ((DataRowView)this.dgvInternationalCreditProtest.SelectedRows[0].DataBoundItem).Row.Delete();
             }
         }
         #endregion

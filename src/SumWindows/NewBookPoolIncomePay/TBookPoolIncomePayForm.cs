@@ -173,9 +173,9 @@ namespace PoolGatheringPaymentClient.SumWindows.NewBookPoolIncomePay
             }
             if (MessageBox.Show(this, "您确定要删除该条集中收付款信息？", "删除提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                // Removing Current (the selected row, which 修改 reads) deletes it from the bound
-                // table, so the close prompt and the row count both reflect the deletion.
-                BookPoolIncomePayBindingSource.RemoveCurrent();
+                // The DataRow behind the selected row leaves its table (never accepted, so Delete removes
+                // it), and the counts, the send file and the close prompt no longer see it.
+                ((DataRowView)dgvBookPoolInfo.SelectedRows[0].DataBoundItem).Row.Delete();
             }
         }
 

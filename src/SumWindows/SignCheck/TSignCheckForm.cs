@@ -159,8 +159,9 @@ namespace PoolGatheringPaymentClient.SumWindows.SignCheck
             if (MessageBox.Show(this, "您确定要删除该条代签支票签发信息？", "删除提示", MessageBoxButtons.YesNo,
                 MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                // Removing Current (the selected row, which 修改 reads) removes the bound record.
-                this.SignCheckBindingSource.RemoveCurrent();
+                // The DataRow behind the selected row leaves its table (never accepted, so Delete removes
+                // it), and the counts, the send file and the close prompt no longer see it.
+                ((DataRowView)this.dgvSignCheck.SelectedRows[0].DataBoundItem).Row.Delete();
             }
         }
 
