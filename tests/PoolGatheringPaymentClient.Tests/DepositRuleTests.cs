@@ -64,7 +64,8 @@ namespace PoolGatheringPaymentClient.Tests
         public void YenAndShillingAmountsHaveNoFraction()
         {
             Assert.NotEqual("", FixedToCurrent.CheckCapitalAmount("100.50", "日元"));
-            Assert.Equal("", FixedToCurrent.CheckCapitalAmount("100.00", "乌干达先令"));
+            Assert.NotEqual("", FixedToCurrent.CheckCapitalAmount("100.50", "乌干达先令"));
+            Assert.Equal("", FixedToCurrent.CheckCapitalAmount("100.00", "日元"));
             Assert.Equal("", FixedToCurrent.CheckCapitalAmount("100.50", "美元"));
         }
 

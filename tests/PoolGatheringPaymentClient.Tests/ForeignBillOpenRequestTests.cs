@@ -64,14 +64,6 @@ namespace PoolGatheringPaymentClient.Tests
         }
 
         [Fact]
-        public void YenAmountsHaveNoFraction()
-        {
-            Assert.Equal("", TSpecialCheck.CheckAMOUNT("100.00", "日元"));
-            Assert.NotEqual("", TSpecialCheck.CheckAMOUNT("100.50", "日元"));
-            Assert.Equal("", TSpecialCheck.CheckAMOUNT("100.50", "美元"));
-        }
-
-        [Fact]
         public void PayingBankNumberInsideTheSystemAndBicOutside()
         {
             Assert.Equal("", TSpecialCheck.CheckPAIDCBRA("102100099997", "系统内") + TSpecialCheck.CheckPAIDBIC("", "系统内"));

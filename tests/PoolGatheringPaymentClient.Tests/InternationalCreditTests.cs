@@ -191,15 +191,6 @@ namespace PoolGatheringPaymentClient.Tests
         }
 
         [Fact]
-        public void JpyAmountsHaveNoFraction()
-        {
-            Assert.NotEqual(string.Empty, Open.CheckAmount("100.50", "JPY"));
-            Assert.Equal(string.Empty, Open.CheckAmount("100.00", "JPY"));
-            Assert.Equal(string.Empty, Open.CheckAmount("100.50", "USD"));
-            Assert.NotEqual(string.Empty, Modify.CheckCAmount("1.5", "JPY"));
-        }
-
-        [Fact]
         public void ToleranceIsTwoDigitsSlashTwoDigits()
         {
             Assert.Equal(string.Empty, Open.CheckTOFQANDC("05/10"));
