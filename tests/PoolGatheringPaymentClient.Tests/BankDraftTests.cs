@@ -1,7 +1,6 @@
 using System.IO;
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;
 using PoolGatheringPaymentClient.SumWindows.BankDraft;
-using PoolGatheringPaymentClient.SumWindows.DepositCommon;
 using Xunit;
 
 namespace PoolGatheringPaymentClient.Tests
@@ -21,13 +20,12 @@ namespace PoolGatheringPaymentClient.Tests
         {
             string[] bad = (string[])Good.Clone();
             bad[11] = "支票";
-            ImportSystem import = new ImportSystem(new ImportReader(BillTestFiles.Sheet(Good, bad), 16), 0);
-            import.Read();
+            string file = TestSheet.Write(Good, bad);
+            BankDraftDataSet.BankDraftDataTable table = new BankDraftDataSet().BankDraft;
 
-            Assert.Equal(1, import.Records.Count);
-            Assert.Equal("转账", import.Records[0].PFLAG);
-            Assert.Equal(3, import.ErrorTable.Rows[0]["Line"]);
-            Assert.Equal("现金/转账标志输入错误，请按模板选择。", import.ErrorTable.Rows[0]["Error"]);
+            Assert.Equal(new[] { "3 现金/转账标志输入错误，请按模板选择。" }, Screen.Run(null, form => TBankDraftController.Instance.DoImport(file, table, form)));
+            Assert.Equal(1, table.Count);
+            Assert.Equal("转账", table[0].PFLAG);
         }
 
         [Fact]
@@ -38,11 +36,11 @@ namespace PoolGatheringPaymentClient.Tests
             BankDraftFileSystem send = new BankDraftFileSystem(new Agent("123456789", "053"), table);
             send.Read();
             send.Summarize();
-            send.FileName = BillTestFiles.TempTxt();
+            send.FileName = TestSheet.TempFile(".txt");
 
             Assert.Equal(2, send.Write());
-            string[] lines = File.ReadAllLines(send.FileName, BillTestFiles.Gbk);
-            Assert.All(lines, line => Assert.Equal(954, BillTestFiles.Gbk.GetByteCount(line)));
+            string[] lines = File.ReadAllLines(send.FileName, TestSheet.Gbk);
+            Assert.All(lines, line => Assert.Equal(954, TestSheet.Gbk.GetByteCount(line)));
             Assert.StartsWith("2" + "0000000001" + "0000000001" + "123456789012345", lines[0]);
             Assert.StartsWith("1" + "0000000001" + "0000000000", lines[1]);
             Assert.Contains("00000000000100000", lines[1]);

@@ -1,14 +1,10 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Text;
-using NPOI.HSSF.UserModel;
-using NPOI.SS.UserModel;
 using Obdevan.Gab.Common.RecordUtilities;
 using Obdevan.Gab.Common.RecordUtilities.Entities;
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;
 using PoolGatheringPaymentClient.Constants;
-using PoolGatheringPaymentClient.SumWindows.DepositCommon;
 using PoolGatheringPaymentClient.SumWindows.NewBookPoolIncomePay;
 using Xunit;
 
@@ -16,14 +12,12 @@ namespace PoolGatheringPaymentClient.Tests
 {
     public class BookPoolIncomePayTests
     {
-        private static readonly Encoding Gbk = Encoding.GetEncoding("GBK");
-
         static BookPoolIncomePayTests()
         {
             InstallTree.Use();
         }
 
-        private static string[] GoodRow(string amount, int length)
+        internal static string[] GoodRow(string amount, int length)
         {
             string[] row = new string[length];
             for (int i = 0; i < length; i++)
@@ -39,34 +33,14 @@ namespace PoolGatheringPaymentClient.Tests
         [Fact]
         public void ImportListsTheBadRowAndKeepsTheGoodOne()
         {
-            HSSFWorkbook book = new HSSFWorkbook();
-            ISheet sheet = book.CreateSheet("明细");
-            sheet.CreateRow(0).CreateCell(0).SetCellValue("业务种类");
-            string[][] rows = { GoodRow("1234.5", 75), GoodRow("12a", 75) };
-            for (int r = 0; r < rows.Length; r++)
-            {
-                IRow line = sheet.CreateRow(r + 1);
-                for (int c = 0; c < rows[r].Length; c++)
-                {
-                    line.CreateCell(c).SetCellValue(rows[r][c]);
-                }
-            }
-            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xls");
-            using (FileStream stream = File.Create(path))
-            {
-                book.Write(stream);
-            }
+            string file = TestSheet.Write(GoodRow("1234.5", 75), GoodRow("12a", 75));
+            BookPoolDataSet.BookPoolDataTable table = new BookPoolDataSet.BookPoolDataTable();
 
-            ImportSystem import = new ImportSystem(new ImportReader(path, 75), 0);
-            import.Read();
-
-            Assert.Equal(1, import.ErrorTable.Count);
-            Assert.Equal(3, import.ErrorTable.Rows[0]["Line"]);
-            Assert.Equal(Checker.CheckAmountValid("12a", "金额", 1e9), import.ErrorTable.Rows[0]["Error"]);
-            Assert.Equal(1, import.Records.Count);
-            Assert.Equal("甲公司", import.Records[0].CSACNAM);
-            Assert.Equal(1234.5m.ToString("N2"), import.Records[0].AMT);
-            Assert.Equal("否", import.Records[0].KJRMBFLAG);
+            Assert.Equal(new[] { "3 金额不合法。" }, Screen.Run(null, form => BookPoolIncomePayController.Instance.DoImport(file, table, form)));
+            Assert.Equal(1, table.Count);
+            Assert.Equal("甲公司", table[0].CSACNAM);
+            Assert.Equal(1234.5m.ToString("N2"), table[0].AMT);
+            Assert.Equal("否", table[0].KJRMBFLAG);
         }
 
         [Fact]
@@ -84,12 +58,12 @@ namespace PoolGatheringPaymentClient.Tests
             BookPoolIncomePayFileSystem transfer = new BookPoolIncomePayFileSystem(new Agent("123456789", "051"), table);
             transfer.Read();
             transfer.Summarize();
-            transfer.FileName = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt");
+            transfer.FileName = TestSheet.TempFile(".txt");
 
             Assert.Equal(3, transfer.Write());
-            foreach (string line in File.ReadAllLines(transfer.FileName, Gbk))
+            foreach (string line in File.ReadAllLines(transfer.FileName, TestSheet.Gbk))
             {
-                Assert.Equal(ConstantInfo.PoolGatheringPayment_SendLength, Gbk.GetByteCount(line));
+                Assert.Equal(ConstantInfo.PoolGatheringPayment_SendLength, TestSheet.Gbk.GetByteCount(line));
             }
             BankFileProfileGetter<BookPoolDataSet.BookPoolMapDataTable> sent = new BankFileProfileGetter<BookPoolDataSet.BookPoolMapDataTable>();
             sent.Profile = BankFileGetterProfile.ReadFrom(ConstantInfo.PoolGatheringPaymentSendPath);

@@ -1,6 +1,8 @@
+using System.IO;
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;
+using PoolGatheringPaymentClient.Constants;
+using PoolGatheringPaymentClient.Services;
 using PoolGatheringPaymentClient.SumWindows.CallToCurrentDeposit;
-using PoolGatheringPaymentClient.SumWindows.DepositCommon;
 using Xunit;
 
 namespace PoolGatheringPaymentClient.Tests
@@ -22,14 +24,31 @@ namespace PoolGatheringPaymentClient.Tests
         public void ImportKeepsGoodRowsAndReportsBadOnesByLine()
         {
             string file = TestSheet.Write(Row("通知", "1000.5", TestSheet.Today), Row("支取", "1", "2023-13-45"));
-            ImportSystem import = new ImportSystem(new ImportReader(file, 22));
-            import.Read();
+            CallToCurrentDataSet.CallToCurrentDataTable table = new CallToCurrentDataSet.CallToCurrentDataTable();
 
-            Assert.Equal(1, import.Records.Count);
-            Assert.Equal(TestSheet.Today, import.Records[0].TRFDATE);
-            Assert.Equal(import.Records[0].AMOUNT, import.Records[0].TRFAMOUNT);
-            Assert.Equal(3, import.ErrorTable.Rows[0]["Line"]);
-            Assert.StartsWith("通知（支取）日期", (string)import.ErrorTable.Rows[0]["Error"]);
+            Assert.StartsWith("3 通知（支取）日期", Assert.Single(Screen.Run(null, form => CallToCurrentController.Instance.DoImport(file, table, form))));
+            Assert.Equal(1, table.Count);
+            Assert.Equal(TestSheet.Today, table[0].TRFDATE);
+            Assert.Equal(table[0].AMOUNT, table[0].TRFAMOUNT);
+        }
+
+        [Fact]
+        public void ImportOfASheetWithOnlyTheHeadingIsRefused()
+        {
+            CallToCurrentDataSet.CallToCurrentDataTable table = new CallToCurrentDataSet.CallToCurrentDataTable();
+
+            Assert.Equal(new[] { "选择的文件中没有记录可供导入。" }, Screen.Run(null, form => CallToCurrentController.Instance.DoImport(TestSheet.Write(), table, form)));
+            Assert.Equal(0, table.Count);
+        }
+
+        [Fact]
+        public void SaveTemplateCopiesTheTemplateToTheChosenFile()
+        {
+            string file = TestSheet.TempFile(".xls");
+            CallToCurrentForm screen = new CallToCurrentForm(new DataLayer());
+
+            Assert.Equal(new[] { "保存成功。" }, Screen.Run(screen, form => Screen.Press(screen, "保存模板"), file));
+            Assert.Equal(File.ReadAllBytes(ConstantInfo.CallToCurrentTemplatePath), File.ReadAllBytes(file));
         }
 
         [Fact]

@@ -1,7 +1,6 @@
 using System.IO;
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;
 using PoolGatheringPaymentClient.SumWindows.CashierCheque;
-using PoolGatheringPaymentClient.SumWindows.DepositCommon;
 using Xunit;
 
 namespace PoolGatheringPaymentClient.Tests
@@ -21,13 +20,12 @@ namespace PoolGatheringPaymentClient.Tests
         {
             string[] bad = (string[])Good.Clone();
             bad[11] = "8.8.8";
-            ImportSystem import = new ImportSystem(new ImportReader(BillTestFiles.Sheet(Good, bad), 16), 0);
-            import.Read();
+            string file = TestSheet.Write(Good, bad);
+            CashierChequeDataSet.CashierChequeDataTable table = new CashierChequeDataSet().CashierCheque;
 
-            Assert.Equal(1, import.Records.Count);
-            Assert.Equal("2024-01-06", import.Records[0].PAYDATE);
-            Assert.Equal(3, import.ErrorTable.Rows[0]["Line"]);
-            Assert.Equal("金额小数点只能有一个。", import.ErrorTable.Rows[0]["Error"]);
+            Assert.Equal(new[] { "3 金额小数点只能有一个。" }, Screen.Run(null, form => TCashierChequeController.Instance.DoImport(file, table, form)));
+            Assert.Equal(1, table.Count);
+            Assert.Equal("2024-01-06", table[0].PAYDATE);
         }
 
         [Fact]
@@ -38,11 +36,11 @@ namespace PoolGatheringPaymentClient.Tests
             CashierChequeFileSystem send = new CashierChequeFileSystem(new Agent("123456789", "054"), table);
             send.Read();
             send.Summarize();
-            send.FileName = BillTestFiles.TempTxt();
+            send.FileName = TestSheet.TempFile(".txt");
 
             Assert.Equal(2, send.Write());
-            string[] lines = File.ReadAllLines(send.FileName, BillTestFiles.Gbk);
-            Assert.All(lines, line => Assert.Equal(949, BillTestFiles.Gbk.GetByteCount(line)));
+            string[] lines = File.ReadAllLines(send.FileName, TestSheet.Gbk);
+            Assert.All(lines, line => Assert.Equal(949, TestSheet.Gbk.GetByteCount(line)));
             Assert.StartsWith("0000000001" + "123456789012345", lines[0]);
             Assert.EndsWith("2" + "0000000001", lines[0]);
             Assert.EndsWith("1" + "0000000001", lines[1]);

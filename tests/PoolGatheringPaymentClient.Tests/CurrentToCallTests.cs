@@ -1,6 +1,5 @@
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;
 using PoolGatheringPaymentClient.SumWindows.CurrentToCallDeposit;
-using PoolGatheringPaymentClient.SumWindows.DepositCommon;
 using Xunit;
 
 namespace PoolGatheringPaymentClient.Tests
@@ -22,13 +21,11 @@ namespace PoolGatheringPaymentClient.Tests
         public void ImportKeepsGoodRowsAndReportsBadOnesByLine()
         {
             string file = TestSheet.Write(Row("", "人民币七天单位通知存款", "1000.5"), Row("BKCHCN", "", "1"));
-            ImportSystem import = new ImportSystem(new ImportReader(file, 21));
-            import.Read();
+            CurrentToCallDataSet.CurrentToCallDataTable table = new CurrentToCallDataSet.CurrentToCallDataTable();
 
-            Assert.Equal(1, import.Records.Count);
-            Assert.Equal("人民币七天单位通知存款", import.Records[0].PDCODE);
-            Assert.Equal(3, import.ErrorTable.Rows[0]["Line"]);
-            Assert.Equal("本方开户行BIC必须是8或11位字符。", import.ErrorTable.Rows[0]["Error"]);
+            Assert.Equal(new[] { "3 本方开户行BIC必须是8或11位字符。" }, Screen.Run(null, form => CurrentToCallController.Instance.DoImport(file, table, form)));
+            Assert.Equal(1, table.Count);
+            Assert.Equal("人民币七天单位通知存款", table[0].PDCODE);
         }
 
         [Fact]

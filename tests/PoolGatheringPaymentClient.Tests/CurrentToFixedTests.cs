@@ -1,6 +1,5 @@
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;
 using PoolGatheringPaymentClient.SumWindows.CurrentToFixedDeposit;
-using PoolGatheringPaymentClient.SumWindows.DepositCommon;
 using Xunit;
 
 namespace PoolGatheringPaymentClient.Tests
@@ -23,14 +22,12 @@ namespace PoolGatheringPaymentClient.Tests
         public void ImportKeepsGoodRowsAndReportsBadOnesByLine()
         {
             string file = TestSheet.Write(Row("十年", "本息一并转存", "1"), Row("一年", "本息一并转存", "1000.5"));
-            ImportSystem import = new ImportSystem(new ImportReader(file, 28));
-            import.Read();
+            CurrentToFixedDataSet.CurrentToFixedDataTable table = new CurrentToFixedDataSet.CurrentToFixedDataTable();
 
-            Assert.Equal(1, import.Records.Count);
-            Assert.Equal("一年", import.Records[0].SAVTERM);
-            Assert.Equal(1000.5m, decimal.Parse(import.Records[0].AMOUNT));
-            Assert.Equal(2, import.ErrorTable.Rows[0]["Line"]);
-            Assert.Equal("存期输入错误，请按模板选择。", import.ErrorTable.Rows[0]["Error"]);
+            Assert.Equal(new[] { "2 存期输入错误，请按模板选择。" }, Screen.Run(null, form => CurrentToFixedController.Instance.DoImport(file, table, form)));
+            Assert.Equal(1, table.Count);
+            Assert.Equal("一年", table[0].SAVTERM);
+            Assert.Equal(1000.5m, decimal.Parse(table[0].AMOUNT));
         }
 
         [Fact]

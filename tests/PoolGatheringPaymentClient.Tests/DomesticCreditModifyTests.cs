@@ -1,5 +1,4 @@
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;
-using PoolGatheringPaymentClient.SumWindows.DepositCommon;
 using PoolGatheringPaymentClient.SumWindows.DomesticCreditModify;
 using Xunit;
 
@@ -32,13 +31,13 @@ namespace PoolGatheringPaymentClient.Tests
         public void ImportKeepsGoodRowsAndReportsBadOnesByLine()
         {
             string file = TestSheet.Write(Row("1"), Row(""));
-            ImportSystem import = new ImportSystem(new ImportReader(file, 32), 0);
-            import.Read();
+            DomesticCreditModifyDataSet.DomesticCreditModifyDataTable table = new DomesticCreditModifyDataSet.DomesticCreditModifyDataTable();
 
-            Assert.Equal(1, import.Records.Count);
-            Assert.Equal("LC2023001", import.Records[0].CAGRRENO);
-            Assert.Equal(3, import.ErrorTable.Rows[0]["Line"]);
-            Assert.Contains("修改项编号1", (string)import.ErrorTable.Rows[0]["Error"]);
+            string error = Assert.Single(Screen.Run(null, form => TDomesticCreditModifyController.Instance.DoImport(file, table, form)));
+            Assert.StartsWith("3 ", error);
+            Assert.Contains("修改项编号1", error);
+            Assert.Equal(1, table.Count);
+            Assert.Equal("LC2023001", table[0].CAGRRENO);
         }
 
         [Fact]

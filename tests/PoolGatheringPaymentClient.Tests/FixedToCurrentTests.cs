@@ -1,6 +1,5 @@
 using System.Linq;
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;
-using PoolGatheringPaymentClient.SumWindows.DepositCommon;
 using PoolGatheringPaymentClient.SumWindows.FixedToCurrentDeposit;
 using Xunit;
 
@@ -23,14 +22,12 @@ namespace PoolGatheringPaymentClient.Tests
         public void ImportKeepsGoodRowsAndReportsBadOnesByLine()
         {
             string file = TestSheet.Write(Row("人民币", "1000.5"), Row("卢布", "1"));
-            ImportSystem import = new ImportSystem(new ImportReader(file, 20));
-            import.Read();
+            FixedToCurrentDataSet.FixedToCurrentDataTable table = new FixedToCurrentDataSet.FixedToCurrentDataTable();
 
-            Assert.Equal(1, import.Records.Count);
-            Assert.Equal("6222000033334444", import.Records[0].RAC);
-            Assert.Equal(1000.5m, decimal.Parse(import.Records[0].TRFAMOUNT));
-            Assert.Equal(3, import.ErrorTable.Rows[0]["Line"]);
-            Assert.Equal("付款币种输入错误，请按模板选择。", import.ErrorTable.Rows[0]["Error"]);
+            Assert.Equal(new[] { "3 付款币种输入错误，请按模板选择。", "3 汇款币种输入错误，请按模板选择。" }, Screen.Run(null, form => FixedToCurrentController.Instance.DoImport(file, table, form)));
+            Assert.Equal(1, table.Count);
+            Assert.Equal("6222000033334444", table[0].RAC);
+            Assert.Equal(1000.5m, decimal.Parse(table[0].TRFAMOUNT));
         }
 
         [Fact]

@@ -1,5 +1,4 @@
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;
-using PoolGatheringPaymentClient.SumWindows.DepositCommon;
 using PoolGatheringPaymentClient.SumWindows.ForeignBillOpenRequest;
 using Xunit;
 
@@ -23,14 +22,14 @@ namespace PoolGatheringPaymentClient.Tests
         public void ImportKeepsGoodRowsAndReportsBadOnesByLine()
         {
             string file = TestSheet.Write(Row("美元", "1000.5"), Row("卢布", "1"));
-            ImportSystem import = new ImportSystem(new ImportReader(file, 25), 0);
-            import.Read();
+            ForeignBillOpenRequestDataSet.ForeignBillOpenDataTable table = new ForeignBillOpenRequestDataSet.ForeignBillOpenDataTable();
 
-            Assert.Equal(1, import.Records.Count);
-            Assert.Equal("乙公司", import.Records[0].RNAME);
-            Assert.Equal(1000.5m, decimal.Parse(import.Records[0].AMOUNT));
-            Assert.Equal(3, import.ErrorTable.Rows[0]["Line"]);
-            Assert.Contains("签发币种", (string)import.ErrorTable.Rows[0]["Error"]);
+            string error = Assert.Single(Screen.Run(null, form => TForeignBillOpenRequestController.Instance.DoImport(file, table, form)));
+            Assert.StartsWith("3 ", error);
+            Assert.Contains("签发币种", error);
+            Assert.Equal(1, table.Count);
+            Assert.Equal("乙公司", table[0].RNAME);
+            Assert.Equal(1000.5m, decimal.Parse(table[0].AMOUNT));
         }
 
         [Fact]

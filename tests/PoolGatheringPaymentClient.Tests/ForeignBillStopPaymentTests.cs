@@ -1,5 +1,4 @@
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;
-using PoolGatheringPaymentClient.SumWindows.DepositCommon;
 using PoolGatheringPaymentClient.SumWindows.ForeignBillStopPayment;
 using Xunit;
 
@@ -22,13 +21,13 @@ namespace PoolGatheringPaymentClient.Tests
         public void ImportKeepsGoodRowsAndReportsBadOnesByLine()
         {
             string file = TestSheet.Write(Row(TestSheet.Today, "101", "美元"), Row("2099-01-01", "101", "美元"));
-            ImportSystem import = new ImportSystem(new ImportReader(file, 15), 0);
-            import.Read();
+            ForeignBillStopPaymentDataSet.ForeignBillStopPaymentDataTable table = new ForeignBillStopPaymentDataSet.ForeignBillStopPaymentDataTable();
 
-            Assert.Equal(1, import.Records.Count);
-            Assert.Equal("HP0001", import.Records[0].HPNUM);
-            Assert.Equal(3, import.ErrorTable.Rows[0]["Line"]);
-            Assert.Contains("出票日期", (string)import.ErrorTable.Rows[0]["Error"]);
+            string error = Screen.Run(null, form => TForeignBillStopPaymentController.Instance.DoImport(file, table, form))[0];
+            Assert.StartsWith("3 ", error);
+            Assert.Contains("出票日期", error);
+            Assert.Equal(1, table.Count);
+            Assert.Equal("HP0001", table[0].HPNUM);
         }
 
         [Fact]

@@ -12,10 +12,6 @@ using PoolGatheringPaymentClient.SumWindows.InternationalCreditProtest;
 using Xunit;
 using Open = PoolGatheringPaymentClient.SumWindows.InternationalCreditOpen.TSpecialCheck;
 using Modify = PoolGatheringPaymentClient.SumWindows.InternationalCreditModify.TSpecialCheck;
-using OpenImport = PoolGatheringPaymentClient.SumWindows.InternationalCreditOpen.ImportSystem;
-using ModifyImport = PoolGatheringPaymentClient.SumWindows.InternationalCreditModify.ImportSystem;
-using PayRemitImport = PoolGatheringPaymentClient.SumWindows.InternationalCreditPayRemit.ImportSystem;
-using ProtestImport = PoolGatheringPaymentClient.SumWindows.InternationalCreditProtest.ImportSystem;
 
 namespace PoolGatheringPaymentClient.Tests
 {
@@ -31,13 +27,6 @@ namespace PoolGatheringPaymentClient.Tests
             string[] copy = (string[])row.Clone();
             copy[index] = value;
             return copy;
-        }
-
-        static void AssertOneErrorOnLine3(DataSetGobalVariable.ErrorDataTable errors, string message)
-        {
-            Assert.Equal(1, errors.Count);
-            Assert.Equal(3, Convert.ToInt32(errors.Rows[0]["Line"]));
-            Assert.Equal(message, errors.Rows[0]["Error"]);
         }
 
         /// <summary>
@@ -75,12 +64,12 @@ namespace PoolGatheringPaymentClient.Tests
         [Fact]
         public void OpenImportKeepsTheGoodRowAndReportsTheBadOne()
         {
-            OpenImport import = new OpenImport(new ImportReader(TestSheet.Write(OpenRow, Copy(OpenRow, 1, "REVOCABLE")), 31), 0);
-            import.Read();
+            string file = TestSheet.Write(OpenRow, Copy(OpenRow, 1, "REVOCABLE"));
+            InternationalCreditOpenDataSet.InternationalCreditOpenDataTable table = new InternationalCreditOpenDataSet.InternationalCreditOpenDataTable();
 
-            AssertOneErrorOnLine3(import.ErrorTable, "letter of credit's type输入错误，请按模板选择。");
-            Assert.Equal(1, import.Records.Count);
-            Assert.Equal("1,000.00", import.Records[0].AMOUNT);
+            Assert.Equal(new[] { "3 letter of credit's type输入错误，请按模板选择。" }, Screen.Run(null, form => TInternationalCreditOpenController.Instance.DoImport(file, table, form)));
+            Assert.Equal(1, table.Count);
+            Assert.Equal("1,000.00", table[0].AMOUNT);
         }
 
         [Fact]
@@ -110,12 +99,12 @@ namespace PoolGatheringPaymentClient.Tests
         [Fact]
         public void ModifyImportKeepsAnEmptyNewAmountEmpty()
         {
-            ModifyImport import = new ModifyImport(new ImportReader(TestSheet.Write(ModifyRow, Copy(ModifyRow, 1, "2030-13-01")), 14), 0);
-            import.Read();
+            string file = TestSheet.Write(ModifyRow, Copy(ModifyRow, 1, "2030-13-01"));
+            InternationalCreditModifyDataSet.InternationalCreditModifyDataTable table = new InternationalCreditModifyDataSet.InternationalCreditModifyDataTable();
 
-            AssertOneErrorOnLine3(import.ErrorTable, "开立时间不合法。");
-            Assert.Equal("1,234.50", import.Records[0].AMOUNT);
-            Assert.Equal("", import.Records[0].CAMOUNT);
+            Assert.Equal(new[] { "3 开立时间不合法。" }, Screen.Run(null, form => TInternationalCreditModifyController.Instance.DoImport(file, table, form)));
+            Assert.Equal("1,234.50", table[0].AMOUNT);
+            Assert.Equal("", table[0].CAMOUNT);
         }
 
         [Fact]
@@ -140,12 +129,12 @@ namespace PoolGatheringPaymentClient.Tests
         [Fact]
         public void PayRemitImportKeepsTheGoodRowAndReportsTheBadOne()
         {
-            PayRemitImport import = new PayRemitImport(new ImportReader(TestSheet.Write(PayRemitRow, Copy(PayRemitRow, 5, "XYZ")), 10), 0);
-            import.Read();
+            string file = TestSheet.Write(PayRemitRow, Copy(PayRemitRow, 5, "XYZ"));
+            InternationalCreditPayRemitDataSet.InternationalCreditPayRemitDataTable table = new InternationalCreditPayRemitDataSet.InternationalCreditPayRemitDataTable();
 
-            AssertOneErrorOnLine3(import.ErrorTable, "币种输入错误，请按模板选择。");
-            Assert.Equal(1, import.Records.Count);
-            Assert.Equal("备注", import.Records[0].BACKUP);
+            Assert.Equal(new[] { "3 币种输入错误，请按模板选择。" }, Screen.Run(null, form => TInternationalCreditPayRemitController.Instance.DoImport(file, table, form)));
+            Assert.Equal(1, table.Count);
+            Assert.Equal("备注", table[0].BACKUP);
         }
 
         [Fact]
@@ -168,12 +157,12 @@ namespace PoolGatheringPaymentClient.Tests
         [Fact]
         public void ProtestImportKeepsTheGoodRowAndReportsTheBadOne()
         {
-            ProtestImport import = new ProtestImport(new ImportReader(TestSheet.Write(ProtestRow, Copy(ProtestRow, 0, "12345")), 6), 0);
-            import.Read();
+            string file = TestSheet.Write(ProtestRow, Copy(ProtestRow, 0, "12345"));
+            InternationalCreditProtestDataSet.InternationalCreditProtestDataTable table = new InternationalCreditProtestDataSet.InternationalCreditProtestDataTable();
 
-            AssertOneErrorOnLine3(import.ErrorTable, "集团编号必须为15位数字。");
-            Assert.Equal(1, import.Records.Count);
-            Assert.Equal("单据不符", import.Records[0].REASON);
+            Assert.Equal(new[] { "3 集团编号必须为15位数字。" }, Screen.Run(null, form => TInternationalCreditProtestController.Instance.DoImport(file, table, form)));
+            Assert.Equal(1, table.Count);
+            Assert.Equal("单据不符", table[0].REASON);
         }
 
         [Fact]

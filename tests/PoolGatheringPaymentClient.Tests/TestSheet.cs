@@ -15,14 +15,14 @@ namespace PoolGatheringPaymentClient.Tests
         public static readonly string Today = DateTime.Today.ToString("yyyy-MM-dd");
 
         /// <summary>
-        /// A one-sheet workbook: a heading row, then the given rows (empty cells left out).
+        /// A one-sheet workbook: a heading row, then the given rows (empty cells left out), if any.
         /// </summary>
         public static string Write(params string[][] rows)
         {
             IWorkbook book = new HSSFWorkbook();
             ISheet sheet = book.CreateSheet("Sheet1");
             IRow heading = sheet.CreateRow(0);
-            for (int c = 0; c < rows[0].Length; c++)
+            for (int c = 0; c < (rows.Length == 0 ? 1 : rows[0].Length); c++)
                 heading.CreateCell(c).SetCellValue("列" + (c + 1));
             for (int r = 0; r < rows.Length; r++)
             {
