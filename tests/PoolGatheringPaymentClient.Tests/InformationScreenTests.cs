@@ -2,9 +2,9 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using PoolGatheringPaymentClient.BeadrollImport;
 using PoolGatheringPaymentClient.Constants;
 using PoolGatheringPaymentClient.Services;
+using PoolGatheringPaymentClient.SumWindows;
 using Xunit;
 
 namespace PoolGatheringPaymentClient.Tests
@@ -74,13 +74,62 @@ namespace PoolGatheringPaymentClient.Tests
             string sheet = TestSheet.Write(
                 new[] { "甲公司", "6222000011112222", "人民币", "本行", "境内", "总行营业部", "", "" },
                 new[] { "乙公司", "", "人民币", "本行", "境内", "", "", "" });
+            BookView screen = new BookView(dataLayer);
 
-            ImportSystem import = new ImportSystem(new ImportReader(sheet), dataLayer.Baragainers.Book);
-            import.Read();
+            string error = Assert.Single(Screen.Run(screen, host => Screen.Press(screen, "批量导入"), sheet));
+            Assert.StartsWith("3 ", error);
+            Assert.Contains("账号", error);
+            Assert.Equal(new[] { "甲公司" }, Load().Baragainers.Book.Rows.Cast<DataSetBargainers.BookRow>().Select(r => r.AccountName));
+        }
 
-            Assert.Equal(new[] { "甲公司" }, import.Records.Rows.Cast<DataSetBargainers.BookRow>().Select(r => r.AccountName));
-            Assert.Equal(3, import.ErrorTable.Rows[0]["Line"]);
-            Assert.Contains("账号", (string)import.ErrorTable.Rows[0]["Error"]);
+        /// <summary>
+        /// Presses a list screen's tool-bar button; its 新增/修改 dialog gets each (户名, 账号) in
+        /// turn with 确定, and 取消 once they run out.
+        /// </summary>
+        static List<string> Press(Control screen, string button, params string[][] entries)
+        {
+            Queue<string[]> queue = new Queue<string[]>(entries);
+            return Screen.Run(screen, host => Screen.Press(screen, button), answer: f =>
+            {
+                if (!(f is BargainerInfo))
+                    return null;
+                if (queue.Count == 0)
+                    return (Button)f.CancelButton;
+                string[] entry = queue.Dequeue();
+                f.Controls.Find("AccountName", true)[0].Text = entry[0];
+                f.Controls.Find("AccountNo", true)[0].Text = entry[1];
+                return (Button)f.AcceptButton;
+            });
+        }
+
+        [Fact]
+        public void BranchIsAddedModifiedAndDeletedOnItsScreenAndAnEmptyAccountIsRefused()
+        {
+            DataLayer dataLayer = NewDatabase();
+            BranchList screen = new BranchList(dataLayer);
+
+            Assert.Equal(new[] { "账号不能为空。" }, Press(screen, "新增", new[] { "上海分公司", "" }));
+            Assert.Equal(0, Load().Baragainers.Branches.Rows.Count);
+            Assert.Empty(Press(screen, "新增", new[] { "上海分公司", "1001" }));
+            Assert.Empty(Press(screen, "修改", new[] { "上海分公司二部", "1002" }));
+            DataSetBargainers.BranchesRow branch = Assert.Single(Load().Baragainers.Branches.Rows.Cast<DataSetBargainers.BranchesRow>());
+            Assert.Equal(new[] { "上海分公司二部", "1002" }, new[] { branch.AccountName, branch.AccountNo });
+            Assert.Equal(new[] { "是否确定删除该记录？" }, Press(screen, "删除"));
+            Assert.Equal(0, Load().Baragainers.Branches.Rows.Count);
+        }
+
+        [Fact]
+        public void PayeeIsAddedModifiedAndDeletedOnTheRosterScreen()
+        {
+            DataLayer dataLayer = NewDatabase();
+            BookView screen = new BookView(dataLayer);
+
+            Assert.Empty(Press(screen, "新增", new[] { "甲公司", "6222000011112222" }));
+            Assert.Empty(Press(screen, "修改", new[] { "乙公司", "6222000033334444" }));
+            DataSetBargainers.BookRow payee = Assert.Single(Load().Baragainers.Book.Rows.Cast<DataSetBargainers.BookRow>());
+            Assert.Equal(new[] { "乙公司", "6222000033334444" }, new[] { payee.AccountName, payee.AccountNo });
+            Assert.Equal(new[] { "是否确定删除该记录？" }, Press(screen, "删除"));
+            Assert.Equal(0, Load().Baragainers.Book.Rows.Count);
         }
     }
 }
