@@ -16,6 +16,7 @@ using PoolGatheringPaymentClient.Reports;
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;
 using PoolGatheringPaymentClient.Services;
 using PoolGatheringPaymentClient.SumWindows.CurrentToFixedDeposit;
+using PoolGatheringPaymentClient.SumWindows.NewBookPoolIncomePay;
 using PoolGatheringPaymentClient.SumWindows.Print;
 using Xunit;
 
@@ -37,7 +38,8 @@ namespace PoolGatheringPaymentClient.Tests
         }
 
         /// <summary>
-        /// Lays the rows ("name=value" pairs; names the profile lacks are left out) out by a print profile, as FileTransferSystem writes a send file.
+        /// Lays the rows ("name=value" pairs; names the profile lacks are left out) out by a print
+        /// profile: a bank's return file, which the program reads but never writes.
         /// </summary>
         string Write(string name, string profilePath, params string[][] rows)
         {
@@ -63,6 +65,31 @@ namespace PoolGatheringPaymentClient.Tests
             new[] { "RECFLAG=2", "BusiType=002", "PayerAccountNo=6222000055556666", "PayerAccountName=丙公司", "PayeeAccountNo=6222000077778888", "PayeeAccountName=丁公司", "Currency=156", "Amount=10000", "Result=1" },
             new[] { "RECFLAG=1", "COUNTER=2", "Amount=133450" },
         };
+
+        /// <summary>
+        /// A 集中收付款 send file as its screen writes it.
+        /// </summary>
+        string PoolSend(string name)
+        {
+            BookPoolDataSet.BookPoolDataTable table = new BookPoolDataSet.BookPoolDataTable();
+            foreach (string[] row in new[] { new[] { "集中付款", "6222000011112222", "甲公司", "6222000033334444", "乙公司", "1,234.50" },
+                new[] { "集中收款", "6222000055556666", "丙公司", "6222000077778888", "丁公司", "100" } })
+            {
+                string[] values = BookPoolIncomePayTests.GoodRow(row[5], table.Columns.Count);
+                values[0] = row[0];
+                values[2] = row[1];
+                values[4] = row[2];
+                values[5] = row[3];
+                values[6] = row[4];
+                table.Rows.Add(values);
+            }
+            BookPoolIncomePayFileSystem send = new BookPoolIncomePayFileSystem(new Agent("123456789", "051"), table);
+            send.Read();
+            send.Summarize();
+            send.FileName = Path.Combine(dir, name);
+            send.Write();
+            return send.FileName;
+        }
 
         static readonly string[][] CurrentToFixedReturnRows =
         {
@@ -128,7 +155,7 @@ namespace PoolGatheringPaymentClient.Tests
         {
             PrintSendForm screen = new PrintSendForm(WithGroup());
             CrystalReportViewer viewer = (CrystalReportViewer)screen.Controls["reportViewer"];
-            string pool = Write("12345678920240105001.txt", ConstantInfo.PoolGatheringPayment_SendBankFileToExcelPath, PoolRows);
+            string pool = PoolSend("12345678920240105001.txt");
             string deposit = CurrentToFixedSend("12345678920240105002.txt");
 
             Assert.Empty(Click(screen, "btnPrint_Click", pool));
@@ -187,7 +214,7 @@ namespace PoolGatheringPaymentClient.Tests
         [Fact]
         public void ExportsHoldTheFilesFields()
         {
-            string send = Write("send.txt", ConstantInfo.PoolGatheringPayment_SendBankFileToExcelPath, PoolRows);
+            string send = PoolSend("send.txt");
             SendBankFileExcelExporter sendExporter = new SendBankFileExcelExporter();
             string excel = Path.Combine(dir, "send.xls");
             File.Copy(sendExporter.GetReturnFileTmpPath(send, 0), excel);
@@ -211,7 +238,7 @@ namespace PoolGatheringPaymentClient.Tests
         [Fact]
         public void FileNameTooShortForAgentAndDateIsRefused()
         {
-            string file = Write("1234567892024010.txt", ConstantInfo.PoolGatheringPayment_SendBankFileToExcelPath, PoolRows);
+            string file = PoolSend("1234567892024010.txt");
             PrintSendForm send = new PrintSendForm(WithGroup());
             Assert.Equal(new[] { "警告" }, Click(send, "btnPrint_Click", file));
             Assert.Null(((CrystalReportViewer)send.Controls["reportViewer"]).ReportSource);
