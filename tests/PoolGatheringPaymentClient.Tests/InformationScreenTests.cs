@@ -32,22 +32,16 @@ namespace PoolGatheringPaymentClient.Tests
         }
 
         /// <summary>
-        /// Fills the named boxes of the screen and presses 保存; a timer shuts the message boxes and
-        /// returns their captions.
+        /// Fills the named boxes of the screen and presses 保存; returns what the boxes said.
         /// </summary>
         static List<string> Save(UserControl screen, Dictionary<string, string> fields)
         {
-            List<string> boxes = new List<string>();
-            using (Form host = new Form { Controls = { screen } })
-            using (Timer timer = new Timer { Interval = 100, Enabled = true })
+            return Screen.Run(screen, host =>
             {
-                timer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal && !f.InvokeRequired).ToList().ForEach(f => { boxes.Add(f.Text); f.Close(); });
-                host.Show();
                 foreach (KeyValuePair<string, string> field in fields)
                     screen.Controls.Find(field.Key, true)[0].Text = field.Value;
                 screen.Controls.OfType<Button>().Single().PerformClick();
-            }
-            return boxes;
+            });
         }
 
         [Fact]
@@ -56,11 +50,11 @@ namespace PoolGatheringPaymentClient.Tests
             DataLayer dataLayer = NewDatabase();
             Program.mHasSetBaseInfo = false;
 
-            Assert.Equal(new[] { "警告" }, Save(new MainInfo(null, dataLayer), new Dictionary<string, string> { { "AccountNo", "6222000011112222" }, { "CorpNo", "123456789" } }));
+            Assert.Equal(new[] { "户名不能为空。" }, Save(new MainInfo(null, dataLayer), new Dictionary<string, string> { { "AccountNo", "6222000011112222" }, { "CorpNo", "123456789" } }));
             Assert.Null(Load().MainInfo);
             Assert.False(Program.mHasSetBaseInfo);
 
-            Assert.Equal(new[] { "提示" }, Save(new MainInfo(null, dataLayer), new Dictionary<string, string> { { "AccountName", "集团总部" }, { "AccountNo", "6222000011112222" }, { "CorpNo", "123456789" } }));
+            Assert.Equal(new[] { "保存成功。" }, Save(new MainInfo(null, dataLayer), new Dictionary<string, string> { { "AccountName", "集团总部" }, { "AccountNo", "6222000011112222" }, { "CorpNo", "123456789" } }));
             DataSetBargainers.MainInfoRow read = Load().MainInfo;
             Assert.Equal("集团总部", read.AccountName);
             Assert.Equal("123456789", read.CorpNo);
