@@ -1,6 +1,8 @@
 using System;
 using System.IO;
+using System.Data;
 using System.Linq;
+using System.Windows.Forms;
 using Obdevan.Gab.Common.RecordUtilities;
 using Obdevan.Gab.Common.RecordUtilities.Entities;
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;
@@ -41,6 +43,43 @@ namespace PoolGatheringPaymentClient.Tests
             Assert.Equal("甲公司", table[0].CSACNAM);
             Assert.Equal(1234.5m.ToString("N2"), table[0].AMT);
             Assert.Equal("否", table[0].KJRMBFLAG);
+        }
+
+        /// <summary>
+        /// 新增 opens the entry dialog; the payee's account is looked up in the roster as the box is
+        /// left, and 保存并退出 adds the record to the screen's list.
+        /// </summary>
+        [Fact]
+        public void AddOpensTheEntryDialogAndTheRecordSavedThereReachesTheScreen()
+        {
+            Program.mHasSetBaseInfo = true;
+            TBookPoolIncomePayForm screen = new TBookPoolIncomePayForm(PrintTests.WithGroup());
+            DataGridView grid = (DataGridView)screen.Controls.Find("dgvBookPoolInfo", true)[0];
+            DataRow[] added = null;
+            bool filled = false;
+            Screen.Run(screen, host =>
+            {
+                Screen.Press(screen, "新增");
+                added = grid.Rows.Cast<DataGridViewRow>().Select(r => ((DataRowView)r.DataBoundItem).Row).ToArray();
+                screen.Dispose();
+            }, answer: f =>
+            {
+                if (!(f is THandleBookPoolIncomePayForm))
+                    return null;
+                if (filled)
+                    return (Button)f.Controls.Find("btnCancel", true)[0];
+                filled = true;
+                Control account = f.Controls.Find("txtPayeeAccount", true)[0];
+                account.Text = "6222000033334444";
+                account.Select();
+                f.Controls.Find("txtMoney", true)[0].Select();
+                f.Controls.Find("txtMoney", true)[0].Text = "1234.5";
+                return (Button)f.Controls.Find("btnSaveExit", true)[0];
+            });
+
+            DataRow record = Assert.Single(added);
+            Assert.Equal(new object[] { "集中付款", "集团总部", "乙公司", "6222000033334444", "1234.5" },
+                new[] { "BUSKIND", "CSACNAM", "CRACNAM", "RAC", "AMT" }.Select(c => record[c]));
         }
 
         [Fact]

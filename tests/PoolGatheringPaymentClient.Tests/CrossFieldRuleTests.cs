@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Windows.Forms;
-using PoolGatheringPaymentClient.SumWindows;
 using PoolGatheringPaymentClient.SumWindows.ForeignBillOpenRequest;
 using PoolGatheringPaymentClient.SumWindows.InternationalCreditOpen;
 using PoolGatheringPaymentClient.SumWindows.NewBookPoolIncomePay;
@@ -24,30 +22,6 @@ namespace PoolGatheringPaymentClient.Tests
             InstallTree.Use();
         }
 
-        /// <summary>
-        /// Imports as the screen's 批量导入 button does: the ImportProgress dialog starts the import
-        /// of the only sheet as it loads and closes itself; a timer on this thread reads the errors
-        /// the ResultForm lists and shuts it and any other box.
-        /// </summary>
-        static List<string> Import(Func<Form, bool> doImport)
-        {
-            List<string> errors = new List<string>();
-            using (Form host = new Form())
-            using (Timer timer = new Timer { Interval = 100, Enabled = true })
-            {
-                timer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal && !f.InvokeRequired && !(f is ImportProgress)).ToList().ForEach(f =>
-                {
-                    ResultForm result = f as ResultForm;
-                    if (result != null)
-                        errors.AddRange(result.ResultDetail.Rows.Cast<DataRow>().Select(r => (string)r["Error"]));
-                    f.Close();
-                });
-                host.Show();
-                Assert.True(doImport(host));
-            }
-            return errors;
-        }
-
         static string[] With(string[] row, params object[] changes)
         {
             string[] copy = (string[])row.Clone();
@@ -65,9 +39,9 @@ namespace PoolGatheringPaymentClient.Tests
                 17, "自动", 18, "实时", 19, "联机逐笔", 20, "102100099996", 23, "102100099997");
             BookPoolDataSet.BookPoolDataTable table = new BookPoolDataSet.BookPoolDataTable();
 
-            List<string> errors = Import(host => BookPoolIncomePayController.Instance.DoImport(TestSheet.Write(good, With(good, 20, "")), table, host));
+            List<string> errors = Screen.Run(null, host => Assert.True(BookPoolIncomePayController.Instance.DoImport(TestSheet.Write(good, With(good, 20, "")), table, host)));
 
-            Assert.Equal(new[] { "集中付款时，若本方本他行标志为“他行”，是否跨境人民币为“否”或空，付款币种为“人民币”，则对方开户行行号不能为空。" }, errors);
+            Assert.Equal(new[] { "3 集中付款时，若本方本他行标志为“他行”，是否跨境人民币为“否”或空，付款币种为“人民币”，则对方开户行行号不能为空。" }, errors);
             Assert.Equal(1, table.Count);
         }
 
@@ -81,10 +55,10 @@ namespace PoolGatheringPaymentClient.Tests
                 "GOODS", "INVOICE" };
             InternationalCreditOpenDataSet.InternationalCreditOpenDataTable table = new InternationalCreditOpenDataSet.InternationalCreditOpenDataTable();
 
-            List<string> errors = Import(host => TInternationalCreditOpenController.Instance.DoImport(
-                TestSheet.Write(good, With(good, 18, ""), With(good, 28, "2030-07-01")), table, host));
+            List<string> errors = Screen.Run(null, host => Assert.True(TInternationalCreditOpenController.Instance.DoImport(
+                TestSheet.Write(good, With(good, 18, ""), With(good, 28, "2030-07-01")), table, host)));
 
-            Assert.Equal(new[] { "Draw on flag 为A时，Draw on BIC不能为空。", "Latest shipment date必须小于或等于Expiry Date。" }, errors);
+            Assert.Equal(new[] { "3 Draw on flag 为A时，Draw on BIC不能为空。", "4 Latest shipment date必须小于或等于Expiry Date。" }, errors);
             Assert.Equal(1, table.Count);
         }
 
@@ -96,10 +70,10 @@ namespace PoolGatheringPaymentClient.Tests
                 "", "", "", "", "" };
             ForeignBillOpenRequestDataSet.ForeignBillOpenDataTable table = new ForeignBillOpenRequestDataSet.ForeignBillOpenDataTable();
 
-            List<string> errors = Import(host => TForeignBillOpenRequestController.Instance.DoImport(
-                TestSheet.Write(good, With(good, 18, ""), With(good, 2, "")), table, host));
+            List<string> errors = Screen.Run(null, host => Assert.True(TForeignBillOpenRequestController.Instance.DoImport(
+                TestSheet.Write(good, With(good, 18, ""), With(good, 2, "")), table, host)));
 
-            Assert.Equal(new[] { "“兑付方系统内外标志”为“系统内”时，兑付行行号不能为空。", "“发起人户名”和“发起人账号”与“出票人名称”和“出票人账号”应该至少输入一组内容。" }, errors);
+            Assert.Equal(new[] { "3 “兑付方系统内外标志”为“系统内”时，兑付行行号不能为空。", "4 “发起人户名”和“发起人账号”与“出票人名称”和“出票人账号”应该至少输入一组内容。" }, errors);
             Assert.Equal(1, table.Count);
         }
 

@@ -1,4 +1,9 @@
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;
+using PoolGatheringPaymentClient.SumWindows;
 using PoolGatheringPaymentClient.SumWindows.CurrentToFixedDeposit;
 using Xunit;
 
@@ -28,6 +33,66 @@ namespace PoolGatheringPaymentClient.Tests
             Assert.Equal(1, table.Count);
             Assert.Equal("一年", table[0].SAVTERM);
             Assert.Equal(1000.5m, decimal.Parse(table[0].AMOUNT));
+        }
+
+        /// <summary>
+        /// 批量导入 on the screen, then the grid as the user sees it.
+        /// </summary>
+        static DataGridView Import(CurrentToFixedForm screen, params string[][] rows)
+        {
+            Screen.Run(screen, host => Screen.Press(screen, "批量导入"), TestSheet.Write(rows));
+            return (DataGridView)screen.Controls.Find("dgvCurrentToFixed", true)[0];
+        }
+
+        [Fact]
+        public void ImportedRowsShowInTheGridAndModifyReadsTheSelectedOne()
+        {
+            CurrentToFixedForm screen = new CurrentToFixedForm(PrintTests.WithGroup());
+            try
+            {
+                DataGridView grid = Import(screen, Row("一年", "本息一并转存", "1000.5"), Row("三个月", "本息一并转存", "20"));
+                int term = grid.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == "SAVTERM").Index;
+                Assert.Equal(new object[] { "一年", "三个月" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[term].Value));
+
+                string[] read = null;
+                Screen.Run(screen, host =>
+                {
+                    grid.CurrentCell = grid.Rows[1].Cells[term];
+                    Screen.Press(screen, "修改");
+                }, answer: f =>
+                {
+                    read = ((HandleCurrentToFixedForm)f).Datas;
+                    return (Button)f.Controls.Find("btnCancel", true)[0];
+                });
+                Assert.Equal("三个月", read[17]);
+            }
+            finally
+            {
+                // The screen asks before it drops its rows; left to the finalizer, nobody answers.
+                Screen.Run(screen, host => screen.Dispose());
+            }
+        }
+
+        [Fact]
+        public void DeletedRowLeavesTheSendFile()
+        {
+            CurrentToFixedForm screen = new CurrentToFixedForm(PrintTests.WithGroup());
+            DataGridView grid = Import(screen, Row("一年", "本息一并转存", "1"), Row("三个月", "本息一并转存", "20"), Row("六个月", "本息一并转存", "300"));
+            string file = Path.Combine(Path.GetTempPath(), System.Guid.NewGuid().ToString("N"));
+            Screen.Run(screen, host =>
+            {
+                grid.Rows[1].Selected = true;
+                Screen.Press(screen, "删除");
+                screen.Controls.Find("txtAgentNo", true)[0].Text = "123456789";
+                ((ComboBox)screen.Controls.Find("cboSendBankMode", true)[0]).SelectedIndex = 1;
+                ((Button)screen.Controls.Find("btnGenSendFile", true)[0]).PerformClick();
+                screen.Dispose();
+            }, file, f => f is SendResultForm ? (Button)f.AcceptButton : null);
+
+            File.Delete(file + ".zip");
+            string[] lines = TestSheet.Lines(file + "__(明文文件仅供打印，不上传银行).txt");
+            Assert.Equal(3, lines.Length);
+            Assert.Equal(new[] { "00000000000000100", "00000000000030000" }, lines.Take(2).Select(line => TestSheet.Bytes(line, 228, 17)));
         }
 
         [Fact]

@@ -118,11 +118,24 @@ namespace PoolGatheringPaymentClient.Tests
             return send.FileName;
         }
 
-        static DataLayer WithGroup()
+        /// <summary>
+        /// A data layer as if read from the database: the group's info (集团总部, 123456789) and one
+        /// payee (乙公司) in the roster.
+        /// </summary>
+        internal static DataLayer WithGroup()
         {
             DataLayer dataLayer = new DataLayer();
             DataSetBargainers.MainInfoRow group = dataLayer.Baragainers.MainInfo.NewMainInfoRow();
+            DataSetBargainers.BookRow payee = dataLayer.Baragainers.Book.NewBookRow();
+            foreach (DataRow row in new DataRow[] { group, payee })
+                foreach (DataColumn column in row.Table.Columns)
+                    row[column] = column.DataType == typeof(string) ? (object)string.Empty : 1;
             group.AccountName = "集团总部";
+            group.AccountNo = "6222000011112222";
+            group.CorpNo = "123456789";
+            payee.AccountName = "乙公司";
+            payee.AccountNo = "6222000033334444";
+            dataLayer.Baragainers.Book.Rows.Add(payee);
             typeof(DataLayer).GetField("mainInfo", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(dataLayer, group);
             return dataLayer;
         }
