@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -13,6 +14,14 @@ namespace PoolGatheringPaymentClient.Tests
     /// </summary>
     internal static class Screen
     {
+        /// <summary>
+        /// Mono's file dialogs open on the desktop folder and stop on a message box where it is missing.
+        /// </summary>
+        static Screen()
+        {
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
+        }
+
         /// <summary>
         /// Shows the screen (if any) on a form and runs click with that form, as a press of one of
         /// the screen's buttons does. A timer on this thread answers the modal form on top, one a
