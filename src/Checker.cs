@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using System.Text.RegularExpressions;
+using Obdevan.Gab.Common.Forms;
 using PoolGatheringPaymentClient.Services;
 
 namespace PoolGatheringPaymentClient

@@ -8,6 +8,7 @@ using System.Runtime.Remoting.Messaging;
 using System.Windows.Forms;
 using Obdevan.Gab.Common.RecordUtilities;
 using Obdevan.Gab.Common.Utility;
+using Obdevan.Gab.Common.Forms;
 using PoolGatheringPaymentClient.Services;
 using NLog;
 

@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
+using Obdevan.Gab.Common.Forms;
 
 
 namespace PoolGatheringPaymentClient.Reports

@@ -3,6 +3,7 @@ using System.Xml;
 using System.IO;
 using System.Collections.Generic;
 using System.Reflection;
+using Obdevan.Gab.Common.Forms;
 
 using PoolGatheringPaymentClient.Services;
 

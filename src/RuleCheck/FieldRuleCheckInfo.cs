@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Obdevan.Gab.Common.Forms;
 using PoolGatheringPaymentClient.Services;
 using PoolGatheringPaymentClient.Constants;
 

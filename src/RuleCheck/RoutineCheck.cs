@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using PoolGatheringPaymentClient.Properties;
+using Obdevan.Gab.Common.Forms;
 using PoolGatheringPaymentClient.Services;
 using System.Windows.Forms;
 

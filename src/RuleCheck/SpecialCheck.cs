@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using System.Text;
 using System.Windows.Forms;
+using Obdevan.Gab.Common.Forms;
 using PoolGatheringPaymentClient.Services;
 
 namespace PoolGatheringPaymentClient.RuleCheck

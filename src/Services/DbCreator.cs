@@ -5,6 +5,7 @@ using System.Data;
 using System.Data.OleDb;
 using System.Runtime.InteropServices;
 using ADOX;
+using Obdevan.Gab.Common.Excel;
 using NLog;
 
 #endregion

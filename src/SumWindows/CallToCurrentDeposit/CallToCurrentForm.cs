@@ -1,3 +1,6 @@
+using Obdevan.Gab.Common;
+using Obdevan.Gab.Common.Excel;
+using Obdevan.Gab.Common.RecordUtilities;
 using PoolGatheringPaymentClient.Constants;
 using PoolGatheringPaymentClient.Services;
 using PoolGatheringPaymentClient.SumWindows.DepositCommon;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using Obdevan.Gab.Common.Check;
+using Obdevan.Gab.Common.Excel;
 using Obdevan.Gab.Common.RecordUtilities;
 using NLog;
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;

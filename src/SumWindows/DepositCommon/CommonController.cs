@@ -3,6 +3,7 @@ using System.Text.RegularExpressions;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.IO;
+using Obdevan.Gab.Common.Forms;
 using PoolGatheringPaymentClient.Services;
 
 namespace PoolGatheringPaymentClient.SumWindows.DepositCommon

@@ -8,6 +8,7 @@ using Obdevan.Gab.Common.Check;
 using System.IO;
 using Obdevan.Gab.Common.RecordUtilities;
 using Obdevan.Gab.Common.Presser;
+using Obdevan.Gab.Common.Excel;
 using PoolGatheringPaymentClient.Constants;
 using PoolGatheringPaymentClient.SumWindows.DepositCommon;
 using NLog;

@@ -3,6 +3,9 @@ using System.Windows.Forms;
 using PoolGatheringPaymentClient.Constants;
 using System.Data;
 using Obdevan.Gab.Common.RecordUtilities;
+using Obdevan.Gab.Common.Check;
+using Obdevan.Gab.Common.Presser;
+using Obdevan.Gab.Common;
 using PoolGatheringPaymentClient.SumWindows.FixedToCurrentDeposit;
 using PoolGatheringPaymentClient.SumWindows.DepositCommon;
 

@@ -1,5 +1,6 @@
 using System;
 using System.Text.RegularExpressions;
+using Obdevan.Gab.Common.Check;
 
 namespace PoolGatheringPaymentClient.SumWindows.InternationalCreditOpen
 {
