@@ -34,11 +34,7 @@ namespace PoolGatheringPaymentClient.Tests
             BankDraftDataSet.BankDraftDataTable table = new BankDraftDataSet().BankDraft;
             table.Rows.Add(Good);
             BankDraftFileSystem send = new BankDraftFileSystem(new Agent("123456789", "053"), table);
-            send.Read();
-            send.Summarize();
-            send.FileName = TestSheet.TempFile(".txt");
-
-            Assert.Equal(2, send.Write());
+            Assert.Equal(2, TestSheet.Send(send));
             string[] lines = File.ReadAllLines(send.FileName, TestSheet.Gbk);
             Assert.All(lines, line => Assert.Equal(954, TestSheet.Gbk.GetByteCount(line)));
             Assert.StartsWith("2" + "0000000001" + "0000000001" + "123456789012345", lines[0]);

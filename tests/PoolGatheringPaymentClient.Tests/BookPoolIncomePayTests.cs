@@ -95,11 +95,7 @@ namespace PoolGatheringPaymentClient.Tests
             table.Rows.Add(malaysia);
 
             BookPoolIncomePayFileSystem transfer = new BookPoolIncomePayFileSystem(new Agent("123456789", "051"), table);
-            transfer.Read();
-            transfer.Summarize();
-            transfer.FileName = TestSheet.TempFile(".txt");
-
-            Assert.Equal(3, transfer.Write());
+            Assert.Equal(3, TestSheet.Send(transfer));
             foreach (string line in File.ReadAllLines(transfer.FileName, TestSheet.Gbk))
             {
                 Assert.Equal(ConstantInfo.PoolGatheringPayment_SendLength, TestSheet.Gbk.GetByteCount(line));

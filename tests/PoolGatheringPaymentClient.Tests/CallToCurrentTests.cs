@@ -62,10 +62,7 @@ namespace PoolGatheringPaymentClient.Tests
                 table.Rows.Add(values.ToArray());
             }
             CallToCurrentFileSystem send = new CallToCurrentFileSystem(new Agent("123456789", "066"), table);
-            send.Read();
-            send.Summarize();
-            send.FileName = TestSheet.TempFile(".txt");
-            Assert.Equal(3, send.Write());
+            Assert.Equal(3, TestSheet.Send(send));
 
             string[] lines = TestSheet.Lines(send.FileName);
             Assert.All(lines, line => Assert.Equal(506, TestSheet.Gbk.GetByteCount(line)));

@@ -34,11 +34,7 @@ namespace PoolGatheringPaymentClient.Tests
             CashierChequeDataSet.CashierChequeDataTable table = new CashierChequeDataSet().CashierCheque;
             table.Rows.Add(Good);
             CashierChequeFileSystem send = new CashierChequeFileSystem(new Agent("123456789", "054"), table);
-            send.Read();
-            send.Summarize();
-            send.FileName = TestSheet.TempFile(".txt");
-
-            Assert.Equal(2, send.Write());
+            Assert.Equal(2, TestSheet.Send(send));
             string[] lines = File.ReadAllLines(send.FileName, TestSheet.Gbk);
             Assert.All(lines, line => Assert.Equal(949, TestSheet.Gbk.GetByteCount(line)));
             Assert.StartsWith("0000000001" + "123456789012345", lines[0]);

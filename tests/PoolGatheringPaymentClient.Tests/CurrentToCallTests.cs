@@ -35,10 +35,7 @@ namespace PoolGatheringPaymentClient.Tests
             table.Rows.Add(Row("", "人民币七天单位通知存款", "1,000.50"));
             table.Rows.Add(Row("", "", "20"));
             CurrentToCallFileSystem send = new CurrentToCallFileSystem(new Agent("123456789", "067"), table);
-            send.Read();
-            send.Summarize();
-            send.FileName = TestSheet.TempFile(".txt");
-            Assert.Equal(3, send.Write());
+            Assert.Equal(3, TestSheet.Send(send));
 
             string[] lines = TestSheet.Lines(send.FileName);
             Assert.All(lines, line => Assert.Equal(480, TestSheet.Gbk.GetByteCount(line)));

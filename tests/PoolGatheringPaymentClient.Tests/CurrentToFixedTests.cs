@@ -102,10 +102,7 @@ namespace PoolGatheringPaymentClient.Tests
             table.Rows.Add(Row("一年", "本息一并转存", "1,000.50"));
             table.Rows.Add(Row("三个月", "本息一并存入活期账户", "20"));
             CurrentToFixedFileSystem send = new CurrentToFixedFileSystem(new Agent("123456789", "065"), table);
-            send.Read();
-            send.Summarize();
-            send.FileName = TestSheet.TempFile(".txt");
-            Assert.Equal(3, send.Write());
+            Assert.Equal(3, TestSheet.Send(send));
 
             string[] lines = TestSheet.Lines(send.FileName);
             Assert.All(lines, line => Assert.Equal(675, TestSheet.Gbk.GetByteCount(line)));

@@ -47,10 +47,7 @@ namespace PoolGatheringPaymentClient.Tests
             table.Rows.Add(Row("1"));
             table.Rows.Add(Row("2"));
             DomesticCreditModifyFileSystem send = new DomesticCreditModifyFileSystem(new Agent("123456789", "058"), table);
-            send.Read();
-            send.Summarize();
-            send.FileName = TestSheet.TempFile(".txt");
-            Assert.True(send.Write() > 0);
+            Assert.True(TestSheet.Send(send) > 0);
 
             string[] lines = TestSheet.Lines(send.FileName);
             Assert.Equal(3, lines.Length);

@@ -37,10 +37,7 @@ namespace PoolGatheringPaymentClient.Tests
             foreach (string[] row in new[] { Row("人民币", "1,000.50"), Row("日元", "20") })
                 table.Rows.Add(row.Take(9).Concat(row.Skip(8)).ToArray());
             FixedToCurrentFileSystem send = new FixedToCurrentFileSystem(new Agent("123456789", "064"), table);
-            send.Read();
-            send.Summarize();
-            send.FileName = TestSheet.TempFile(".txt");
-            Assert.Equal(3, send.Write());
+            Assert.Equal(3, TestSheet.Send(send));
 
             string[] lines = TestSheet.Lines(send.FileName);
             Assert.All(lines, line => Assert.Equal(495, TestSheet.Gbk.GetByteCount(line)));

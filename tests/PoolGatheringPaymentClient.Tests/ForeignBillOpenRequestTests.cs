@@ -39,10 +39,7 @@ namespace PoolGatheringPaymentClient.Tests
             table.Rows.Add(Row("美元", "1,000.50"));
             table.Rows.Add(Row("日元", "20"));
             ForeignBillOpenRequestFileSystem send = new ForeignBillOpenRequestFileSystem(new Agent("123456789", "055"), table);
-            send.Read();
-            send.Summarize();
-            send.FileName = TestSheet.TempFile(".txt");
-            Assert.True(send.Write() > 0);
+            Assert.True(TestSheet.Send(send) > 0);
 
             string[] lines = TestSheet.Lines(send.FileName);
             Assert.Equal(3, lines.Length);

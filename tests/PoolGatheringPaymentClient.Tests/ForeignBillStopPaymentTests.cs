@@ -37,10 +37,7 @@ namespace PoolGatheringPaymentClient.Tests
             table.Rows.Add(Row(TestSheet.Today, "101", "美元"));
             table.Rows.Add(Row(TestSheet.Today, "", "卢布"));
             ForeignBillStopPaymentFileSystem send = new ForeignBillStopPaymentFileSystem(new Agent("123456789", "056"), table);
-            send.Read();
-            send.Summarize();
-            send.FileName = TestSheet.TempFile(".txt");
-            Assert.True(send.Write() > 0);
+            Assert.True(TestSheet.Send(send) > 0);
 
             string[] lines = TestSheet.Lines(send.FileName);
             Assert.Equal(3, lines.Length);

@@ -35,10 +35,8 @@ namespace PoolGatheringPaymentClient.Tests
         /// </summary>
         static string[] Send<T>(SendFileSystemBase<T> send, string layout, out Func<string, string, string> field) where T : DataTable, new()
         {
-            send.Read();
-            send.Summarize();
-            send.FileName = TestSheet.TempFile(".txt");
-            Assert.Equal(send.Records.Rows.Count, send.Write());
+            int written = TestSheet.Send(send);
+            Assert.Equal(send.Records.Rows.Count, written);
             Dictionary<string, int[]> fields = new Dictionary<string, int[]>();
             int offset = 0;
             foreach (XElement f in XDocument.Load(layout).Root.Elements())

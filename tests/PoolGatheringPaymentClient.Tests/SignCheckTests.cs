@@ -38,11 +38,7 @@ namespace PoolGatheringPaymentClient.Tests
             second[10] = "0.5";
             table.Rows.Add(second);
             SignCheckFileSystem send = new SignCheckFileSystem(new Agent("123456789", "052"), table);
-            send.Read();
-            send.Summarize();
-            send.FileName = TestSheet.TempFile(".txt");
-
-            Assert.Equal(3, send.Write());
+            Assert.Equal(3, TestSheet.Send(send));
             string[] lines = File.ReadAllLines(send.FileName, TestSheet.Gbk);
             Assert.All(lines, line => Assert.Equal(873, TestSheet.Gbk.GetByteCount(line)));
             Assert.StartsWith("2" + "0000000001" + "0000000002" + "123456789012345" + "2024-01-05", lines[1]);

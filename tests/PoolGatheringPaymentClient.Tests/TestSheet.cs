@@ -1,8 +1,10 @@
 using System;
+using System.Data;
 using System.IO;
 using System.Text;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
+using PoolGatheringPaymentClient.SumWindows.DepositCommon;
 
 namespace PoolGatheringPaymentClient.Tests
 {
@@ -44,6 +46,18 @@ namespace PoolGatheringPaymentClient.Tests
         public static string TempFile(string ext)
         {
             return Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ext);
+        }
+
+        /// <summary>
+        /// Writes the send file as a screen's 生成送银行文件 does (Read, Summarize, Write) into a
+        /// temporary file, and returns what Write returns.
+        /// </summary>
+        public static int Send<T>(SendFileSystemBase<T> send) where T : DataTable, new()
+        {
+            send.Read();
+            send.Summarize();
+            send.FileName = TempFile(".txt");
+            return send.Write();
         }
 
         public static string[] Lines(string file)
