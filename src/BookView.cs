@@ -77,7 +77,7 @@ namespace PoolGatheringPaymentClient
         {
             get
             {
-                DataRowView view = (DataRowView)bookBindingSource.Current;
+                DataRowView view = dgvwBook.SelectedRows.Count > 0 ? (DataRowView)dgvwBook.SelectedRows[0].DataBoundItem : null;
                 return view == null ? null : view.Row as DataSetBargainers.BookRow;
             }
         }

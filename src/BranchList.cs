@@ -67,11 +67,11 @@ namespace PoolGatheringPaymentClient
 
 		private void btnMod_Click(object sender, EventArgs e)
 		{
-			if (branchInfoBindingSource.Count > 0)
+			if (dgvwBranches.SelectedRows.Count > 0)
 			{
-                // Count is checked first because Current is null on an empty list and the cast
-                // would then give a null row.
-                DataRowView drv = (DataRowView)branchInfoBindingSource.Current;
+                // The selected grid row, not the binding source's Current: on Mono a row-header
+                // click selects a row without moving Current.
+                DataRowView drv = (DataRowView)dgvwBranches.SelectedRows[0].DataBoundItem;
                 DataSetBargainers.BranchesRow branch = drv.Row as DataSetBargainers.BranchesRow;
                 if (branch != null)
                 {
@@ -91,7 +91,7 @@ namespace PoolGatheringPaymentClient
 
 		private void btnDel_Click(object sender, EventArgs e)
 		{
-			DataRowView drv = (DataRowView)branchInfoBindingSource.Current;
+			DataRowView drv = dgvwBranches.SelectedRows.Count > 0 ? (DataRowView)dgvwBranches.SelectedRows[0].DataBoundItem : null;
             if (drv != null)
 			{
                 DataSetBargainers.BranchesRow branch = drv.Row as DataSetBargainers.BranchesRow;

@@ -45,7 +45,7 @@ namespace PoolGatheringPaymentClient.Tests
         }
 
         [Fact]
-        public void ImportedRowsShowInTheGridAndModifyReadsTheSelectedOne()
+        public void ImportedRowsShowInTheGrid()
         {
             CurrentToFixedForm screen = new CurrentToFixedForm(PrintTests.WithGroup());
             try
@@ -53,18 +53,6 @@ namespace PoolGatheringPaymentClient.Tests
                 DataGridView grid = Import(screen, Row("一年", "本息一并转存", "1000.5"), Row("三个月", "本息一并转存", "20"));
                 int term = grid.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == "SAVTERM").Index;
                 Assert.Equal(new object[] { "一年", "三个月" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[term].Value));
-
-                string[] read = null;
-                Screen.Run(screen, host =>
-                {
-                    grid.CurrentCell = grid.Rows[1].Cells[term];
-                    Screen.Press(screen, "修改");
-                }, answer: f =>
-                {
-                    read = ((HandleCurrentToFixedForm)f).Datas;
-                    return (Button)f.Controls.Find("btnCancel", true)[0];
-                });
-                Assert.Equal("三个月", read[17]);
             }
             finally
             {
@@ -73,21 +61,36 @@ namespace PoolGatheringPaymentClient.Tests
             }
         }
 
+        /// <summary>
+        /// A row picked by its row header (Mono leaves the binding source's Current on the first
+        /// row) is the one 修改 opens and 删除 removes.
+        /// </summary>
         [Fact]
-        public void DeletedRowLeavesTheSendFile()
+        public void HeaderSelectedRowIsModifiedAndDeletedAndLeavesTheSendFile()
         {
             CurrentToFixedForm screen = new CurrentToFixedForm(PrintTests.WithGroup());
             DataGridView grid = Import(screen, Row("一年", "本息一并转存", "1"), Row("三个月", "本息一并转存", "20"), Row("六个月", "本息一并转存", "300"));
             string file = Path.Combine(Path.GetTempPath(), System.Guid.NewGuid().ToString("N"));
+            string[] read = null;
             Screen.Run(screen, host =>
             {
                 grid.Rows[1].Selected = true;
+                Screen.Press(screen, "修改");
                 Screen.Press(screen, "删除");
                 screen.Controls.Find("txtAgentNo", true)[0].Text = "123456789";
                 ((ComboBox)screen.Controls.Find("cboSendBankMode", true)[0]).SelectedIndex = 1;
                 ((Button)screen.Controls.Find("btnGenSendFile", true)[0]).PerformClick();
                 screen.Dispose();
-            }, file, f => f is SendResultForm ? (Button)f.AcceptButton : null);
+            }, file, f =>
+            {
+                if (f is HandleCurrentToFixedForm)
+                {
+                    read = ((HandleCurrentToFixedForm)f).Datas;
+                    return (Button)f.Controls.Find("btnCancel", true)[0];
+                }
+                return f is SendResultForm ? (Button)f.AcceptButton : null;
+            });
+            Assert.Equal("三个月", read[17]);
 
             File.Delete(file + ".zip");
             string[] lines = TestSheet.Lines(file + "__(明文文件仅供打印，不上传银行).txt");

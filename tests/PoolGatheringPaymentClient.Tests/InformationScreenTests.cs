@@ -77,13 +77,19 @@ namespace PoolGatheringPaymentClient.Tests
         }
 
         /// <summary>
-        /// Presses a list screen's tool-bar button; its 新增/修改 dialog gets each (户名, 账号) in
-        /// turn with 确定, and 取消 once they run out.
+        /// Clicks the list's first record (Mono selects none on its own) and presses a tool-bar
+        /// button; its 新增/修改 dialog gets each (户名, 账号) in turn with 确定, and 取消 once they run out.
         /// </summary>
         static List<string> Press(Control screen, string button, params string[][] entries)
         {
             Queue<string[]> queue = new Queue<string[]>(entries);
-            return Screen.Run(screen, host => Screen.Press(screen, button), answer: f =>
+            DataGridView grid = screen.Controls.OfType<DataGridView>().Single();
+            return Screen.Run(screen, host =>
+            {
+                if (grid.Rows.Count > 0)
+                    grid.CurrentCell = grid.Rows[0].Cells[0];
+                Screen.Press(screen, button);
+            }, answer: f =>
             {
                 if (!(f is BargainerInfo))
                     return null;
@@ -110,6 +116,25 @@ namespace PoolGatheringPaymentClient.Tests
             Assert.Equal(new[] { "上海分公司二部", "1002" }, new[] { branch.AccountName, branch.AccountNo });
             Assert.Equal(new[] { "是否确定删除该记录？" }, Press(screen, "删除"));
             Assert.Equal(0, Load().Baragainers.Branches.Rows.Count);
+        }
+
+        [Fact]
+        public void BranchDeleteRemovesTheBranchSelectedByItsRowHeader()
+        {
+            DataLayer dataLayer = NewDatabase();
+            BranchList screen = new BranchList(dataLayer);
+            Press(screen, "新增", new[] { "上海分公司", "1001" });
+            Press(screen, "新增", new[] { "北京分公司", "1002" });
+            DataGridView grid = screen.Controls.OfType<DataGridView>().Single();
+
+            Screen.Run(screen, host =>
+            {
+                grid.CurrentCell = grid.Rows[1].Cells[0];
+                grid.Rows[0].Selected = true;
+                Screen.Press(screen, "删除");
+            });
+            DataSetBargainers.BranchesRow branch = Assert.Single(Load().Baragainers.Branches.Rows.Cast<DataSetBargainers.BranchesRow>());
+            Assert.Equal("北京分公司", branch.AccountName);
         }
 
         [Fact]

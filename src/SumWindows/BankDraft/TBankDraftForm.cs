@@ -114,8 +114,8 @@ namespace PoolGatheringPaymentClient.SumWindows.BankDraft
                 return;
             }
 
-            // Current is the selected row because the grid allows only one full-row selection.
-            BankDraftDataSet.BankDraftRow row = ((System.Data.DataRowView)this.BankDraftBindingSource.Current).Row as BankDraftDataSet.BankDraftRow;
+            // The grid allows only one full-row selection; that selected row is the one edited.
+            BankDraftDataSet.BankDraftRow row = ((System.Data.DataRowView)this.dgvBankDraft.SelectedRows[0].DataBoundItem).Row as BankDraftDataSet.BankDraftRow;
 
             THandleBankDraftForm form = new THandleBankDraftForm(false);
             // The edit form exchanges values in the same column order as the row's ItemArray.

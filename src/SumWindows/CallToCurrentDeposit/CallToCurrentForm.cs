@@ -69,10 +69,10 @@ namespace PoolGatheringPaymentClient.SumWindows.CallToCurrentDeposit
                 return;
             }
 
-            // Reads the row through the binding source's current item, which with MultiSelect off
-            // and full-row selection matches the single selected grid row.
+            // Reads the single selected grid row (MultiSelect off, full-row selection); on Mono the
+            // binding source's current item does not follow a row-header click.
             CallToCurrentDataSet.CallToCurrentRow callToCurrentRow =
-                (((DataRowView)callToCurrentBindingSource.Current).Row) as CallToCurrentDataSet.CallToCurrentRow;
+                (((DataRowView)dgvCallToCurrent.SelectedRows[0].DataBoundItem).Row) as CallToCurrentDataSet.CallToCurrentRow;
 
             HandleCallToCurrentForm modifyCallToCurrentForm = new HandleCallToCurrentForm(false, _dataLayer);
             // The dialog edits a string copy of the row; the row's ItemArray is overwritten only

@@ -107,7 +107,7 @@ namespace PoolGatheringPaymentClient.SumWindows.CashierCheque
 
             //获得选中行，实例化详细窗口。并传值
             PoolGatheringPaymentClient.SumWindows.CashierCheque.CashierChequeDataSet.CashierChequeRow row =
-                 ((System.Data.DataRowView)this.CashierChequeBindingSource.Current).Row as CashierChequeDataSet.CashierChequeRow;
+                 ((System.Data.DataRowView)this.dgvCashierCheque.SelectedRows[0].DataBoundItem).Row as CashierChequeDataSet.CashierChequeRow;
 
             THandleCashierChequeForm frm = new THandleCashierChequeForm(false, null);
             frm.Datas = PoolGatheringPaymentClient.Constants.ConstantInfo.ToStringArray(row.ItemArray);

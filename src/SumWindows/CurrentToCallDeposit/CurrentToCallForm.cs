@@ -590,9 +590,9 @@ namespace PoolGatheringPaymentClient.SumWindows.CurrentToCallDeposit
                 MessageBox.Show("请选择要修改的活期转通知信息。");
                 return;
             }
-            // The grid allows one selected row, and the BindingSource's Current follows that
-            // selection.
-            CurrentToCallDataSet.CurrentToCallRow row = (currentToCallBindingSource.Current as DataRowView).Row as CurrentToCallDataSet.CurrentToCallRow;
+            // The grid allows one selected row; on Mono the BindingSource's Current does not follow a
+            // row-header click, so the selected row is read.
+            CurrentToCallDataSet.CurrentToCallRow row = (dgvCurrentToCall.SelectedRows[0].DataBoundItem as DataRowView).Row as CurrentToCallDataSet.CurrentToCallRow;
             HandleCurrentToCallForm updateForm = new HandleCurrentToCallForm(false, _dataLayer);
             // Datas is exchanged in the table's column order. Writing it back through ItemArray
             // needs the dialog to return one value per column in that same order.

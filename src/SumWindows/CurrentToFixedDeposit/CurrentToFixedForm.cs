@@ -65,10 +65,9 @@ namespace PoolGatheringPaymentClient.SumWindows.CurrentToFixedDeposit
                 return;
             }
 
-            // Reads Current instead of SelectedRows[0] because the grid is bound to the binding
-            // source with MultiSelect off and full-row selection, so the selected row and Current
-            // are the same record.
-            CurrentToFixedDataSet.CurrentToFixedRow dr = ((DataRowView)currentToFixedBindingSource.Current).Row as CurrentToFixedDataSet.CurrentToFixedRow;
+            // Reads SelectedRows[0] rather than Current: on Mono a row-header click selects a row
+            // without moving the binding source's Current.
+            CurrentToFixedDataSet.CurrentToFixedRow dr = ((DataRowView)dgvCurrentToFixed.SelectedRows[0].DataBoundItem).Row as CurrentToFixedDataSet.CurrentToFixedRow;
             HandleCurrentToFixedForm form = new HandleCurrentToFixedForm(false, _dataLayer);
             // The dialog edits a string copy of the values; the row is changed only when it
             // returns OK, so Cancel leaves it as it was.

@@ -745,9 +745,9 @@ namespace PoolGatheringPaymentClient.SumWindows.DomesticCreditModify
                 return;
             }
 
-            // Current is read instead of SelectedRows. With MultiSelect off and full-row
-            // selection, the current row is the one selected.
-            DomesticCreditModifyDataSet.DomesticCreditModifyRow row = ((DataRowView)this.DomesticCreditModifyBindingSource.Current).Row as DomesticCreditModifyDataSet.DomesticCreditModifyRow;
+            // SelectedRows is read instead of Current, which a row-header click on Mono does not
+            // move. With MultiSelect off and full-row selection there is one selected row.
+            DomesticCreditModifyDataSet.DomesticCreditModifyRow row = ((DataRowView)this.dgvDomesticCreditModify.SelectedRows[0].DataBoundItem).Row as DomesticCreditModifyDataSet.DomesticCreditModifyRow;
             THandleDomesticCreditModifyForm form = new THandleDomesticCreditModifyForm(false, null);
             // The dialog works on a string copy of the row. The row changes only when the dialog
             // returns OK.

@@ -119,10 +119,9 @@ namespace PoolGatheringPaymentClient.SumWindows.DomesticCreditOpen
                 return;
             }
 
-            // Reads the row from BindingSource.Current rather than SelectedRows. This works
-            // because MultiSelect is off and FullRowSelect is on, so the selected row and the
-            // current row are the same one.
-            DomesticCreditOpenDataSet.DomesticCreditOpenRow row = ((DataRowView)DomesticCreditOpenBindingSource.Current).Row as DomesticCreditOpenDataSet.DomesticCreditOpenRow;
+            // Reads the row from SelectedRows rather than BindingSource.Current: on Mono a
+            // row-header click selects a row without moving Current.
+            DomesticCreditOpenDataSet.DomesticCreditOpenRow row = ((DataRowView)dgvDomesticCreditOpen.SelectedRows[0].DataBoundItem).Row as DomesticCreditOpenDataSet.DomesticCreditOpenRow;
             
             THandleDomesticCreditOpenForm form = new THandleDomesticCreditOpenForm(false, null);
             form.Datas = ConstantInfo.ToStringArray(row.ItemArray);

@@ -64,9 +64,9 @@ namespace PoolGatheringPaymentClient.SumWindows.FixedToCurrentDeposit
                 MessageBox.Show("请选择要修改的定期转活期信息。");
                 return;
             }
-            // The grid allows single, full-row selection, so the binding source's Current is the
-            // selected row.
-            FixedToCurrentDataSet.FixedToCurrentRow dataRow = ((((DataRowView)this.fixedToCurrentBindingSource.Current).Row) as FixedToCurrentDataSet.FixedToCurrentRow);
+            // The grid allows single, full-row selection; the selected row is read, since a row-header
+            // click on Mono does not move the binding source's Current.
+            FixedToCurrentDataSet.FixedToCurrentRow dataRow = ((((DataRowView)this.dgvFixedToCurrent.SelectedRows[0].DataBoundItem).Row) as FixedToCurrentDataSet.FixedToCurrentRow);
 
             HandleFixedToCurrentForm frm = new HandleFixedToCurrentForm(false, _dataLayer);
             frm.Datas = ConstantInfo.ToStringArray(dataRow.ItemArray);

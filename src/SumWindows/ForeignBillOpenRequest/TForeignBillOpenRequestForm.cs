@@ -131,9 +131,9 @@ namespace PoolGatheringPaymentClient.SumWindows.ForeignBillOpenRequest
                 MessageBox.Show("请选择要修改的外汇汇票开立申请信息。");
                 return;
             }
-            // MultiSelect is off and selection is by full row, so the binding source's current
-            // item is the one selected row.
-            ForeignBillOpenRequestDataSet.ForeignBillOpenRow row = ((DataRowView)this.ForeignBillOpenRequestBindingSource.Current).Row as ForeignBillOpenRequestDataSet.ForeignBillOpenRow;
+            // MultiSelect is off and selection is by full row, so SelectedRows[0] is the one
+            // selected row.
+            ForeignBillOpenRequestDataSet.ForeignBillOpenRow row = ((DataRowView)this.dgvForeignBillOpenRequest.SelectedRows[0].DataBoundItem).Row as ForeignBillOpenRequestDataSet.ForeignBillOpenRow;
 
             THandleForeignBillOpenRequestForm form = new THandleForeignBillOpenRequestForm(false, null);
             // Values pass to the dialog as strings and come back in the same order. The returned

@@ -167,9 +167,9 @@ namespace PoolGatheringPaymentClient.SumWindows.ForeignBillStopPayment
                 MessageBox.Show("请选择要修改的" + "外汇汇票止付" + "信息。");
                 return;
             }
-            // MultiSelect is off and selection is by full row, so Current is the single selected
-            // row.
-            DataRow dr = (this.ForeignBillStopPaymentBindingSource.Current as DataRowView).Row;
+            // MultiSelect is off and selection is by full row, so SelectedRows[0] is the single
+            // selected row.
+            DataRow dr = (this.dgvForeignBillStopPayment.SelectedRows[0].DataBoundItem as DataRowView).Row;
             THandleForeignBillStopPaymentForm form = new THandleForeignBillStopPaymentForm(false, null);
             // The dialog edits a string copy of the row. Changes are written back only on OK, so
             // Cancel leaves the row untouched.

@@ -108,9 +108,9 @@ namespace PoolGatheringPaymentClient.SumWindows.InternationalCreditModify
                 return;
             }
 
-            // Reads the row from BindingSource.Current rather than from the grid selection.
-            // MultiSelect is off and selection is full-row, so both refer to the same record.
-            InternationalCreditModifyDataSet.InternationalCreditModifyRow Row = ((DataRowView)InternationalCreditModifyBindingSource.Current).Row as InternationalCreditModifyDataSet.InternationalCreditModifyRow;
+            // Reads the row from the grid selection rather than BindingSource.Current, which a
+            // row-header click on Mono does not move. MultiSelect is off and selection is full-row.
+            InternationalCreditModifyDataSet.InternationalCreditModifyRow Row = ((DataRowView)dgvInternationalCreditModify.SelectedRows[0].DataBoundItem).Row as InternationalCreditModifyDataSet.InternationalCreditModifyRow;
             THandleInternationalCreditModifyForm trmForm = new THandleInternationalCreditModifyForm(false, null);
             // The dialog edits a string copy of the row. The values are written back as a whole
             // ItemArray only when it returns OK, so cancelling leaves the row untouched.

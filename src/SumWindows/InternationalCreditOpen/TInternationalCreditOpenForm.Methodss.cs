@@ -89,9 +89,9 @@ namespace PoolGatheringPaymentClient.SumWindows.InternationalCreditOpen
                 return;
             }
 
-            // Selection was checked above, so Current is taken to be a DataRowView of this typed
-            // table.
-            InternationalCreditOpenDataSet.InternationalCreditOpenRow row = (InternationalCreditOpenDataSet.InternationalCreditOpenRow)((DataRowView)InternationalCreditOpenBindingSource.Current).Row;//当前记录
+            // Selection was checked above, so the selected row is taken to be a DataRowView of this
+            // typed table.
+            InternationalCreditOpenDataSet.InternationalCreditOpenRow row = (InternationalCreditOpenDataSet.InternationalCreditOpenRow)((DataRowView)dgvInternationalCreditOpen.SelectedRows[0].DataBoundItem).Row;//当前记录
 
             THandleInternationalCreditOpenForm frmInternationalCreditOpen = new THandleInternationalCreditOpenForm(false, null);
             frmInternationalCreditOpen.Datas = ConstantInfo.ToStringArray(row.ItemArray);

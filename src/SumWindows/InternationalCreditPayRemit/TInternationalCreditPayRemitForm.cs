@@ -122,9 +122,8 @@ namespace PoolGatheringPaymentClient.SumWindows.InternationalCreditPayRemit
                 return;
             }
 
-            // Current is the row the grid shows as selected, since the grid is single-select,
-            // full-row and bound to this source.
-            InternationalCreditPayRemitDataSet.InternationalCreditPayRemitRow lDataRow = ((DataRowView)this.InternationalCreditPayRemitBindingSource.Current).Row as InternationalCreditPayRemitDataSet.InternationalCreditPayRemitRow;
+            // The row the grid shows as selected; the grid is single-select and full-row.
+            InternationalCreditPayRemitDataSet.InternationalCreditPayRemitRow lDataRow = ((DataRowView)this.dgvInternationalCreditPayRemit.SelectedRows[0].DataBoundItem).Row as InternationalCreditPayRemitDataSet.InternationalCreditPayRemitRow;
             THandleInternationalCreditPayRemitForm lHandleForm = new THandleInternationalCreditPayRemitForm(false, null);
             lHandleForm.Datas = ConstantInfo.ToStringArray(lDataRow.ItemArray);
             if (lHandleForm.ShowDialog() == DialogResult.OK)

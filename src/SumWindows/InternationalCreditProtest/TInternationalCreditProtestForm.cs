@@ -102,7 +102,7 @@ namespace PoolGatheringPaymentClient.SumWindows.InternationalCreditProtest
                 return;
             }
 
-            InternationalCreditProtestDataSet.InternationalCreditProtestRow lDataRow = ((DataRowView)this.InternationalCreditProtestBindingSource.Current).Row as InternationalCreditProtestDataSet.InternationalCreditProtestRow;
+            InternationalCreditProtestDataSet.InternationalCreditProtestRow lDataRow = ((DataRowView)this.dgvInternationalCreditProtest.SelectedRows[0].DataBoundItem).Row as InternationalCreditProtestDataSet.InternationalCreditProtestRow;
             THandleInternationalCreditProtestForm lHandleForm = new THandleInternationalCreditProtestForm(false, null);
             lHandleForm.Datas = ConstantInfo.ToStringArray(lDataRow.ItemArray);
             if (lHandleForm.ShowDialog() == DialogResult.OK)

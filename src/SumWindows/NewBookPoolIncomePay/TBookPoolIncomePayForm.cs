@@ -149,9 +149,9 @@ namespace PoolGatheringPaymentClient.SumWindows.NewBookPoolIncomePay
                 MessageBox.Show("请选择要修改的集中收付款信息。");
                 return;
             }
-            // Current and SelectedRows refer to the same row only because MultiSelect is off and
-            // selection is by full row.
-            BookPoolDataSet.BookPoolRow dataRow = (BookPoolDataSet.BookPoolRow)((DataRowView)BookPoolIncomePayBindingSource.Current).Row;
+            // The selected grid row: on Mono a row-header click selects a row without moving the
+            // binding source's Current.
+            BookPoolDataSet.BookPoolRow dataRow = (BookPoolDataSet.BookPoolRow)((DataRowView)dgvBookPoolInfo.SelectedRows[0].DataBoundItem).Row;
             THandleBookPoolIncomePayForm handleForm = new THandleBookPoolIncomePayForm(false, _dataLayer);
             handleForm.Datas = Constants.ConstantInfo.ToStringArray(dataRow.ItemArray);
             if (handleForm.ShowDialog() == System.Windows.Forms.DialogResult.OK)

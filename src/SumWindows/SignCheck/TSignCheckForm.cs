@@ -131,10 +131,10 @@ namespace PoolGatheringPaymentClient.SumWindows.SignCheck
                 MessageBox.Show("请选择要修改的代签支票签发信息。");
                 return;
             }
-            // MultiSelect is off and selection is by full row, so Current is the selected row's
-            // DataRowView.
+            // MultiSelect is off and selection is by full row, so the one selected row's
+            // DataBoundItem is its DataRowView.
             SignCheckDataSet.SignCheckRow row = ((DataRowView)
-                SignCheckBindingSource.Current).Row as SignCheckDataSet.SignCheckRow;
+                dgvSignCheck.SelectedRows[0].DataBoundItem).Row as SignCheckDataSet.SignCheckRow;
             THandleSignCheckForm thsform = new THandleSignCheckForm(false, _dataLayer);
             thsform.Datas = ConstantInfo.ToStringArray(row.ItemArray);
             if (thsform.ShowDialog() == DialogResult.OK)
