@@ -185,8 +185,8 @@ namespace PoolGatheringPaymentClient.RuleCheck
         /// <returns></returns>
         private static BookPoolType GetBookPoolType(List<FieldRuleCheckInfo> ruleList,List<string> valueList)
         {
-            // Derives the payment kind from two fields, 业务种类 and 预约付款周期. 业务种类 must exist in
-            // the rules or this throws; without a 预约付款周期 rule the kind follows 业务种类 alone.
+            // Derives the payment kind from two fields, 业务种类 and 预约付款周期. Both names must exist in
+            // the rules or this throws.
             int index = -1;
             //检查字段内容是否与下拉框相符,并获取业务种类的index
             index = GetIndex(ruleList, "业务种类");
@@ -203,10 +203,9 @@ namespace PoolGatheringPaymentClient.RuleCheck
             }
             //检查字段内容是否与下拉框相符,并获取预约付款周期的index
             int nYYType = GetIndex(ruleList, "预约付款周期");
-            //没有预约付款周期字段的规则（如check_122.xml）没有预约付款
             if (nYYType == -1)
             {
-                return valueList[index] == "集中收款" ? BookPoolType.Gathering : BookPoolType.Pay;
+                throw new Exception("“预约付款周期”字段名称设置有误，规则检查时对不上。");
             }
             //预约付款周期可能不输入，
             if (!String.IsNullOrEmpty(valueList[nYYType]) )

@@ -12,8 +12,9 @@ using RosterReader = PoolGatheringPaymentClient.BeadrollImport.ImportReader;
 namespace PoolGatheringPaymentClient.Tests
 {
     /// <summary>
-    /// The cross-field rules of RuleCheck/SpecialCheck.cs, joined to the rule files by their special
-    /// and order attributes, refuse rows that pass every single-field rule.
+    /// Cross-field rules refuse rows that pass every single-field rule: 集中收付款's own
+    /// (NewBookPoolIncomePay/TSpecialCheck.cs), and RuleCheck/SpecialCheck.cs's, joined to the other
+    /// rule files by their special and order attributes.
     /// </summary>
     public class CrossFieldRuleTests
     {
@@ -43,6 +44,24 @@ namespace PoolGatheringPaymentClient.Tests
 
             Assert.Equal(new[] { "3 集中付款时，若本方本他行标志为“他行”，是否跨境人民币为“否”或空，付款币种为“人民币”，则对方开户行行号不能为空。" }, errors);
             Assert.Equal(1, table.Count);
+        }
+
+        [Fact]
+        public void BookPoolImportTakesALocalClearingPaymentWithoutTheCounterpartBicAndRefusesItWithOne()
+        {
+            // 集中付款 from an own-bank account abroad (本行/境外) through 泰国分行's local clearing.
+            string[] local = With(Enumerable.Repeat("", 75).ToArray(), 0, "集中付款", 1, "123456789", 2, "6222000011112222", 4, "甲公司",
+                5, "6222000033334444", 6, "乙公司", 8, "人民币", 9, "人民币", 10, "100", 13, "他行", 14, "本行", 15, "境外", 16, "他行",
+                17, "自动", 18, "实时", 19, "联机逐笔", 24, "ICBKTHBK", 52, "BANGKOK", 55, "泰国分行", 56, "是",
+                57, "SAMEDAY", 58, "GOODS SERVICES", 59, "002", 60, TestSheet.Today);
+            BookPoolDataSet.BookPoolDataTable table = new BookPoolDataSet.BookPoolDataTable();
+
+            List<string> errors = Screen.Run(null, host => Assert.True(BookPoolIncomePayController.Instance.DoImport(TestSheet.Write(local, With(local, 21, "BKKBTHBK")), table, host)));
+
+            Assert.StartsWith("3 集中付款时，若本方本他行标志为“本行”，本方境内外标志为“境外”，且本地清算标志为", Assert.Single(errors));
+            Assert.EndsWith("则对方开户行BIC码应该为空。", errors[0]);
+            Assert.Equal(1, table.Count);
+            Assert.Equal("", table[0].BIC);
         }
 
         [Fact]

@@ -30,6 +30,12 @@ namespace PoolGatheringPaymentClient.SumWindows.DepositCommon
             _checkPath = path;
         }
 
+        /// <summary>
+        /// The record's cross-field rules (values by rule ID), run once its field rules pass; a
+        /// message refuses the record. Null where a business has none here.
+        /// </summary>
+        public Func<Dictionary<string, string>, string> RecordCheck { get; set; }
+
         /**
          * <functional>组织源文件的校验参数，返回是否校验成功</functional>
          * <param name="param"> 源文件记录 </param>
@@ -92,6 +98,12 @@ namespace PoolGatheringPaymentClient.SumWindows.DepositCommon
                 }
             }
             check.BatchCheck(tmp);
+            string error = _isValid && RecordCheck != null ? RecordCheck(tmp) : string.Empty;
+            if (error.Length > 0)
+            {
+                OnFindError(error, param);
+                _isValid = false;
+            }
             return _isValid;
         }
 

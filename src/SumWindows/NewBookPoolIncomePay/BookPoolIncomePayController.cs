@@ -126,6 +126,15 @@ namespace PoolGatheringPaymentClient.SumWindows.NewBookPoolIncomePay
             }
 
             handle.BatchCheck(dictString);
+
+            // Once every field passes, the record's cross-field rules run; their first message
+            // refuses it, as a field error does.
+            string message = _isValid ? TSpecialCheck.CheckRecord(dictString) : string.Empty;
+            if (message.Length > 0)
+            {
+                SimpleMessageBox.Info(message);
+                _isValid = false;
+            }
         }
         #endregion
 

@@ -26,7 +26,7 @@ namespace PoolGatheringPaymentClient.SumWindows.NewBookPoolIncomePay
 
             // The checker is built for the same 75 columns that ToValidRecord requires, so
             // changing the column count means changing both places.
-            this.Checker = new PoolGatheringPaymentClient.SumWindows.DepositCommon.ImportChecker(75, Constants.ConstantInfo.BookPoolIncomePayCheckPath);
+            this.Checker = new PoolGatheringPaymentClient.SumWindows.DepositCommon.ImportChecker(75, Constants.ConstantInfo.BookPoolIncomePayCheckPath) { RecordCheck = TSpecialCheck.CheckRecord };
 
             this.number = number;
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Text;
 using System.Text.RegularExpressions;
 using Obdevan.Gab.Common;
@@ -1632,6 +1633,58 @@ namespace PoolGatheringPaymentClient.SumWindows.NewBookPoolIncomePay
             if ("本行".Equals(aLSYSIOFLG) && "境内".Equals(aLCNTIOFLG) && "本行".Equals(aSYSIOFLG) && "境内".Equals(aOCNTIOFLG) && "人民币".Equals(aCURRTYPE) && !"实时".Equals(aONLBATF))
             {
                 return "若本方本他行标志为本行，本方境内外标志为境内，对方本他行标志为本行，对方境内外标志为境内，汇款币种为人民币时，实时批量标志只能为实时";
+            }
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// Runs the rules above over one record, its values keyed by the field ids of check_122.xml,
+        /// in the order they are listed here, once the record's field rules pass. Returns the first
+        /// message, which refuses the record, or an empty string. The import and the entry dialog's
+        /// save both call it.
+        /// </summary>
+        public static string CheckRecord(Dictionary<string, string> v)
+        {
+            Func<string>[] rules = {
+                () => CheckAMT(v["AMT"], v["CURRTYPE"]),
+                () => CheckRACSEQNO(v["RACSEQNO"], v["SAC"], v["LSYSIOFLG"], v["LCNTIOFLG"], v["BUSKIND"]),
+                () => CheckLCNTIOFLG(v["LCNTIOFLG"], v["LSYSIOFLG"], v["BUSKIND"]),
+                () => CheckSSFH(v["SSFH"], v["BDHKTYPE"], v["HKUSE"], v["TGCBRA"], v["RLGLDOCTP"], v["RLGLDOCNO"], v["RCOD"], v["CLRCODE"], v["TGYPDATE"], v["STAXFLG"], v["RTAXFLG"], v["SMCUSTFLG"], v["YRLCLCBRA"], v["FKKIND"], v["MRLCLCBRA"], v["LCLCUSTFLG"], v["RACREF"], v["RACOTH"], v["QUICKFLG"], v["LCLCSFLG"], v["FNOTEC"]),
+                () => CheckBUSKIND(v["BUSKIND"], v["LSYSIOFLG"], v["LCNTIOFLG"], v["SACADDRESS"], v["RACADDRESS"], v["RACPHONE"], v["SSFH"], v["LCLCSFLG"], v["SYSIOFLG"], v["LKBIC"], v["BIC"]),
+                () => CheckOCNTIOFLG(v["OCNTIOFLG"], v["SYSIOFLG"], v["LSYSIOFLG"], v["FCURTYPE"], v["BUSKIND"]),
+                () => CheckSORTCODE_Before(v["SORTCODE"], v["LSYSIOFLG"], v["BUSKIND"]),
+                () => CheckSORTCODE_After(v["SORTCODE"]),
+                () => CheckRATETYPE(v["RATETYPE"], v["LSYSIOFLG"], v["FCURTYPE"], v["CURRTYPE"], v["BUSKIND"]),
+                () => CheckEXRATE_Before(v["EXRATE"], v["RATETYPE"]),
+                () => CheckEXRATE_After(v["EXRATE"], v["AMT"]),
+                () => CheckKJRMBFLAG(v["KJRMBFLAG"], v["SAC"], v["LSYSIOFLG"], v["CURRTYPE"], v["LCNTIOFLG"], v["SYSIOFLG"], v["OCNTIOFLG"], v["BUSKIND"]),
+                () => CheckEXDATE(v["EXDATE"], v["LSYSIOFLG"], v["CURRTYPE"], v["BUSKIND"]),
+                () => CheckFCURTYPE(v["FCURTYPE"], v["CURRTYPE"], v["BUSKIND"]),
+                () => CheckOPFLAG(v["OPFLAG"], v["BUSKIND"]),
+                () => CheckAGENTNUM(v["AGENTNUM"], v["BUSKIND"]),
+                () => CheckCBRA(v["CBRA"], v["BIC"], v["LSYSIOFLG"], v["LCNTIOFLG"], v["SYSIOFLG"], v["OCNTIOFLG"], v["CURRTYPE"], v["FCURTYPE"], v["KJRMBFLAG"], v["BUSKIND"]),
+                () => CheckBIC(v["BIC"], v["LSYSIOFLG"], v["LCNTIOFLG"], v["SYSIOFLG"], v["OCNTIOFLG"], v["CURRTYPE"], v["FCURTYPE"], v["KJRMBFLAG"], v["BUSKIND"], v["LCLCSFLG"], v["SSFH"]),
+                () => CheckLKCBRA(v["LKCBRA"], v["LSYSIOFLG"], v["LCNTIOFLG"], v["CURRTYPE"], v["FCURTYPE"], v["KJRMBFLAG"], v["BUSKIND"]),
+                () => CheckLKBIC(v["LKBIC"], v["LSYSIOFLG"], v["LCNTIOFLG"], v["CURRTYPE"], v["FCURTYPE"], v["KJRMBFLAG"], v["BUSKIND"]),
+                () => CheckWHTJTYPE(v["WHTJTYPE"], v["CURRTYPE"]),
+                () => CheckBUSITYPE(v["BUSITYPE"], v["CURRTYPE"], v["BUSKIND"], v["LSYSIOFLG"], v["SYSIOFLG"]),
+                () => CheckACCTYPE(v["ACCTYPE"], v["CURRTYPE"], v["BUSKIND"], v["LSYSIOFLG"], v["SYSIOFLG"]),
+                () => CheckEMAIL(v["EMAIL"], v["BUSKIND"]),
+                () => CheckPHONENUM1(v["PHONENUM1"], v["BUSKIND"]),
+                () => CheckFXREF(v["FXREF"], v["RATETYPE"]),
+                () => CheckONLBATFLG_After(v["ONLBATFLG"], v["SYSIOFLG"], v["LSYSIOFLG"], v["LCNTIOFLG"], v["OCNTIOFLG"], v["CURRTYPE"]),
+                () => CheckFIELD71A(v["FIELD71A"], v["BUSKIND"], v["LSYSIOFLG"], v["LCNTIOFLG"], v["KJRMBFLAG"], v["CURRTYPE"], v["SYSIOFLG"], v["OCNTIOFLG"], v["LKBIC"], v["BIC"], v["SSFH"], v["LCLCSFLG"]),
+                () => CheckKJTYPE(v["KJTYPE"], v["LSYSIOFLG"], v["LCNTIOFLG"], v["KJRMBFLAG"], v["BUSKIND"]),
+                () => CheckKJRBR(v["KJRBR"], v["LSYSIOFLG"], v["LCNTIOFLG"], v["KJRMBFLAG"], v["BUSKIND"]),
+                () => CheckONLBATF(v["ONLBATF"], v["LSYSIOFLG"], v["LCNTIOFLG"], v["SYSIOFLG"], v["OCNTIOFLG"], v["CURRTYPE"])
+            };
+            foreach (Func<string> rule in rules)
+            {
+                string message = rule();
+                if (message.Length > 0)
+                {
+                    return message;
+                }
             }
             return string.Empty;
         }
