@@ -77,6 +77,15 @@ namespace PoolGatheringPaymentClient.Actions.GenSendBankFile
             return agentTp == ag.agentTp &&
                    agentNo == ag.agentNo;
         }
+
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = agentTp == null ? 0 : agentTp.GetHashCode();
+                return hash * 31 + (agentNo == null ? 0 : agentNo.GetHashCode());
+            }
+        }
     }
     
 }
