@@ -180,7 +180,7 @@ namespace PoolGatheringPaymentClient
         public static string CheckLessThanNow(string strJudgeValue, string strField)
         {
             // The date must be strictly before today, so today's date fails.
-            if (!CheckDateLessThan(strJudgeValue, DateTime.Now.ToString("yyyy-MM-dd")))
+            if (CheckDateLessThan(strJudgeValue, DateTime.Now.ToString("yyyy-MM-dd")))
             {
                 return "";
             }
@@ -188,7 +188,7 @@ namespace PoolGatheringPaymentClient
         }
         public static string CheckEqualNow(string strJudgeValue, string strField)
         {
-            if (!CheckDateEqual(strJudgeValue, DateTime.Now.ToString("yyyy-MM-dd")))
+            if (CheckDateEqual(strJudgeValue, DateTime.Now.ToString("yyyy-MM-dd")))
             {
                 return "";
             }
