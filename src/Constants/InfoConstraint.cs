@@ -174,11 +174,10 @@ namespace PoolGatheringPaymentClient.Constants
         /// </summary>
         public const string NUMERIC_REGEX = @"^\d*$";
         /// <summary>
-        /// The dot is not escaped, so any single character may stand between the digit runs: "12a5"
-        /// matches as well as "12.5". At least that one character is required, so a bare "125" of
-        /// three digits still matches ("12" + "5"), but an empty string does not.
+        /// Digits with at most one decimal point between the digit runs: "12.5" and a bare "125"
+        /// match, "12a5" does not, and an empty string does not.
         /// </summary>
-        public const string NUMERIC_DOT_REGEX = @"^\d*.\d*$";
+        public const string NUMERIC_DOT_REGEX = @"^(?!$)\d*\.?\d*$";
         /// <summary>
         /// Checks only the yyyy-MM-dd shape, so "2099-99-99" passes and real date checking has to
         /// happen elsewhere.
