@@ -91,7 +91,25 @@ namespace PoolGatheringPaymentClient
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                Form parent = this.ParentForm;
+                if (parent != null)
+                {
+                    parent.FormClosing -= new FormClosingEventHandler(DecodeForm_FormClosing);
+                }
+            }
             base.Dispose(disposing);
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            Form parent = this.ParentForm;
+            if (parent != null)
+            {
+                parent.FormClosing += new FormClosingEventHandler(DecodeForm_FormClosing);
+            }
         }
 
         private void InitializeComponent()
@@ -741,7 +759,14 @@ namespace PoolGatheringPaymentClient
             DoDecrypt decrypt = (DoDecrypt)async.AsyncDelegate;
             // EndInvoke completes the BeginInvoke call. It also rethrows here, on the callback
             // thread, any exception that escaped Decrypt.
-            decrypt.EndInvoke(iar);
+            try
+            {
+                decrypt.EndInvoke(iar);
+            }
+            catch (Exception ex)
+            {
+                log.Error(ex);
+            }
 
             //隐藏解密信息
             ShowRunInfo(string.Empty, false);
