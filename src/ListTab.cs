@@ -475,14 +475,14 @@ namespace PoolGatheringPaymentClient
 						// the switch in lvwNavigate_MouseClick.
 						foreach (ListViewItem item in lvwNavigate.Items)
 						{
-							if (currentSelectTabPage.Text.Equals(item.Text))
+							if (tipName.Equals(item.Text))
 							{ item.Tag = null; break; }
 						}
 						// Closing also removes the entry from ltiInfos, which is the same list
 						// object the caller passed to InitializeListTab.
 						foreach (ListTabInfo obj in ltiInfos)
 						{
-							if (obj.ListItemName.Equals(currentSelectTabPage.Text))
+							if (obj.ListItemName.Equals(tipName))
 							{ ltiInfos.Remove(obj); break; }
 						}
 
