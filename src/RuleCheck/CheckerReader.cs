@@ -66,7 +66,7 @@ namespace PoolGatheringPaymentClient.RuleCheck
             {
                 fieldsRuleList.Clear();
 
-                FileStream stream = new FileStream(filePath, FileMode.Open);
+                FileStream stream = new FileStream(filePath, FileMode.Open, FileAccess.Read);
 
                 XmlDocument xmlDoc = new XmlDocument();
                 xmlDoc.XmlResolver = null;
@@ -92,7 +92,9 @@ namespace PoolGatheringPaymentClient.RuleCheck
         private void ReadFromXmlNode(XmlNode node)
         {
             // Every attribute is optional: a missing one becomes an empty string, others are
-            // trimmed. Each child node adds one rule, in document order.
+            // trimmed. Each child node that can carry attributes adds one rule, in document order.
+            if (node.Attributes == null)
+                return;
             FieldRuleCheckInfo ruleCheckInfo = new FieldRuleCheckInfo(node.Attributes["name"] == null || node.Attributes["name"].Value == null ? "" : node.Attributes["name"].Value.Trim(),
                 node.Attributes["len"] == null || node.Attributes["len"].Value == null ? "" : node.Attributes["len"].Value.Trim(),
                 node.Attributes["notnull"] == null || node.Attributes["notnull"].Value == null ? "" : node.Attributes["notnull"].Value.Trim(),
