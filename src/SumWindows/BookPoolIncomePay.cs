@@ -1292,6 +1292,10 @@ namespace PoolGatheringPaymentClient.SumWindows
             dtcBookInureDate.Text = bpr.YCDATE;
             dtcBookEndDate.Text = bpr.ENDDATE;
             txtExecuteInCircle.Text = bpr.EXECDAY;
+            // The currency, flag and cycle handlers above may have replaced the payer currency and
+            // the execution date, so both are written again from the row.
+            cboPayerCurrencyType.Text = bpr.FCURTYPE;
+            dtcExDate.Text = bpr.EXDATE;
             txtOppoBankNum.Text = bpr.CBRA;
             txtOppoBankBIC.Text = bpr.BIC;
             txtOppoBankName.Text = bpr.COBNAME;
@@ -1516,9 +1520,8 @@ namespace PoolGatheringPaymentClient.SumWindows
             // 修改值
             DataSetBookPool.BookPoolRow bpr = (DataSetBookPool.BookPoolRow)bookPoolDataTable.Rows[index];
 
-            // The number comes from the ID box, which was filled with the row's number when the
-            // row was displayed.
-            bpr.DSZLNO =Convert.ToUInt64(txtMoneyID.Text.Trim());
+            // The number follows the row's position, so number N stays at row N-1.
+            bpr.DSZLNO = (ulong)(index + 1);
             bpr.BUSKIND = cboOperaType.Text.Trim();
             bpr.CORPNO = txtGroupClientNum.Text.Trim();
             bpr.SAC = txtPayerAccount.Text.Trim();
