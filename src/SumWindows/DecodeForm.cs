@@ -9,6 +9,7 @@ using Obdevan.Gab.Common;
 using Obdevan.Gab.Common.Forms;
 using Obdevan.Gab.Common.Utility;
 using NLog;
+using PoolGatheringPaymentClient.Services;
 
 namespace PoolGatheringPaymentClient.SumWindows
 {
@@ -74,7 +75,7 @@ namespace PoolGatheringPaymentClient.SumWindows
             {
                 string folderName = this.dlgSelectFolder.SelectedPath;
                 // This lists every file in subfolders too, with no extension filter.
-                string[] fileNames = Directory.GetFiles(folderName, "*", SearchOption.AllDirectories);
+                string[] fileNames = FolderService.GetFiles(folderName);
                 if (fileNames.Length == 0)
                 {
                     MessageBox.Show(this, "该文件夹没有任何文件。", "提示");
@@ -372,10 +373,19 @@ namespace PoolGatheringPaymentClient.SumWindows
             DoDecrypt dlgt = (DoDecrypt)ar.AsyncDelegate;
             // EndInvoke completes the asynchronous call and rethrows any exception thrown inside
             // Decrypt.
-            dlgt.EndInvoke(iar);
-
-            ShowRunInfo(string.Empty, false);
-            SetCtrlState(true);
+            try
+            {
+                dlgt.EndInvoke(iar);
+            }
+            catch (Exception ex)
+            {
+                log.Error(ex);
+            }
+            finally
+            {
+                ShowRunInfo(string.Empty, false);
+                SetCtrlState(true);
+            }
         }
 
         /// <summary>
