@@ -66,14 +66,15 @@ namespace PoolGatheringPaymentClient.SumWindows.DepositCommon
             _isValid = true;
             if (_xmlConfig == null)
             {
-                _xmlConfig = new CheckerXmlMapManager();
+                CheckerXmlMapManager xmlConfig = new CheckerXmlMapManager();
                 // The XML is loaded only once. A load failure throws, and the next call retries
                 // the load.
-                if (!_xmlConfig.LoadFromXml(_checkPath))
+                if (!xmlConfig.LoadFromXml(_checkPath))
                 {
                     //读取配置信息错误
                     throw new Exception(string.Format("Load {0} error.", _checkPath));
                 }
+                _xmlConfig = xmlConfig;
             }
             CheckerHandle check = new CheckerHandle();
             check.CheckerInfo = _xmlConfig.Config;
