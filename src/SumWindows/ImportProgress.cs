@@ -233,8 +233,16 @@ namespace PoolGatheringPaymentClient.SumWindows
             BatchImport bi = (BatchImport)asyncR.AsyncDelegate;
 
             // EndInvoke pairs with the BeginInvoke in btnOK_Click. It rethrows any exception from
-            // the import, and then ThreadClose is not reached.
-            bi.EndInvoke(iar);
+            // the import, which is reported here before ThreadClose runs.
+            try
+            {
+                bi.EndInvoke(iar);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "提示",
+                                    MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             ThreadClose();
         }
 
