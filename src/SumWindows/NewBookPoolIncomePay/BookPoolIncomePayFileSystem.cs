@@ -111,10 +111,10 @@ namespace PoolGatheringPaymentClient.SumWindows.NewBookPoolIncomePay
                 outr.BUSKIND = 1;
             }
 
-            // The test uses the unmapped inr.BUSKIND text. If BUSKIND is null, Equals is only
-            // reached when IsCZZHCard returns true.
+            // The test uses the unmapped inr.BUSKIND text. If BUSKIND is null, the comparison is
+            // false.
             if (TSpecialCheck.IsCZZHCard(inr.SAC, inr.LSYSIOFLG, inr.LCNTIOFLG)
-                && inr.BUSKIND.Equals("集中付款"))//借记卡：客户账户是借记卡，贸易性质是集中付款，本方系统标志是系统内，本方行内情况是行内
+                && string.Equals(inr.BUSKIND, "集中付款"))//借记卡：客户账户是借记卡，贸易性质是集中付款，本方系统标志是系统内，本方行内情况是行内
             {
                 outr.CARDFLAG = "1";
             }
