@@ -163,13 +163,13 @@ namespace PoolGatheringPaymentClient.SumWindows.NewBookPoolIncomePay
                         return false;
                     }
                     int exrateDotIndex = sExrate.IndexOf('.');
-                    // When the rate has no fractional digits, the row is rejected if the amount
-                    // (not the rate) exceeds 999,999,999; otherwise the rate gets two zero
+                    // When the rate has no fractional digits, the row is rejected if the rate
+                    // exceeds 999,999,999; otherwise the rate gets two zero
                     // decimals appended, e.g. "7." becomes "7.00" and "7" becomes "7.00".
                     if (exrateDotIndex == (sExrate.Length - 1) || exrateDotIndex == -1)
                     {
                         //整数
-                        if (decamt > 999999999)
+                        if (exrate > 999999999)
                         {
                             //整数位数超过九位
                             return false;
