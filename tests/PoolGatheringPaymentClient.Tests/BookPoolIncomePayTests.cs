@@ -146,6 +146,7 @@ namespace PoolGatheringPaymentClient.Tests
             Assert.False(TSpecialCheck.IsCZZHCard("6222000000000000001", "本行", "境内"));
             Assert.Equal(string.Empty, TSpecialCheck.CheckRACSEQNO("1", card, "本行", "境内", "集中付款"));
             Assert.NotEqual(string.Empty, TSpecialCheck.CheckRACSEQNO("0", card, "本行", "境内", "集中付款"));
+            Assert.Equal("账户序号不合法。", TSpecialCheck.CheckRACSEQNO("１", card, "本行", "境内", "集中付款"));
             Assert.NotEqual(string.Empty, TSpecialCheck.CheckRACSEQNO("1", card, "本行", "境内", "集中收款"));
             Assert.NotEqual(string.Empty, TSpecialCheck.CheckRACSEQNO("1", "6222000011112222", "本行", "境内", "集中付款"));
         }

@@ -192,9 +192,14 @@ namespace PoolGatheringPaymentClient.SumWindows.NewBookPoolIncomePay
             string _RACSEQNO = aRACSEQNO.Trim();
             BookPoolType _aBookPoolType = GetBookPoolType(aBUSKIND);
 
-            // The Length test repeats the empty-string test. Int32.Parse throws on non-numeric or
-            // overflowing input, and it runs only when the card and payment conditions already
-            // hold.
+            // The Length test repeats the empty-string test. Non-numeric or overflowing input is
+            // reported first, so Int32.Parse below runs only on a value that parses, and only
+            // when the card and payment conditions already hold.
+            int _seqNo;
+            if (IsCZZHCard(aSAC, aLSYSIOFLG, aLCNTIOFLG) && _aBookPoolType.Equals(BookPoolType.Pay) && (_RACSEQNO.Length != 0) && !Int32.TryParse(_RACSEQNO, out _seqNo))
+            {
+                return "账户序号不合法。";
+            }
             if (IsCZZHCard(aSAC, aLSYSIOFLG, aLCNTIOFLG) && _aBookPoolType.Equals(BookPoolType.Pay) && (!_RACSEQNO.Equals(string.Empty)) && (_RACSEQNO.Length != 0) && (Int32.Parse(_RACSEQNO) == 0))
             {
                 return "付款人账号为财智账户卡号且业务种类是集中付款，账户序号不能输入0";
