@@ -66,5 +66,26 @@ namespace PoolGatheringPaymentClient.Services
             }
             return count;
         }
+
+        /// <summary>
+        /// Every file under dir and its subfolders; a subfolder that cannot be read is skipped.
+        /// </summary>
+        public static string[] GetFiles(string dir)
+        {
+            List<string> files = new List<string>();
+            try
+            {
+                files.AddRange(Directory.GetFiles(dir));
+                foreach (string sub in Directory.GetDirectories(dir))
+                {
+                    files.AddRange(GetFiles(sub));
+                }
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                LogManager.GetCurrentClassLogger().Warn(ex);
+            }
+            return files.ToArray();
+        }
     }
 }

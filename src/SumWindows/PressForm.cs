@@ -319,8 +319,7 @@ namespace PoolGatheringPaymentClient
                 //选定的目录
                 string selPath = this.dlgSelectFolder.SelectedPath;
 
-                string[] files = Directory.GetFiles(
-                    selPath, "*", SearchOption.AllDirectories);
+                string[] files = FolderService.GetFiles(selPath);
 
                 if (files.Length == 0)
                 {
