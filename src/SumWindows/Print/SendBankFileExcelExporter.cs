@@ -137,8 +137,8 @@ namespace PoolGatheringPaymentClient.SumWindows.Print
         public void ExportSendBankFile(string DecodeFile, string ExcelFilePath, string AgentID, DateTime Date, int type, string AcID)
         {
             // Nothing is written while no profile name has been recorded, for example before
-            // GetReturnFileTmpPath has run.
-            if (!string.IsNullOrEmpty(mProfileFileName))
+            // GetReturnFileTmpPath has run, or while the last lookup found no profile.
+            if (mPrintProfile != null && !string.IsNullOrEmpty(mProfileFileName))
             {
                 if (mProfileFileName.Contains("139"))
                 {
