@@ -414,7 +414,7 @@ namespace PoolGatheringPaymentClient
             {
                 string srcDir = this.dlgSelectFolder.SelectedPath;
                 // Subfolders are searched too, and every file is added whatever its type.
-                string[] fileList = Directory.GetFiles(srcDir, "*", SearchOption.AllDirectories);
+                string[] fileList = FolderService.GetFiles(srcDir);
                 // An empty folder adds nothing and only shows a notice.
                 if (fileList.Length == 0)
                 {

@@ -179,7 +179,7 @@ namespace PoolGatheringPaymentClient
         {
             if (dlgSelectFolder.ShowDialog(this) == DialogResult.OK)
             {
-                string[] files = Directory.GetFiles(dlgSelectFolder.SelectedPath, "*", SearchOption.AllDirectories);
+                string[] files = FolderService.GetFiles(dlgSelectFolder.SelectedPath);
                 if (files.Length == 0)
                 {
                     MessageBox.Show(this, "该文件夹没有任何文件。", "提示");
