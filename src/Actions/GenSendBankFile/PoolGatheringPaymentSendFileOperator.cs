@@ -289,8 +289,8 @@ namespace PoolGatheringPaymentClient.Actions.GenSendBankFile
                             {
                                 strResult = dResult.ToString("N2");
                             }
-                            string sss = strResult.Replace(".", "");
-                            outRecord[key] = sss.Replace(",", "");
+                            string strDigits = strResult.Replace(".", "");
+                            outRecord[key] = strDigits.Replace(",", "");
                             return;
                         }
                     }

@@ -275,16 +275,16 @@ namespace PoolGatheringPaymentClient.SumWindows.NewBookPoolIncomePay
 
             //FF账户大额收账记录涉及的人民币支付金额
             string amt = inr.AMT;
-            string exattetext = inr.EXRATE;
+            string exRateText = inr.EXRATE;
             // NOTES2 stays "0" when the amount or rate is missing, the rate is not positive, or
             // the result exceeds the cap below.
             outr.NOTES2 = "0";
-            if (!string.IsNullOrEmpty(amt) && !string.IsNullOrEmpty(exattetext))
+            if (!string.IsNullOrEmpty(amt) && !string.IsNullOrEmpty(exRateText))
             {
                 // Convert.ToDecimal uses the current culture and throws on non-numeric text. A bad
                 // AMT or EXRATE therefore aborts the record instead of falling back to "0".
                 decimal d1 = Convert.ToDecimal(amt);
-                decimal d2 = Convert.ToDecimal(exattetext);
+                decimal d2 = Convert.ToDecimal(exRateText);
                 // Guarding against a zero rate avoids a DivideByZeroException. Negative rates are
                 // also skipped.
                 if (d2 > 0)
@@ -295,17 +295,17 @@ namespace PoolGatheringPaymentClient.SumWindows.NewBookPoolIncomePay
                     // Results above 10^15 are left as "0" rather than written.
                     if (rmb <= 1000000000000000M)
                     {
-                        string text2 = inr.FCURTYPE;
-                        string gszText;
+                        string curType = inr.FCURTYPE;
+                        string amountText;
                         // These two currencies are rounded to whole units and then given a literal
                         // ".00". For example, 1234.56 becomes "1,235.00", while other currencies
                         // give "1,234.56". Both "N" formats insert culture group separators, and
                         // ConvertAmount receives that text.
-                        if (text2 == "日元" || text2 == "乌干达先令")
-                            gszText = rmb.ToString("N0") + ".00";
+                        if (curType == "日元" || curType == "乌干达先令")
+                            amountText = rmb.ToString("N0") + ".00";
                         else
-                            gszText = rmb.ToString("N2");
-                        outr.NOTES2 = ConvertAmount(gszText).ToString("G");
+                            amountText = rmb.ToString("N2");
+                        outr.NOTES2 = ConvertAmount(amountText).ToString("G");
                     }
                 }
             }

@@ -77,10 +77,9 @@ namespace PoolGatheringPaymentClient.SumWindows.NewBookPoolIncomePay
         /// <param name="inRecord"></param>
         protected override bool ToValidRecord(DataRow record, object inRecord)
         {
-            //不是anandiClaim
-            BookPoolDataSet.BookPoolRow anandiClaim = record as BookPoolDataSet.BookPoolRow;
+            BookPoolDataSet.BookPoolRow row = record as BookPoolDataSet.BookPoolRow;
             // Any row that is not a BookPoolRow is rejected before the input is inspected.
-            if (anandiClaim == null)
+            if (row == null)
             {
                 return false;
             }
@@ -96,16 +95,16 @@ namespace PoolGatheringPaymentClient.SumWindows.NewBookPoolIncomePay
                 // Columns are read strictly in file order through a shared index that each
                 // following line pre-increments, so inserting, removing or reordering one line
                 // shifts every later column onto the wrong property.
-                anandiClaim.BUSKIND = fields[index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///交易种类
-                anandiClaim.CORPNO = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///法人行申请书号
-                anandiClaim.SAC = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///SAC账户
-                anandiClaim.RACSEQNO = fields[++index] == null ? string.Empty : fields[index].ToString().Trim();///收款人账户识别码
-                anandiClaim.CSACNAM = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///借记方客户账户名称
-                anandiClaim.RAC = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///RAC
-                anandiClaim.CRACNAM = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///贷记方客户账户名称
-                anandiClaim.EXDATE = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///起息日
-                anandiClaim.FCURTYPE = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///外币币种
-                anandiClaim.CURRTYPE = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///人民币币种
+                row.BUSKIND = fields[index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///交易种类
+                row.CORPNO = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///法人行申请书号
+                row.SAC = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///SAC账户
+                row.RACSEQNO = fields[++index] == null ? string.Empty : fields[index].ToString().Trim();///收款人账户识别码
+                row.CSACNAM = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///借记方客户账户名称
+                row.RAC = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///RAC
+                row.CRACNAM = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///贷记方客户账户名称
+                row.EXDATE = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///起息日
+                row.FCURTYPE = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///外币币种
+                row.CURRTYPE = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///人民币币种
                 string amt = fields[++index] == null ? string.Empty : fields[index].ToString().Trim();///交易金额
                 decimal decamt;
                 // An amount that is empty or not a number rejects the whole row, and nothing after
@@ -116,43 +115,43 @@ namespace PoolGatheringPaymentClient.SumWindows.NewBookPoolIncomePay
                 }
                 // The amount is stored as formatted text with thousands separators and two
                 // decimals under the current culture, e.g. 1234.5 becomes "1,234.50".
-                anandiClaim.AMT = decamt.ToString("N2");///交易金额 
-                anandiClaim.OPFLAG = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///第一分录方向
-                anandiClaim.AGENTNUM = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///代理业务标志
-                anandiClaim.SYSIOFLG = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///人民币表内外标志
-                anandiClaim.LSYSIOFLG = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///受益人人民币表内外标志
-                anandiClaim.LCNTIOFLG = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///受益人外币表内外标志
-                anandiClaim.OCNTIOFLG = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///出口转内销表内外标志
-                anandiClaim.AUTOFLAG = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///押款标志
-                anandiClaim.ONLBATF = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///类批标志
-                anandiClaim.ONLBATFLG = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///资金批复标志
-                anandiClaim.CBRA = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///客户行机构代码
+                row.AMT = decamt.ToString("N2");///交易金额 
+                row.OPFLAG = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///第一分录方向
+                row.AGENTNUM = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///代理业务标志
+                row.SYSIOFLG = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///人民币表内外标志
+                row.LSYSIOFLG = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///受益人人民币表内外标志
+                row.LCNTIOFLG = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///受益人外币表内外标志
+                row.OCNTIOFLG = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///出口转内销表内外标志
+                row.AUTOFLAG = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///押款标志
+                row.ONLBATF = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///类批标志
+                row.ONLBATFLG = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///资金批复标志
+                row.CBRA = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///客户行机构代码
                 // BIC codes are upper-cased after trimming so that lowercase input maps to the
                 // same code.
-                anandiClaim.BIC = (fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString()).ToUpper();///客户行BIC码
-                anandiClaim.COBNAME = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///客户行名称
-                anandiClaim.LKCBRA = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///中转行机构代码
-                anandiClaim.LKBIC = (fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString()).ToUpper();///中转行BIC码
-                anandiClaim.LKCOBNAME = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///中转行名称
-                anandiClaim.ERPREF = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///ERP参照号
-                anandiClaim.ERPOREF = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///ERP原参照号
-                anandiClaim.ERPSQN = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///ERP批量/Sequence号
-                anandiClaim.ERPBAICOD = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///ERP银行代码
-                anandiClaim.ERPCHKNO = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///ERP支票号(支票日期)
-                anandiClaim.DRBUSCODE = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///借方业务编码
-                anandiClaim.CRBUSCODE = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///贷方业务编码
-                anandiClaim.WHTJTYPE = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///贷款提还方式
-                anandiClaim.CRVOUHTYPE = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///贷记方人行退预算凭证类型代码
-                anandiClaim.CRVOUHNO = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///贷记方人行退预算凭证号
-                anandiClaim.BUSITYPE = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///业务类型字段
-                anandiClaim.ACCTYPE = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///客户账户类型字段
+                row.BIC = (fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString()).ToUpper();///客户行BIC码
+                row.COBNAME = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///客户行名称
+                row.LKCBRA = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///中转行机构代码
+                row.LKBIC = (fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString()).ToUpper();///中转行BIC码
+                row.LKCOBNAME = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///中转行名称
+                row.ERPREF = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///ERP参照号
+                row.ERPOREF = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///ERP原参照号
+                row.ERPSQN = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///ERP批量/Sequence号
+                row.ERPBAICOD = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///ERP银行代码
+                row.ERPCHKNO = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///ERP支票号(支票日期)
+                row.DRBUSCODE = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///借方业务编码
+                row.CRBUSCODE = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///贷方业务编码
+                row.WHTJTYPE = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///贷款提还方式
+                row.CRVOUHTYPE = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///贷记方人行退预算凭证类型代码
+                row.CRVOUHNO = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///贷记方人行退预算凭证号
+                row.BUSITYPE = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///业务类型字段
+                row.ACCTYPE = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///客户账户类型字段
                 // This column is the only one not trimmed, so any leading or trailing spaces in
                 // the sort code are kept.
-                anandiClaim.SORTCODE = fields[++index] == null ? string.Empty : fields[index].ToString();///排序码
-                anandiClaim.EMAIL = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///收款人邮件地址
-                anandiClaim.PHONENUM1 = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///固定电话
-                anandiClaim.RATETYPE = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///汇率
-                anandiClaim.FXREF = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///授权书编码
+                row.SORTCODE = fields[++index] == null ? string.Empty : fields[index].ToString();///排序码
+                row.EMAIL = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///收款人邮件地址
+                row.PHONENUM1 = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///固定电话
+                row.RATETYPE = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///汇率
+                row.FXREF = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///授权书编码
                 decimal exrate = 0;
                 string sExrate = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();//结算汇率
                 if (sExrate != string.Empty)
@@ -184,60 +183,60 @@ namespace PoolGatheringPaymentClient.SumWindows.NewBookPoolIncomePay
                             {
                                 sExrate += ".00";
                             }
-                            anandiClaim.EXRATE = sExrate;//结算汇率
+                            row.EXRATE = sExrate;//结算汇率
                         }
                     }
                     else
                     {
                         // A rate that already has digits after its dot is stored exactly as typed,
                         // so "6.5" stays "6.5" and gets no padding.
-                        anandiClaim.EXRATE = sExrate;//结算汇率
+                        row.EXRATE = sExrate;//结算汇率
                     }
                 }
                 else
                 {
                     // An empty rate column is accepted and stored as empty, unlike an empty
                     // amount, which fails parsing and rejects the row.
-                    anandiClaim.EXRATE = sExrate;
+                    row.EXRATE = sExrate;
                 }
                 string s = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();//是否跨境人民币交易="是"
                 // An empty cross-border RMB flag defaults to "否"; any other value is kept as
                 // given.
-                anandiClaim.KJRMBFLAG = s == string.Empty ? "否" : s;///是否跨境人民币交易="是"
-                anandiClaim.ENSUMMARY = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///英文附言
-                anandiClaim.SUMMARY = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///中文附言
-                anandiClaim.USE = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///交易用途
-                anandiClaim.FNOTEC = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///外汇交易附言代码
+                row.KJRMBFLAG = s == string.Empty ? "否" : s;///是否跨境人民币交易="是"
+                row.ENSUMMARY = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///英文附言
+                row.SUMMARY = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///中文附言
+                row.USE = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///交易用途
+                row.FNOTEC = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///外汇交易附言代码
                 // These two properties are not read from the file; they are always set to empty
                 // and consume no column.
-                anandiClaim.FNOTES = string.Empty;///外汇交易附言
-                anandiClaim.BANKN = string.Empty;///报文使用的机构号
-                anandiClaim.KJRBR = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///跨境代码
-                anandiClaim.FIELD71A = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///境内外费用支付代码
-                anandiClaim.KJTYPE = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///跨境人民币类型
-                anandiClaim.SACADDRESS = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///SAC地址
-                anandiClaim.RACADDRESS = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///RAC地址
-                anandiClaim.RACPHONE = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///收款人电话
-                anandiClaim.SSFH = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///数税发函
-                anandiClaim.LCLCSFLG = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///本币兑换批标志
-                anandiClaim.BDHKTYPE = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///部队汇款类型
-                anandiClaim.HKUSE = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///汇款用途
-                anandiClaim.TGCBRA = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///托管客户号
-                anandiClaim.TGYPDATE = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///托管批次号
-                anandiClaim.RLGLDOCTP = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///人民银行管理单证类型值
-                anandiClaim.RLGLDOCNO = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///人民银行管理单证编码
-                anandiClaim.RCOD = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///海关代码
-                anandiClaim.STAXFLG = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///外汇增值税
-                anandiClaim.RTAXFLG = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///人民币增值税
-                anandiClaim.SMCUSTFLG = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///SAC账户类型
-                anandiClaim.CLRCODE = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///额度代码
-                anandiClaim.YRLCLCBRA = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///原人行批号
-                anandiClaim.FKKIND = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///退预算原凭证类型
-                anandiClaim.MRLCLCBRA = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///更正人行批标识
-                anandiClaim.LCLCUSTFLG = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///SAC第二帐户类型
-                anandiClaim.RACREF = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///RAC参考号
-                anandiClaim.RACOTH = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();
-                anandiClaim.QUICKFLG = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///是否快速汇划业务
+                row.FNOTES = string.Empty;///外汇交易附言
+                row.BANKN = string.Empty;///报文使用的机构号
+                row.KJRBR = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///跨境代码
+                row.FIELD71A = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///境内外费用支付代码
+                row.KJTYPE = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///跨境人民币类型
+                row.SACADDRESS = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///SAC地址
+                row.RACADDRESS = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///RAC地址
+                row.RACPHONE = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///收款人电话
+                row.SSFH = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///数税发函
+                row.LCLCSFLG = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///本币兑换批标志
+                row.BDHKTYPE = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///部队汇款类型
+                row.HKUSE = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///汇款用途
+                row.TGCBRA = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///托管客户号
+                row.TGYPDATE = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///托管批次号
+                row.RLGLDOCTP = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///人民银行管理单证类型值
+                row.RLGLDOCNO = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///人民银行管理单证编码
+                row.RCOD = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///海关代码
+                row.STAXFLG = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///外汇增值税
+                row.RTAXFLG = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///人民币增值税
+                row.SMCUSTFLG = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///SAC账户类型
+                row.CLRCODE = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///额度代码
+                row.YRLCLCBRA = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///原人行批号
+                row.FKKIND = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///退预算原凭证类型
+                row.MRLCLCBRA = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///更正人行批标识
+                row.LCLCUSTFLG = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///SAC第二帐户类型
+                row.RACREF = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///RAC参考号
+                row.RACOTH = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();
+                row.QUICKFLG = fields[++index] == null ? string.Empty : fields[index].ToString().Trim().ToString();///是否快速汇划业务
                 // A row only counts as valid after every column has been mapped; an early false
                 // can leave this row partly filled.
                 return true;

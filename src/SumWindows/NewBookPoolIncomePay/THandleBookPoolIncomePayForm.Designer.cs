@@ -3430,7 +3430,7 @@ namespace PoolGatheringPaymentClient.SumWindows.NewBookPoolIncomePay
         {
             SetPayeeAddress();
             SelectSacAddress();
-            SetFovaFieldStatus();
+            SetRacPhoneStatus();
             SetExDate();
             SelectPayerCurrency();
             SelectDeductFlag();
@@ -3518,7 +3518,7 @@ namespace PoolGatheringPaymentClient.SumWindows.NewBookPoolIncomePay
         /// <summary>
         /// 如果业务种类为“集中付款”，“本方本他行标志”为“本行”，“本方境内外标志”为“境外”，则“收款人联系电话”可写，否则置为空
         /// </summary>
-        public void SetFovaFieldStatus()
+        public void SetRacPhoneStatus()
         {
             if (cboOperaType.Text.Trim() == "集中付款" && cboThisSysIOFlag.Text.Trim() == "本行" && cboThisBorderIOFlag.Text.Trim() == "境外")
             {
@@ -4324,7 +4324,7 @@ namespace PoolGatheringPaymentClient.SumWindows.NewBookPoolIncomePay
         {
             SetPayeeAddress();
             SelectSacAddress();
-            SetFovaFieldStatus();
+            SetRacPhoneStatus();
             SetExDate();
             SelectThisSysIOFlag();
             SelectOppoIOFlag();
@@ -4367,7 +4367,7 @@ namespace PoolGatheringPaymentClient.SumWindows.NewBookPoolIncomePay
             SelectKJRBR();
             SetPayeeAddress();
             SelectSacAddress();
-            SetFovaFieldStatus();
+            SetRacPhoneStatus();
             SelectSSFH();
         }
 

@@ -13,7 +13,7 @@ namespace Obdevan.Gab.Common.Forms
             return char.IsNumber(c) || c == (char)8 || IsCtrlDown();
         }
 
-        protected override void txbSleep_KeyPress(object sender, KeyPressEventArgs e)
+        protected override void NumericTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (!IsKeyAllowed(e.KeyChar))
             {

@@ -32,7 +32,7 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement
     {
         public NumericTextBox()
         {
-            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(txbSleep_KeyPress);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(NumericTextBox_KeyPress);
             this.Leave += new EventHandler(NumericTextBox_Leave);
         }
 
@@ -41,7 +41,7 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement
             string value = (sender as NumericTextBox).Text;
         }
 
-        protected virtual void txbSleep_KeyPress(object sender, KeyPressEventArgs e)
+        protected virtual void NumericTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Setting Handled rejects the key; backspace and any key with Ctrl held pass, so
             // Ctrl+V can still paste text that is not digits.
@@ -79,7 +79,7 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement
             
         }
 
-        protected override void txbSleep_KeyPress(object sender, KeyPressEventArgs e)
+        protected override void NumericTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
             // A dot is accepted anywhere and any number of times, so "1..2" can be typed.
             bool handled = char.IsNumber(e.KeyChar) ||

@@ -67,7 +67,7 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.InheritControl
             // detach them.
             if (ValueType.any != valueType && isFirstEnter)
             {
-                this.KeyPress += new KeyPressEventHandler(txbSleep_KeyPress);
+                this.KeyPress += new KeyPressEventHandler(ToolTipTextBox_KeyPress);
                 // Added after the constructor's Leave handler, so the tooltip is hidden before the
                 // text is converted.
                 this.Leave += new EventHandler(txtToPartChars);
@@ -93,7 +93,7 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.InheritControl
         /// <summary>
         /// 是否为数字
         /// </summary>
-        protected virtual void txbSleep_KeyPress(object sender, KeyPressEventArgs e)
+        protected virtual void ToolTipTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
             // 8 is backspace. Ctrl keeps shortcuts such as paste working, so pasted text bypasses
             // this digit filter.
