@@ -239,7 +239,7 @@ namespace PoolGatheringPaymentClient.SumWindows.CallToCurrentDeposit
                     int loopCount = (int)(50000 - exsitDataRows);
                     for (int i = 0; i < loopCount; i++)
                     {
-                        table.ImportRow((_importSys.Records[i] as DataRow));
+                        table.ImportRow(_importSys.Records[i]);
                     }
                     _dataTable.Merge(table);
 

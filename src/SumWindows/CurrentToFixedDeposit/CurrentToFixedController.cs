@@ -118,7 +118,7 @@ namespace PoolGatheringPaymentClient.SumWindows.CurrentToFixedDeposit
             // fewer counts as no records.
             if (sheets.Count == 1)
             {
-                totalLines = (uint)Convert.ToUInt32(_importReader.TotalLines);
+                totalLines = Convert.ToUInt32(_importReader.TotalLines);
                 if (totalLines <= 1)
                 {
                     PoolGatheringPaymentClient.Services.SimpleMessageBox.Info("选择的文件中没有记录可供导入。");
@@ -150,7 +150,7 @@ namespace PoolGatheringPaymentClient.SumWindows.CurrentToFixedDeposit
         private uint GetSheetLines(string strSheetName)
         {
             _importReader.sheetName = strSheetName;
-            uint lines = (uint)Convert.ToUInt32(_importReader.TotalLines);
+            uint lines = Convert.ToUInt32(_importReader.TotalLines);
             return lines;
         }
 

@@ -83,7 +83,7 @@ namespace PoolGatheringPaymentClient.SumWindows.SignCheck
                 newRecord.AMOUNT = amount.ToString("G");
                 // The total is re-parsed from the formatted amount string, so it matches what was
                 // written to the row; a non-integer amount string throws FormatException here.
-                this.TotalAmount += (Int64)Int64.Parse(newRecord.AMOUNT, NumberStyles.Integer);
+                this.TotalAmount += Int64.Parse(newRecord.AMOUNT, NumberStyles.Integer);
             }
 
             newRecord.VOUHNO = record.VOUHNO;

@@ -38,7 +38,6 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement
 
         protected virtual void NumericTextBox_Leave(object sender, EventArgs e)
         {
-            string value = (sender as NumericTextBox).Text;
         }
 
         protected virtual void NumericTextBox_KeyPress(object sender, KeyPressEventArgs e)
@@ -75,7 +74,6 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement
         }
         protected override void NumericTextBox_Leave(object sender, EventArgs e)
         {
-            string value = (sender as DecimalTextBox).Text;
             
         }
 
