@@ -4,6 +4,7 @@ using System.Text;
 using PoolGatheringPaymentClient.Entities;
 using static PoolGatheringPaymentClient.Services.DictionaryLayer;
 using PoolGatheringPaymentClient.Services;
+using PoolGatheringPaymentClient.Constants;
 
 namespace PoolGatheringPaymentClient.Actions
 {
@@ -20,7 +21,7 @@ namespace PoolGatheringPaymentClient.Actions
         /// Every non-blank record must encode to exactly this many bytes, or reading stops with an
         /// exception.
         /// </summary>
-        int totalLength = 2719;
+        int totalLength = ConstantInfo.PoolGatheringPayment_ReturnLength;
         public DataSetPrint Print = new DataSetPrint();
 
         public void ReadReturn(string file)

@@ -18,7 +18,7 @@ namespace PoolGatheringPaymentClient.Actions {
 		/// Every non-blank line must encode to exactly this many bytes. Otherwise reading stops
 		/// with InvalidLineLengthException, and earlier rows stay in Print.
 		/// </summary>
-		Int32 totalLength = 2534;
+		Int32 totalLength = ConstantInfo.PoolGatheringPayment_SendLength;
 
 		public DataSetPrint Print = new DataSetPrint();
 

@@ -1656,7 +1656,7 @@ namespace PoolGatheringPaymentClient.SumWindows
                     return false;
                 }
 
-                importReader = new ImportReader(fileName, 75);
+                importReader = new ImportReader(fileName, ConstantInfo.BookPool_ColumnNum);
 
                 importReader.Begin();
 

@@ -86,7 +86,7 @@ namespace PoolGatheringPaymentClient.SumWindows.BankDraft {
             _dataTable = dataTable;
             _parentForm = form;
 
-            _importReader = new ImportReader(excelFilePath, 16);
+            _importReader = new ImportReader(excelFilePath, ConstantInfo.BankDraft_ColumnNum);
             _importReader.Begin();
             var sheetNameList = new List<string>(_importReader.excelReader.GetSheetsName());
             _importReader.Close();

@@ -138,7 +138,7 @@ namespace PoolGatheringPaymentClient.SumWindows.CallToCurrentDeposit
         {
             _dataTable = dataTable;
             _parentForm = form;
-            _importReader = new ImportReader(excelFilePath, 22);
+            _importReader = new ImportReader(excelFilePath, ConstantInfo.CallToCurrent_ColumnNum);
             _importReader.Begin();
             List<string> sheetNames = new List<string>(_importReader.excelReader.GetSheetsName());
             _importReader.Close();

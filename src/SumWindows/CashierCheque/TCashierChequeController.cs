@@ -111,7 +111,7 @@ namespace PoolGatheringPaymentClient.SumWindows.CashierCheque {
             _dataTable = dataTable;
             _parentForm = form;
 
-            _importReader = new ImportReader(excelFilePath, 16);
+            _importReader = new ImportReader(excelFilePath, ConstantInfo.CashierCheque_ColumnNum);
             _importReader.Begin();
             var sheetNameList = new List<string>(_importReader.excelReader.GetSheetsName());
             _importReader.Close();

@@ -112,7 +112,7 @@ namespace PoolGatheringPaymentClient.SumWindows.CurrentToCallDeposit
             _dataTable = dataTable;
             _parentForm = form;
 
-            _importReader = new ImportReader(excelFilePath, 21);
+            _importReader = new ImportReader(excelFilePath, ConstantInfo.CurrentToCall_ColumnNum);
             _importReader.Begin();
             var sheetNameList = new List<String>(_importReader.excelReader.GetSheetsName());
             // The reader is closed once the sheet names are read. Line counts are still read from

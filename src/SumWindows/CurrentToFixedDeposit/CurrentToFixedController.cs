@@ -108,7 +108,7 @@ namespace PoolGatheringPaymentClient.SumWindows.CurrentToFixedDeposit
         {
             _dataTable = dataTable;
             _parentForm = form;
-            _importReader = new ImportReader(excelFilePath, 28);
+            _importReader = new ImportReader(excelFilePath, ConstantInfo.CurrentToFixed_ColumnNum);
             _importReader.Begin();
             List<string> sheets = new List<string>(_importReader.excelReader.GetSheetsName());
             _importReader.Close();

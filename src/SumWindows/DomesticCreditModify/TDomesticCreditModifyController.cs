@@ -145,7 +145,7 @@ namespace PoolGatheringPaymentClient.SumWindows.DomesticCreditModify
 
             // The reader is opened only to list sheet names, then closed. GetSheetLines and
             // ImportSystem reuse this same instance later.
-            _importReader = new ImportReader(excelFilePath, 32);
+            _importReader = new ImportReader(excelFilePath, ConstantInfo.DomesticCreditModify_ColumnNum);
             _importReader.Begin();
             List<string> sheetsName = new List<string>(_importReader.excelReader.GetSheetsName());
             _importReader.Close();

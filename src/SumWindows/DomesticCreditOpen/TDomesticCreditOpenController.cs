@@ -105,7 +105,7 @@ namespace PoolGatheringPaymentClient.SumWindows.DomesticCreditOpen
             this._dataTable = dataTable;
             this._parentForm = form;
 
-            _importReader = new ImportReader(excelFilePath, 33);
+            _importReader = new ImportReader(excelFilePath, ConstantInfo.DomesticCreditOpen_ColumnNum);
             _importReader.Begin();
             List<string> sheetsName = new List<string>(_importReader.excelReader.GetSheetsName());
             _importReader.Close();

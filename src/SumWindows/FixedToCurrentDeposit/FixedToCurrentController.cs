@@ -117,7 +117,7 @@ namespace PoolGatheringPaymentClient.SumWindows.FixedToCurrentDeposit
             _dataTable = dataTable;
             _parentForm = form;
             //excel导入
-            _importReader = new ImportReader(excelFilePath, 20);
+            _importReader = new ImportReader(excelFilePath, ConstantInfo.FixedToCurrent_ColumnNum);
             _importReader.Begin();
             List<string> sheetNames = new List<string>(_importReader.excelReader.GetSheetsName());
             _importReader.Close();

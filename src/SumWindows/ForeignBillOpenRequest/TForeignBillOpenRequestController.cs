@@ -121,7 +121,7 @@ namespace PoolGatheringPaymentClient.SumWindows.ForeignBillOpenRequest
             _dataTable = dataTable;
             _parentForm = form;
 
-            _importReader = new ImportReader(excelFilePath, 25);
+            _importReader = new ImportReader(excelFilePath, ConstantInfo.ForeignBillOpen_ColumnNum);
             _importReader.Begin();
             List<string> sheetNames = new List<string>(_importReader.excelReader.GetSheetsName());
             _importReader.Close();

@@ -137,7 +137,7 @@ namespace PoolGatheringPaymentClient.SumWindows.ForeignBillStopPayment
         {
             _dataTable = dataTable;
             _parentForm = form;
-            _importReader = new ImportReader(excelFilePath, 15);
+            _importReader = new ImportReader(excelFilePath, ConstantInfo.ForeignBillStopPayment_ColumnNum);
             _importReader.Begin();
             List<string> sheetName = new List<string>(_importReader.excelReader.GetSheetsName());
             _importReader.Close();

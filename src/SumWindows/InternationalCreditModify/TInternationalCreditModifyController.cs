@@ -133,7 +133,7 @@ namespace PoolGatheringPaymentClient.SumWindows.InternationalCreditModify
             _dataTable = dataTable;
             _parentForm = form;
 
-            _importReader = new ImportReader(excelFilePath, 14);
+            _importReader = new ImportReader(excelFilePath, ConstantInfo.InternationalCreditModify_ColumnNum);
             _importReader.Begin();
             List<string> sheetsName = new List<string>(_importReader.excelReader.GetSheetsName());
             // Only the sheet names are needed here. TotalLines is still read from this reader

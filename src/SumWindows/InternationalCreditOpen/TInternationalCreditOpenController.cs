@@ -135,7 +135,7 @@ namespace PoolGatheringPaymentClient.SumWindows.InternationalCreditOpen
             _dataTable = dataTable;
             _parentForm = form;
 
-            _importReader = new ImportReader(excelFilePath, 31);
+            _importReader = new ImportReader(excelFilePath, ConstantInfo.InternationalCreditOpen_ColumnNum);
             _importReader.Begin();
             List<string> sheets = new List<string>(_importReader.excelReader.GetSheetsName());
             _importReader.Close();

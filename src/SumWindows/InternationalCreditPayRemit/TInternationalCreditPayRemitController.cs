@@ -92,7 +92,7 @@ namespace PoolGatheringPaymentClient.SumWindows.InternationalCreditPayRemit {
         public bool DoImport(string excelFilePath, InternationalCreditPayRemitDataSet.InternationalCreditPayRemitDataTable dataTable, Control form) {
             _dataTable = dataTable;
             _parentForm = form;
-            _importReader = new ImportReader(excelFilePath, 10);
+            _importReader = new ImportReader(excelFilePath, ConstantInfo.InternationalCreditPayRemit_ColumnNum);
             _importReader.Begin();
             List<string> shts = new List<string>(_importReader.excelReader.GetSheetsName());
             _importReader.Close();

@@ -115,7 +115,7 @@ namespace PoolGatheringPaymentClient.SumWindows.InternationalCreditProtest
         {
             _dataTable = dataTable;
             _parentForm = form;
-            _importReader = new ImportReader(excelFilePath, 6);
+            _importReader = new ImportReader(excelFilePath, ConstantInfo.InternationalCreditProtest_ColumnNum);
             _importReader.Begin();
             List<string> sheets = new List<string>(_importReader.excelReader.GetSheetsName());
             _importReader.Close();

@@ -146,7 +146,7 @@ namespace PoolGatheringPaymentClient.SumWindows.NewBookPoolIncomePay
         {
             _dataTable = dataTable;
             _parentForm = form;
-            _importReader = new ImportReader(excelFilePath, 75);
+            _importReader = new ImportReader(excelFilePath, ConstantInfo.BookPool_ColumnNum);
             _importReader.Begin();
             List<string> sheetsName = new List<string>(_importReader.excelReader.GetSheetsName());
             _importReader.Close();

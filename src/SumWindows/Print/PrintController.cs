@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using System.IO;
+using PoolGatheringPaymentClient.Constants;
 
 namespace PoolGatheringPaymentClient.SumWindows.Print
 {
@@ -53,7 +54,7 @@ namespace PoolGatheringPaymentClient.SumWindows.Print
                 string line = string.Empty;
                 while ((line = sr.ReadLine()) != null)
                 {
-                    if (encoding.GetByteCount(line) == 2534)
+                    if (encoding.GetByteCount(line) == ConstantInfo.PoolGatheringPayment_SendLength)
                     {
                         return true;
                     }
@@ -77,7 +78,7 @@ namespace PoolGatheringPaymentClient.SumWindows.Print
                 string line = string.Empty;
                 while ((line = sr.ReadLine()) != null)
                 {
-                    if (encoding.GetByteCount(line) == 2719)
+                    if (encoding.GetByteCount(line) == ConstantInfo.PoolGatheringPayment_ReturnLength)
                     {
                         return true;
                     }
