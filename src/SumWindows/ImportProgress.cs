@@ -12,7 +12,7 @@ namespace PoolGatheringPaymentClient.SumWindows
 {
     /// <summary>
     /// 批量导入进度显示
-    /// 导入进度显示采用BeautyProgress进行显示
+    /// 导入进度显示采用AdProgressBar进行显示
     /// </summary>
     public partial class ImportProgress : Form
     {

@@ -245,8 +245,8 @@ namespace PoolGatheringPaymentClient.SumWindows.DomesticCreditModify
                 {
                     DomesticCreditModifyDataSet.DomesticCreditModifyDataTable newTable = new DomesticCreditModifyDataSet.DomesticCreditModifyDataTable();
                     ulong originCount = Convert.ToUInt64(_dataTable.Rows.Count);
-                    int amount = Convert.ToInt32(50000 - originCount);
-                    for (int i = 0; i < amount; i++)
+                    int addCount = Convert.ToInt32(50000 - originCount);
+                    for (int i = 0; i < addCount; i++)
                     {
                         // Records are taken in read order, so the rows kept are the first ones in
                         // the file.

@@ -182,8 +182,8 @@ namespace PoolGatheringPaymentClient.SumWindows.DomesticCreditOpen
                 {
                     DomesticCreditOpenDataSet.DomesticCreditOpenDataTable newTable = new DomesticCreditOpenDataSet.DomesticCreditOpenDataTable();
                     ulong originCount = Convert.ToUInt64(_dataTable.Rows.Count);
-                    int amount = Convert.ToInt32(50000 - originCount);
-                    for (int i = 0; i < amount; i++)
+                    int addCount = Convert.ToInt32(50000 - originCount);
+                    for (int i = 0; i < addCount; i++)
                     {
                         newTable.ImportRow(_importSys.Records[i]);
                     }

@@ -200,14 +200,14 @@ namespace PoolGatheringPaymentClient.SumWindows.FixedToCurrentDeposit
                 else
                 {
                     FixedToCurrentDataSet.FixedToCurrentDataTable recordsTable = new FixedToCurrentDataSet.FixedToCurrentDataTable();
-                    ulong remainRecordCount = (ulong)_dataTable.Rows.Count;
-                    int repairCount = (int)(ConstantInfo.maxRecordCount - remainRecordCount);
-                    for (int i = 0; i < repairCount; i++)
+                    ulong existingRecordCount = (ulong)_dataTable.Rows.Count;
+                    int addCount = (int)(ConstantInfo.maxRecordCount - existingRecordCount);
+                    for (int i = 0; i < addCount; i++)
                     {
                         recordsTable.ImportRow(_importSys.Records[i]);
                     }
                     _dataTable.Merge(recordsTable);
-                    SimpleMessageBox.Info(string.Format("批量导入的有效笔数为{0}笔，加上列表原先的笔数{1}笔，超过5万笔的最大限制，剩下的{2}笔有效记录将不被导入。\r\n此次共导入{3}笔有效数据。", _importSys.Records.Count, remainRecordCount, ((ulong)_importSys.Records.Count + remainRecordCount - ConstantInfo.maxRecordCount), ConstantInfo.maxRecordCount - remainRecordCount));
+                    SimpleMessageBox.Info(string.Format("批量导入的有效笔数为{0}笔，加上列表原先的笔数{1}笔，超过5万笔的最大限制，剩下的{2}笔有效记录将不被导入。\r\n此次共导入{3}笔有效数据。", _importSys.Records.Count, existingRecordCount, ((ulong)_importSys.Records.Count + existingRecordCount - ConstantInfo.maxRecordCount), ConstantInfo.maxRecordCount - existingRecordCount));
                 }
             }
         }
@@ -245,10 +245,10 @@ namespace PoolGatheringPaymentClient.SumWindows.FixedToCurrentDeposit
                         string ddir = Path.GetDirectoryName(transfer.FileName);
                         string fn = Path.GetFileNameWithoutExtension(transfer.FileName);
                         string fex = Path.GetExtension(transfer.FileName);
-                        string salvage = Path.Combine(ddir, string.Format("{0}__(明文文件仅供打印，不上传银行){1}", fn, fex));
+                        string printCopy = Path.Combine(ddir, string.Format("{0}__(明文文件仅供打印，不上传银行){1}", fn, fex));
                         // The kept copy is overwritten on every run. The marker in its name says
                         // it is for printing only, not for upload to the bank.
-                        File.Copy(transfer.FileName, salvage, true);
+                        File.Copy(transfer.FileName, printCopy, true);
                     }                   
                     #endregion
                 }

@@ -212,13 +212,13 @@ namespace PoolGatheringPaymentClient.SumWindows.InternationalCreditOpen
                     // Only the first maxCount valid records are kept, in read order. With 49,000
                     // rows already listed, maxCount is 1,000 and the other 2,000 records are
                     // dropped.
-                    long leftCount = _dataTable.Rows.Count, maxCount = 50000 - leftCount;
+                    long existCount = _dataTable.Rows.Count, maxCount = 50000 - existCount;
                     for (var i = 0; i < maxCount; i++) {
                         dataTable.ImportRow(_importSys.Records[i]);
                     }
                     _dataTable.Merge(dataTable);
                     SimpleMessageBox.Info(String.Format("批量导入的有效笔数为{0}笔，加上列表原先的笔数{1}笔，超过5万笔的最大限制，剩下的{2}笔有效记录将不被导入。\r\n此次共导入{3}笔有效数据。",
-                        _importSys.Records.Count, leftCount, Convert.ToUInt64(_importSys.Records.Count) + Convert.ToUInt64(leftCount) - 50000, maxCount));
+                        _importSys.Records.Count, existCount, Convert.ToUInt64(_importSys.Records.Count) + Convert.ToUInt64(existCount) - 50000, maxCount));
                 }
             }
         }
