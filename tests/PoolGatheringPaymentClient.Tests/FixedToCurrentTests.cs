@@ -1,5 +1,8 @@
+using System.Data;
 using System.Linq;
+using System.Windows.Forms;
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;
+using PoolGatheringPaymentClient.Services;
 using PoolGatheringPaymentClient.SumWindows.FixedToCurrentDeposit;
 using Xunit;
 
@@ -48,6 +51,33 @@ namespace PoolGatheringPaymentClient.Tests
             Assert.StartsWith("10000000002", lines[2]);
             Assert.Equal("00000000000102050", TestSheet.Bytes(lines[2], 245, 17));
             Assert.Equal(102050, send.TotalAmount);
+        }
+
+        [Fact]
+        public void PayeeAccountOfABranchFillsTheBranchOnTheEntryDialog()
+        {
+            Program.mHasSetBaseInfo = true;
+            DataLayer dataLayer = PrintTests.WithGroup();
+            DataSetBargainers.BranchesRow branch = dataLayer.Baragainers.Branches.NewBranchesRow();
+            foreach (DataColumn column in branch.Table.Columns)
+                branch[column] = column.DataType == typeof(string) ? (object)string.Empty : 1;
+            branch.AccountName = "丙分公司";
+            branch.AccountNo = "6222000055556666";
+            dataLayer.Baragainers.Branches.Rows.Add(branch);
+            FixedToCurrentForm screen = new FixedToCurrentForm(dataLayer);
+            string name = null;
+            Screen.Run(screen, host => Screen.Press(screen, "新增"), answer: f =>
+            {
+                if (!(f is HandleFixedToCurrentForm))
+                    return null;
+                Control account = f.Controls.Find("txtGatheringAccount", true)[0];
+                account.Text = "6222000055556666";
+                account.Select();
+                f.Controls.Find("txtGatheringAccountName", true)[0].Select();
+                name = f.Controls.Find("txtGatheringAccountName", true)[0].Text;
+                return (Button)f.Controls.Find("btnCancel", true)[0];
+            });
+            Assert.Equal("丙分公司", name);
         }
     }
 }

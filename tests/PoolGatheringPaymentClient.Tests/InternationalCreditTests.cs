@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
+using System.Windows.Forms;
 using System.Xml.Linq;
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;
 using PoolGatheringPaymentClient.Constants;
@@ -161,6 +163,30 @@ namespace PoolGatheringPaymentClient.Tests
             Assert.Equal(new[] { "3 集团编号必须为15位数字。" }, Screen.Run(null, form => TInternationalCreditProtestController.Instance.DoImport(file, table, form)));
             Assert.Equal(1, table.Count);
             Assert.Equal("单据不符", table[0].REASON);
+        }
+
+        [Fact]
+        public void ProtestEntryDialogAddsTheTypedRow()
+        {
+            TInternationalCreditProtestForm screen = new TInternationalCreditProtestForm(null);
+            DataGridView grid = (DataGridView)screen.Controls.Find("dgvInternationalCreditProtest", true)[0];
+            object[] added = null;
+            bool filled = false;
+            Screen.Run(screen, host =>
+            {
+                Screen.Press(screen, "新增");
+                added = Assert.Single(grid.Rows.Cast<DataGridViewRow>(), r => !r.IsNewRow).Cells.Cast<DataGridViewCell>().Select(c => c.Value).ToArray();
+            }, answer: f =>
+            {
+                if (!(f is THandleInternationalCreditProtestForm))
+                    return null;
+                if (filled)
+                    return (Button)f.Controls.Find("btnCancel", true)[0];
+                filled = true;
+                ((THandleInternationalCreditProtestForm)f).Datas = ProtestRow;
+                return (Button)f.Controls.Find("btnSaveExit", true)[0];
+            });
+            Assert.Equal(ProtestRow, added.Take(ProtestRow.Length));
         }
 
         [Fact]
