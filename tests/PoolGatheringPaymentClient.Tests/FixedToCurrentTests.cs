@@ -1,4 +1,3 @@
-using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using PoolGatheringPaymentClient.Actions.GenSendBankFile;
@@ -59,8 +58,7 @@ namespace PoolGatheringPaymentClient.Tests
             Program.mHasSetBaseInfo = true;
             DataLayer dataLayer = PrintTests.WithGroup();
             DataSetBargainers.BranchesRow branch = dataLayer.Baragainers.Branches.NewBranchesRow();
-            foreach (DataColumn column in branch.Table.Columns)
-                branch[column] = column.DataType == typeof(string) ? (object)string.Empty : 1;
+            PrintTests.Blank(branch);
             branch.AccountName = "丙分公司";
             branch.AccountNo = "6222000055556666";
             dataLayer.Baragainers.Branches.Rows.Add(branch);
@@ -73,8 +71,9 @@ namespace PoolGatheringPaymentClient.Tests
                 Control account = f.Controls.Find("txtGatheringAccount", true)[0];
                 account.Text = "6222000055556666";
                 account.Select();
-                f.Controls.Find("txtGatheringAccountName", true)[0].Select();
-                name = f.Controls.Find("txtGatheringAccountName", true)[0].Text;
+                Control payeeName = f.Controls.Find("txtGatheringAccountName", true)[0];
+                payeeName.Select();
+                name = payeeName.Text;
                 return (Button)f.Controls.Find("btnCancel", true)[0];
             });
             Assert.Equal("丙分公司", name);

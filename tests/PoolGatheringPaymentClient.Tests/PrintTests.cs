@@ -127,9 +127,8 @@ namespace PoolGatheringPaymentClient.Tests
             DataLayer dataLayer = new DataLayer();
             DataSetBargainers.MainInfoRow group = dataLayer.Baragainers.MainInfo.NewMainInfoRow();
             DataSetBargainers.BookRow payee = dataLayer.Baragainers.Book.NewBookRow();
-            foreach (DataRow row in new DataRow[] { group, payee })
-                foreach (DataColumn column in row.Table.Columns)
-                    row[column] = column.DataType == typeof(string) ? (object)string.Empty : 1;
+            Blank(group);
+            Blank(payee);
             group.AccountName = "集团总部";
             group.AccountNo = "6222000011112222";
             group.CorpNo = "123456789";
@@ -138,6 +137,15 @@ namespace PoolGatheringPaymentClient.Tests
             dataLayer.Baragainers.Book.Rows.Add(payee);
             typeof(DataLayer).GetField("mainInfo", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(dataLayer, group);
             return dataLayer;
+        }
+
+        /// <summary>
+        /// Gives every column of a new record an empty text or 1, as a saved record has no nulls.
+        /// </summary>
+        internal static void Blank(DataRow row)
+        {
+            foreach (DataColumn column in row.Table.Columns)
+                row[column] = column.DataType == typeof(string) ? (object)string.Empty : 1;
         }
 
         /// <summary>
